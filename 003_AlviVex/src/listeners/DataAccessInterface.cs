@@ -1,0 +1,9 @@
+using System;
+namespace AlviVex.listeners
+{
+	public interface DataAccessInterface
+	{
+		void callDataAccess();
+		void dataAccessCallBack(System.Exception exception);
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlviVex.listeners
+{
+    using AlviVex.DTO;
+
+    interface DetailmanualDataListener
+    {
+        void databaseDetailManualDTOReceiver(DetailManualDTO detailManualDTO);
+    }
+}

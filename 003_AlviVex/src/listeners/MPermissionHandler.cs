@@ -1,0 +1,8 @@
+namespace AlviVex.listeners
+{
+
+    interface MPermissionHandler {
+        void onPermissionGranted();
+        void onPermissionDenied();
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+namespace AlviVex.listeners
+{
+	public interface OnBackPressedListener
+	{
+		Boolean onBackPressed();
+	}
+}

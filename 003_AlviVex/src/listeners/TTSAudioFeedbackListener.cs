@@ -1,0 +1,10 @@
+namespace AlviVex.listeners
+{
+
+    public interface TTSAudioFeedbackListener
+    {
+        void stopTTSListener();
+        void startTTSListener();
+        void pauseTTSListener();
+    }
+}
