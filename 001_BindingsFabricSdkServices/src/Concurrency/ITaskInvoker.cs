@@ -86,6 +86,13 @@ namespace Bindings.FabricSdk.Services.Concurrency {
 					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Ljava/lang/Throwable;");
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (JNIEnv.CallObjectMethod (Handle, id_getError), JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setError_Ljava_lang_Throwable_ == IntPtr.Zero)
+					id_setError_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "setError", "(Ljava/lang/Throwable;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (Handle, id_setError_Ljava_lang_Throwable_, __args);
+			}
 		}
 
 		static Delegate cb_isFinished;
@@ -127,6 +134,13 @@ namespace Bindings.FabricSdk.Services.Concurrency {
 				if (id_isFinished == IntPtr.Zero)
 					id_isFinished = JNIEnv.GetMethodID (class_ref, "isFinished", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isFinished);
+			}
+			set {
+				if (id_setFinished_Z == IntPtr.Zero)
+					id_setFinished_Z = JNIEnv.GetMethodID (class_ref, "setFinished", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (Handle, id_setFinished_Z, __args);
 			}
 		}
 

@@ -366,6 +366,25 @@ namespace Bindings.FabricSdk.Services.Events {
 #pragma warning restore 0169
 
 		static IntPtr id_deleteSentFiles_Ljava_util_List_;
+		[Register ("deleteSentFiles", "(Ljava/util/List;)V", "GetDeleteSentFiles_Ljava_util_List_Handler")]
+		public virtual unsafe void DeleteSentFiles (global::System.Collections.Generic.IList<global::Java.IO.File> files)
+		{
+			if (id_deleteSentFiles_Ljava_util_List_ == IntPtr.Zero)
+				id_deleteSentFiles_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "deleteSentFiles", "(Ljava/util/List;)V");
+			IntPtr native_files = global::Android.Runtime.JavaList<global::Java.IO.File>.ToLocalJniHandle (files);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_files);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_deleteSentFiles_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteSentFiles", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_files);
+			}
+		}
+
 
 		static Delegate cb_generateUniqueRollOverFileName;
 #pragma warning disable 0169
@@ -406,6 +425,25 @@ namespace Bindings.FabricSdk.Services.Events {
 #pragma warning restore 0169
 
 		static IntPtr id_parseCreationTimestampFromFileName_Ljava_lang_String_;
+		[Register ("parseCreationTimestampFromFileName", "(Ljava/lang/String;)J", "GetParseCreationTimestampFromFileName_Ljava_lang_String_Handler")]
+		public virtual unsafe long ParseCreationTimestampFromFileName (string fileName)
+		{
+			if (id_parseCreationTimestampFromFileName_Ljava_lang_String_ == IntPtr.Zero)
+				id_parseCreationTimestampFromFileName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "parseCreationTimestampFromFileName", "(Ljava/lang/String;)J");
+			IntPtr native_fileName = JNIEnv.NewString (fileName);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_fileName);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod  (Handle, id_parseCreationTimestampFromFileName_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "parseCreationTimestampFromFileName", "(Ljava/lang/String;)J"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_fileName);
+			}
+		}
+
 
 		static Delegate cb_registerRollOverListener_Lio_fabric_sdk_android_services_events_EventsStorageListener_;
 #pragma warning disable 0169
@@ -425,6 +463,23 @@ namespace Bindings.FabricSdk.Services.Events {
 #pragma warning restore 0169
 
 		static IntPtr id_registerRollOverListener_Lio_fabric_sdk_android_services_events_EventsStorageListener_;
+		[Register ("registerRollOverListener", "(Lio/fabric/sdk/android/services/events/EventsStorageListener;)V", "GetRegisterRollOverListener_Lio_fabric_sdk_android_services_events_EventsStorageListener_Handler")]
+		public virtual unsafe void RegisterRollOverListener (global::Bindings.FabricSdk.Services.Events.IEventsStorageListener listener)
+		{
+			if (id_registerRollOverListener_Lio_fabric_sdk_android_services_events_EventsStorageListener_ == IntPtr.Zero)
+				id_registerRollOverListener_Lio_fabric_sdk_android_services_events_EventsStorageListener_ = JNIEnv.GetMethodID (class_ref, "registerRollOverListener", "(Lio/fabric/sdk/android/services/events/EventsStorageListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_registerRollOverListener_Lio_fabric_sdk_android_services_events_EventsStorageListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerRollOverListener", "(Lio/fabric/sdk/android/services/events/EventsStorageListener;)V"), __args);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_rollFileOver;
 #pragma warning disable 0169
@@ -477,6 +532,23 @@ namespace Bindings.FabricSdk.Services.Events {
 #pragma warning restore 0169
 
 		static IntPtr id_writeEvent_Ljava_lang_Object_;
+		[Register ("writeEvent", "(Ljava/lang/Object;)V", "GetWriteEvent_Ljava_lang_Object_Handler")]
+		public virtual unsafe void WriteEvent (global::Java.Lang.Object eventParam)
+		{
+			if (id_writeEvent_Ljava_lang_Object_ == IntPtr.Zero)
+				id_writeEvent_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "writeEvent", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (eventParam);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_writeEvent_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeEvent", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
+
 	}
 
 	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/events/EventsFilesManager", DoNotGenerateAcw=true)]

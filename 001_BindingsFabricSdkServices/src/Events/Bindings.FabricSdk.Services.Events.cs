@@ -108,6 +108,12 @@ namespace Bindings.FabricSdk.Services.Events {
 		}
 
 		IntPtr id_recordEvent_Ljava_lang_Object_;
+		public unsafe void RecordEvent (Java.Lang.Object p0)
+		{
+			if (id_recordEvent_Ljava_lang_Object_ == IntPtr.Zero)
+				id_recordEvent_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "recordEvent", "(Ljava/lang/Object;)V");
+			JNIEnv.CallVoidMethod  (Handle, id_recordEvent_Ljava_lang_Object_, new JValue (p0));
+		}
 
 		static Delegate cb_sendEvents;
 		static Delegate GetSendEventsHandler ()
@@ -368,6 +374,15 @@ namespace Bindings.FabricSdk.Services.Events {
 		}
 
 		IntPtr id_send_Ljava_util_List_;
+		public bool Send (global::System.Collections.Generic.IList<global::Java.IO.File> list)
+		{
+			if (id_send_Ljava_util_List_ == IntPtr.Zero)
+				id_send_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "send", "(Ljava/util/List;)Z");
+			IntPtr native_list = global::Android.Runtime.JavaList<global::Java.IO.File>.ToLocalJniHandle (list);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_send_Ljava_util_List_, new JValue (native_list));
+			JNIEnv.DeleteLocalRef (native_list);
+			return __ret;
+		}
 
 	}
 

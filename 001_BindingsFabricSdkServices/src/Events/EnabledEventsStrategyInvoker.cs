@@ -15,6 +15,34 @@ namespace Bindings.FabricSdk.Services.Events {
 		}
 
 		static IntPtr id_getFilesSender;
+		static IntPtr id_configureRollover_I;
+		[global::Android.Runtime.Register ("configureRollover", "(I)V", "GetConfigureRollover_IHandler")]
+		public override unsafe void ConfigureRollover (int rolloverIntervalSeconds)
+		{
+			if (id_configureRollover_I == IntPtr.Zero)
+				id_configureRollover_I = JNIEnv.GetMethodID (class_ref, "configureRollover", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (rolloverIntervalSeconds);
+				JNIEnv.CallVoidMethod (  Handle, id_configureRollover_I, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_recordEvent_Ljava_lang_Object_;
+		[global::Android.Runtime.Register ("recordEvent", "(Ljava/lang/Object;)V", "GetRecordEvent_Ljava_lang_Object_Handler")]
+		public override unsafe void RecordEvent (global::Java.Lang.Object eventParam)
+		{
+			if (id_recordEvent_Ljava_lang_Object_ == IntPtr.Zero)
+				id_recordEvent_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "recordEvent", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (eventParam);
+				JNIEnv.CallVoidMethod (  Handle, id_recordEvent_Ljava_lang_Object_, __args);
+			} finally {
+			}
+		}
+
 		public override unsafe global::Bindings.FabricSdk.Services.Events.IFilesSender FilesSender {
 			[global::Android.Runtime.Register ("getFilesSender", "()Lio/fabric/sdk/android/services/events/FilesSender;", "GetGetFilesSenderHandler")]
 			get {

@@ -185,6 +185,16 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		IntPtr id_add_arrayB;
+		public void Add (byte[] byteArray)
+		{
+			if (id_add_arrayB == IntPtr.Zero)
+				id_add_arrayB = JNIEnv.GetMethodID (class_ref, "add", "([B)V");
+			IntPtr native_byteArray = JNIEnv.NewArray (byteArray);
+			JNIEnv.CallVoidMethod  (Handle, id_add_arrayB, new JValue (native_byteArray));
+			if (byteArray != null)
+				JNIEnv.CopyArray (native_byteArray, byteArray);
+			JNIEnv.DeleteLocalRef (native_byteArray);
+		}
 
 		static Delegate cb_canWorkingFileStore_II;
 #pragma warning disable 0169
@@ -203,6 +213,12 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		IntPtr id_canWorkingFileStore_II;
+		public bool CanWorkingFileStore (int intParam, int intParam2)
+		{
+			if (id_canWorkingFileStore_II == IntPtr.Zero)
+				id_canWorkingFileStore_II = JNIEnv.GetMethodID (class_ref, "canWorkingFileStore", "(II)Z");
+			return JNIEnv.CallBooleanMethod  (Handle, id_canWorkingFileStore_II, new JValue (intParam), new JValue (intParam2));
+		}
 
 		static Delegate cb_deleteFilesInRollOverDirectory_Ljava_util_List_;
 #pragma warning disable 0169
@@ -222,6 +238,14 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		IntPtr id_deleteFilesInRollOverDirectory_Ljava_util_List_;
+		public void DeleteFilesInRollOverDirectory (global::System.Collections.Generic.IList<global::Java.IO.File> list)
+		{
+			if (id_deleteFilesInRollOverDirectory_Ljava_util_List_ == IntPtr.Zero)
+				id_deleteFilesInRollOverDirectory_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "deleteFilesInRollOverDirectory", "(Ljava/util/List;)V");
+			IntPtr native_list = global::Android.Runtime.JavaList<global::Java.IO.File>.ToLocalJniHandle (list);
+			JNIEnv.CallVoidMethod  (Handle, id_deleteFilesInRollOverDirectory_Ljava_util_List_, new JValue (native_list));
+			JNIEnv.DeleteLocalRef (native_list);
+		}
 
 		static Delegate cb_deleteWorkingFile;
 #pragma warning disable 0169
@@ -264,6 +288,12 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		IntPtr id_getBatchOfFilesToSend_I;
+		public global::System.Collections.Generic.IList<global::Java.IO.File> GetBatchOfFilesToSend (int intParam)
+		{
+			if (id_getBatchOfFilesToSend_I == IntPtr.Zero)
+				id_getBatchOfFilesToSend_I = JNIEnv.GetMethodID (class_ref, "getBatchOfFilesToSend", "(I)Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::Java.IO.File>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getBatchOfFilesToSend_I, new JValue (intParam)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static Delegate cb_rollOver_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -283,5 +313,13 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		IntPtr id_rollOver_Ljava_lang_String_;
+		public void RollOver (string stringParam)
+		{
+			if (id_rollOver_Ljava_lang_String_ == IntPtr.Zero)
+				id_rollOver_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "rollOver", "(Ljava/lang/String;)V");
+			IntPtr native_stringParam = JNIEnv.NewString (stringParam);
+			JNIEnv.CallVoidMethod  (Handle, id_rollOver_Ljava_lang_String_, new JValue (native_stringParam));
+			JNIEnv.DeleteLocalRef (native_stringParam);
+		}
 	}
 }

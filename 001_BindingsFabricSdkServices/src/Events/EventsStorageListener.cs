@@ -65,5 +65,13 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
         IntPtr id_onRollOver_Ljava_lang_String_;
+        public void OnRollOver (string stringParam)
+        {
+            if (id_onRollOver_Ljava_lang_String_ == IntPtr.Zero)
+                id_onRollOver_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onRollOver", "(Ljava/lang/String;)V");
+            IntPtr native_stringParam = JNIEnv.NewString (stringParam);
+            JNIEnv.CallVoidMethod (Handle, id_onRollOver_Ljava_lang_String_, new JValue (native_stringParam));
+            JNIEnv.DeleteLocalRef (native_stringParam);
+        }
     }
 }

@@ -215,6 +215,28 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		static IntPtr id_add_arrayB;
+		[Register ("add", "([B)V", "GetAdd_arrayBHandler")]
+		public virtual unsafe void Add (byte[] data)
+		{
+			if (id_add_arrayB == IntPtr.Zero)
+				id_add_arrayB = JNIEnv.GetMethodID (class_ref, "add", "([B)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_data);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_add_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "([B)V"), __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
+			}
+		}
+
 
 		static Delegate cb_canWorkingFileStore_II;
 #pragma warning disable 0169
@@ -233,6 +255,24 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		static IntPtr id_canWorkingFileStore_II;
+		[Register ("canWorkingFileStore", "(II)Z", "GetCanWorkingFileStore_IIHandler")]
+		public virtual unsafe bool CanWorkingFileStore (int newEventSizeInBytes, int maxByteSizePerFile)
+		{
+			if (id_canWorkingFileStore_II == IntPtr.Zero)
+				id_canWorkingFileStore_II = JNIEnv.GetMethodID (class_ref, "canWorkingFileStore", "(II)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (newEventSizeInBytes);
+				__args [1] = new JValue (maxByteSizePerFile);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_canWorkingFileStore_II, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canWorkingFileStore", "(II)Z"), __args);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_deleteFilesInRollOverDirectory_Ljava_util_List_;
 #pragma warning disable 0169
@@ -252,6 +292,25 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		static IntPtr id_deleteFilesInRollOverDirectory_Ljava_util_List_;
+		[Register ("deleteFilesInRollOverDirectory", "(Ljava/util/List;)V", "GetDeleteFilesInRollOverDirectory_Ljava_util_List_Handler")]
+		public virtual unsafe void DeleteFilesInRollOverDirectory (global::System.Collections.Generic.IList<global::Java.IO.File> files)
+		{
+			if (id_deleteFilesInRollOverDirectory_Ljava_util_List_ == IntPtr.Zero)
+				id_deleteFilesInRollOverDirectory_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "deleteFilesInRollOverDirectory", "(Ljava/util/List;)V");
+			IntPtr native_files = global::Android.Runtime.JavaList<global::Java.IO.File>.ToLocalJniHandle (files);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_files);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_deleteFilesInRollOverDirectory_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteFilesInRollOverDirectory", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_files);
+			}
+		}
+
 
 		static Delegate cb_deleteWorkingFile;
 #pragma warning disable 0169
@@ -302,6 +361,23 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		static IntPtr id_getBatchOfFilesToSend_I;
+		[Register ("getBatchOfFilesToSend", "(I)Ljava/util/List;", "GetGetBatchOfFilesToSend_IHandler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::Java.IO.File> GetBatchOfFilesToSend (int maxBatchSize)
+		{
+			if (id_getBatchOfFilesToSend_I == IntPtr.Zero)
+				id_getBatchOfFilesToSend_I = JNIEnv.GetMethodID (class_ref, "getBatchOfFilesToSend", "(I)Ljava/util/List;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (maxBatchSize);
+
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Java.IO.File>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getBatchOfFilesToSend_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Java.IO.File>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBatchOfFilesToSend", "(I)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_getMoveOutputStream_Ljava_io_File_;
 #pragma warning disable 0169
@@ -322,6 +398,23 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		static IntPtr id_getMoveOutputStream_Ljava_io_File_;
+		[Register ("getMoveOutputStream", "(Ljava/io/File;)Ljava/io/OutputStream;", "GetGetMoveOutputStream_Ljava_io_File_Handler")]
+		public virtual unsafe global::System.IO.Stream GetMoveOutputStream (global::Java.IO.File targetFile)
+		{
+			if (id_getMoveOutputStream_Ljava_io_File_ == IntPtr.Zero)
+				id_getMoveOutputStream_Ljava_io_File_ = JNIEnv.GetMethodID (class_ref, "getMoveOutputStream", "(Ljava/io/File;)Ljava/io/OutputStream;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (targetFile);
+
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.OutputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getMoveOutputStream_Ljava_io_File_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.OutputStreamInvoker.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMoveOutputStream", "(Ljava/io/File;)Ljava/io/OutputStream;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_rollOver_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -341,6 +434,25 @@ namespace Bindings.FabricSdk.Services.Events
 #pragma warning restore 0169
 
 		static IntPtr id_rollOver_Ljava_lang_String_;
+		[Register ("rollOver", "(Ljava/lang/String;)V", "GetRollOver_Ljava_lang_String_Handler")]
+		public virtual unsafe void RollOver (string targetName)
+		{
+			if (id_rollOver_Ljava_lang_String_ == IntPtr.Zero)
+				id_rollOver_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "rollOver", "(Ljava/lang/String;)V");
+			IntPtr native_targetName = JNIEnv.NewString (targetName);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_targetName);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_rollOver_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rollOver", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_targetName);
+			}
+		}
+
 
 		static IntPtr id_ctor_Landroid_content_Context_Ljava_io_File_Ljava_lang_String_Ljava_lang_String_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.fabric.sdk.android.services.events']/class[@name='QueueFileEventStorage']/constructor[@name='QueueFileEventStorage' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.io.File'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
