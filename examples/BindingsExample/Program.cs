@@ -1,0 +1,14 @@
+using System;
+
+namespace BindingsExample {
+
+	// Calls each binding library's public API once a job and prints what came back.
+	// Run with JNI_TRACE=1 to see each call reach the Java side (class, member, signature) on standard error.
+	static class Program {
+		static void Main ()
+		{
+			Console.WriteLine ("== FabricSdk.Platform (001)");
+			FabricExample.Run ();
+		}
+	}
+}
