@@ -8,8 +8,8 @@ namespace AlviVex.Utils {
         public static Boolean isCMSApp = false;
 
         //Base URL
-        public static string DOWNLOAD_UAT_BASE_URL = "http://uat.manual-service.example/SmartManual/Service1.svc/";
-        public static string DOWNLOAD_BASE_URL = "https://manual-functions.example/api/";
+        public static string DOWNLOAD_UAT_BASE_URL = Environment.GetEnvironmentVariable("ALVIVEX_BASE_URL") ?? "http://uat.manual-service.example/SmartManual/Service1.svc/";
+        public static string DOWNLOAD_BASE_URL = Environment.GetEnvironmentVariable("ALVIVEX_BASE_URL") ?? "https://manual-functions.example/api/";
 
         //DownloadURL PROD
         public static string GET_VEHICLE_LIST_URL = ServerConstants.DOWNLOAD_BASE_URL + "GetVehicleList";
