@@ -176,6 +176,11 @@ namespace Bindings.TwitterSdk.Core
 					id_getActiveSession = JNIEnv.GetMethodID (class_ref, "getActiveSession", "()Lcom/twitter/sdk/android/core/Session;");
 				return global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getActiveSession), JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setActiveSession_Lcom_twitter_sdk_android_core_Session_ == IntPtr.Zero)
+					id_setActiveSession_Lcom_twitter_sdk_android_core_Session_ = JNIEnv.GetMethodID (class_ref, "setActiveSession", "(Lcom/twitter/sdk/android/core/Session;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setActiveSession_Lcom_twitter_sdk_android_core_Session_, new JValue (value));
+			}
 		}
 
 		static Delegate cb_getSessionMap;

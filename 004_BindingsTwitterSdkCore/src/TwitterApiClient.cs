@@ -59,7 +59,7 @@ namespace Bindings.TwitterSdk.Core
 		static IntPtr id_ctor_Lcom_twitter_sdk_android_core_TwitterSession_Lokhttp3_OkHttpClient_;
 		 
 		[Register (".ctor", "(Lcom/twitter/sdk/android/core/TwitterSession;Lokhttp3/OkHttpClient;)V", "")]
-		public unsafe TwitterApiClient (global::Com.Twitter.Sdk.Android.Core.TwitterSession p0, global::Okhttp3.OkHttpClient p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TwitterApiClient (global::Bindings.TwitterSdk.Core.TwitterSession p0, global::Square.OkHttp3.OkHttpClient p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -86,7 +86,7 @@ namespace Bindings.TwitterSdk.Core
 		static IntPtr id_ctor_Lcom_twitter_sdk_android_core_TwitterSession_;
 		
 		[Register (".ctor", "(Lcom/twitter/sdk/android/core/TwitterSession;)V", "")]
-		public unsafe TwitterApiClient (global::Com.Twitter.Sdk.Android.Core.TwitterSession p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TwitterApiClient (global::Bindings.TwitterSdk.Core.TwitterSession p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -115,7 +115,7 @@ namespace Bindings.TwitterSdk.Core
 		
 		[Register (".ctor", "(Lokhttp3/OkHttpClient;)V", "")]
 		[Obsolete ("This method is deprecated")]
-		public unsafe TwitterApiClient (global::Okhttp3.OkHttpClient p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TwitterApiClient (global::Square.OkHttp3.OkHttpClient p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -1,4 +1,5 @@
 using System;
+using Android.Runtime;
 using System.Collections.Generic;
 using Java.Interop;
 

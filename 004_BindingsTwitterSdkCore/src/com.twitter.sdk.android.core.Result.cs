@@ -1,4 +1,5 @@
 using System;
+using Android.Runtime;
 using Java.Interop;
 
 namespace Bindings.TwitterSdk.Core {

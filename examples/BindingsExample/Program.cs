@@ -9,6 +9,8 @@ namespace BindingsExample {
 		{
 			Console.WriteLine ("== FabricSdk.Platform (001)");
 			FabricExample.Run ();
+			Console.WriteLine ("== TwitterCore.Platform (004)");
+			TwitterCoreExample.Run ();
 		}
 	}
 }

@@ -22,7 +22,6 @@ using AlviVex.DTO;
 using AlviVex.Fragments;
 using AlviVex.Utils;
 using static AlviVex.Fragments.VersionWizardFragment;
-using static AlviVex.Fragments.WelcomeDialogFragment;
 
 namespace AlviVex.Activity
 {

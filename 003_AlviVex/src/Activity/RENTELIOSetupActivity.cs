@@ -9,11 +9,9 @@ namespace AlviVex.Activity
     using Android.Util;
     using Android.Views;
     using Android.Widget;
-    using FloatingActionButton.Resources.Java;
     using System;
     using System.Linq;
     using AlviVex.Adapter;
-    using AlviVex.Custom;
     using AlviVex.DAO;
     using AlviVex.DAO.Data;
     using AlviVex.DTO;

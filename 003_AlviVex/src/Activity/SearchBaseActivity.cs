@@ -478,7 +478,7 @@ namespace AlviVex.Activity
                     {
                         if (resultCode == global::Android.App.Result.Ok && data != null)
                         {
-                            IList<String> result = data.GetStringArrayListExtra(RecognizerIntent.ExtraResults);
+                            IList<String> result = data.GetStringArrayListExtra(Android.Speech.RecognizerIntent.ExtraResults);
                             searchView.SetQuery(result[0], true);
                         }
                         break;

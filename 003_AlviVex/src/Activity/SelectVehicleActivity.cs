@@ -15,7 +15,6 @@ using Android.Views;
 using Android.Widget;
 using AlviVex.Adapter;
 using AlviVex.DTO;
-using AlviVex.Dialogs;
 using AlviVex.Fragments;
 using AlviVex.listeners;
 using AlviVex.Utils;

@@ -17,7 +17,6 @@ using AlviVex.DTO;
 using AlviVex.Adapter;
 using Org.Json;
 using AlviVex.Fragments;
-using AlviVex.vehicleSetup.activity;
 using AlviVex.Utils;
 using AlviVex.task;
 using static AlviVex.Adapter.DefaultCloudAdapter;

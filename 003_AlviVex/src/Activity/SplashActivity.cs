@@ -10,7 +10,6 @@ namespace AlviVex.Activity
     using Android.Support.V7.Widget;
     using Android.Util;
     using Android.Widget;
-    using FloatingActionButton.Resources.Java;
     using Java.Lang;
     using Org.Jsoup;
     using Org.Jsoup.Nodes;

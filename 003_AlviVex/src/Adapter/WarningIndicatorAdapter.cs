@@ -31,7 +31,6 @@ using AlviVex.DTO;
 using AlviVex.listeners;
 using AlviVex.task;
 using AlviVex.Utils;
-using Squareup.Picasso;
 using AlviVex.business.common;
 using Android.Support.V4.Content;
 

@@ -140,7 +140,7 @@ namespace AlviVex.DAO
 
         private SearchResultDTO mapHeadingTOSearchResult(ICursor mCursor)
         {
-            SearchResultDTO mSearchResultDTO = new VehicleManualSearchResultDTO();
+            VehicleManualSearchResultDTO mSearchResultDTO = new VehicleManualSearchResultDTO();
             mSearchResultDTO.contentType = mContext.GetString(Resource.String.vehicle_manual);
             mSearchResultDTO.contentID = mCursor.GetInt(mCursor.GetColumnIndex(COLUMN_ID));
             if (!TextUtils.IsEmpty(mCursor.GetString(mCursor.GetColumnIndex(COLUMN_CONTENT_HEADING))))

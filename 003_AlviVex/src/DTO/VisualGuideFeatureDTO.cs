@@ -6,7 +6,7 @@ using AlviVex.Utils;
 
 namespace AlviVex.DTO
 {
-    public class VisualGuideFeatureDTO : Java.Lang.Object
+    public class VisualGuideFeatureDTO : Java.Lang.Object, Java.IO.ISerializable
     {
         public static String KEY_TITLE = "title";
         public static String KEY_ENABLED = "enabled";

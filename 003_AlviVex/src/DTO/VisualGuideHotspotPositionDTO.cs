@@ -1,6 +1,5 @@
 using System;
 using Org.Json;
-using AlviVex.View;
 
 namespace AlviVex.DTO
 {

@@ -17,7 +17,7 @@ using AlviVex.Fragments;
 using AlviVex.Widgets;
 using static Android.Widget.ExpandableListView;
 
-namespace AlviVex.Fragment
+namespace AlviVex.Fragments
 {
     public class QuickGuideListFragment : Fragments.BaseFragment, IOnChildClickListener, IOnGroupClickListener, AbsListView.IOnScrollListener
     {

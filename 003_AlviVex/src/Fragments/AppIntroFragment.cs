@@ -22,7 +22,6 @@ using AlviVex.Utils;
 using AlviVex.business.common;
 using Android.Views;
 using Java.IO;
-using AlviVex.Resources;
 using Java.Util;
 using Android.Media;
 using Android.Support.V7.Widget;

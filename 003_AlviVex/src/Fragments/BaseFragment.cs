@@ -12,10 +12,8 @@ using AlviVex.Adapter;
 using AlviVex.DTO;
 using AlviVex.Utils;
 using Android.Widget;
-using AlviVex.Resources;
 using AlviVex.Widgets;
 using Clans.Fab;
-using AlviVex.Interface;
 using Android.Util;
 
 namespace AlviVex.Fragments

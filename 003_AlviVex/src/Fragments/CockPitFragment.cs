@@ -297,7 +297,7 @@ namespace AlviVex.Fragments
 
 
 
-            ((Activity)Activity).RunOnUiThread(() => { initializeFullView(visualguideDTo); });
+            ((Android.App.Activity)Activity).RunOnUiThread(() => { initializeFullView(visualguideDTo); });
         }
 
         private void addSections(List<VisualGuideSectionDTO> mSections)
@@ -904,6 +904,9 @@ namespace AlviVex.Fragments
             }
         }
 
+        public void onInit(int status) {
+		}
+
         public void onInit(OperationResult status) {
 			getTextAndRead ();
 		}
@@ -925,7 +928,7 @@ namespace AlviVex.Fragments
 					mCurrentText = mTTSTextViews [mCurrentTTSIndex].Text;
 					getTextAndRead ();
 				} else {
-					((Activity)Activity).RunOnUiThread(()=> {
+					((Android.App.Activity)Activity).RunOnUiThread(()=> {
 					    resetTTSState();
                         clickAudio = false;
                     });
@@ -948,7 +951,7 @@ namespace AlviVex.Fragments
             {
                 progressDialog.Dismiss();
             }
-            ((Activity)Activity).RunOnUiThread(() => {
+            ((Android.App.Activity)Activity).RunOnUiThread(() => {
                 if (speechTextSelectionDTO.contentView is TextView)
                 {
                     Android.Graphics.Color flashColor = new Android.Graphics.Color(ContextCompat.GetColor(Activity, Resource.Color.textSpeechColor));

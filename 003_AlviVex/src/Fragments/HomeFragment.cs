@@ -19,7 +19,6 @@ using Java.Util;
 using AlviVex.Activity;
 using AlviVex.DAO.Data;
 using AlviVex.DTO;
-using AlviVex.Fragment;
 using AlviVex.Utils;
 using Environment = Android.OS.Environment;
 using AlviVex.business;

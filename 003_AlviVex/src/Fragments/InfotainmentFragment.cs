@@ -19,7 +19,6 @@ using Java.Util;
 using Square.Picasso;
 using AlviVex.Adapter;
 using AlviVex.business.common;
-using AlviVex.DB;
 using AlviVex.DTO;
 using AlviVex.listeners;
 using AlviVex.Utils;

@@ -15,7 +15,6 @@ using AlviVex.Model;
 using AlviVex.Utils;
 using AlviVex.Adapter;
 using Java.IO;
-using AlviVex.ScreenLauncher;
 using AlviVex.Fragments;
 using Android.Animation;
 using Android.Graphics;

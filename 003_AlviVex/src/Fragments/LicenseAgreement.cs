@@ -8,7 +8,6 @@ using Android.Widget;
 using System;
 using AlviVex.business.common;
 using AlviVex.Utils;
-using AlviVex.Utils.HtmlView;
 
 namespace AlviVex.Fragments
 {

@@ -20,7 +20,6 @@ namespace AlviVex.Fragments {
 	using AlviVex.DAO.Data;
 	using AlviVex.DAO;
 	using AlviVex.DTO;
-	using AlviVex.Fragment;
 	using AlviVex.task;
 	using AlviVex.Utils;
 	using static AlviVex.Adapter.NavigationDrawerListAdapter;

@@ -36,7 +36,10 @@ namespace AlviVex.Utils
         public enum TTSState
         {
             ACTIVE,
-            INACTIVE
+            INACTIVE,
+            STARTED = ACTIVE,
+            ONSTART = ACTIVE,
+            IS_STARTED = ACTIVE
         }
 
         private static TextToSpeechUtility textToSpeechUtility;

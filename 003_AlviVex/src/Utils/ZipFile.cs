@@ -6,7 +6,6 @@ using System.IO;
 using AlviVex.Activity;
 using AlviVex.task;
 using Exception = Java.Lang.Exception;
-using StreamReader = Java.IO.StreamReader;
 
 namespace AlviVex.Utils
 {

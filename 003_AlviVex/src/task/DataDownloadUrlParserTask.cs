@@ -7,7 +7,6 @@ using Org.Json;
 using AlviVex.DTO;
 using Android.OS;
 using Android.Content;
-using AlviVex.Net;
 using AlviVex.Utils;
 using Exception = Java.Lang.Exception;
 using AlviVex.Adapter;

@@ -387,7 +387,7 @@ namespace Android.Runtime {
 		{
 			var reg = registered.GetCustomAttribute<RegisterAttribute> (false);
 			var parts = reg.Connector.Split (new [] { ':' }, 2);
-			var owner = parts.Length > 1 ? Type.GetType (parts [1], false) ?? registered.DeclaringType : registered.DeclaringType;
+			var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), false) ?? registered.DeclaringType : registered.DeclaringType;
 			var getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 			return getter?.Invoke (null, null) as Delegate;
 		}

@@ -9,7 +9,7 @@ namespace Java.IO {
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public partial class File : Java.Lang.Object {
 		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public File (string pathname) : base (JNIEnv.NewObject ("java/io/File", pathname), JniHandleOwnership.TransferLocalRef) { }
+		public File (string pathname) : base (JNIEnv.NewObject ("java/io/File", Android.OS.DeviceRoot.Map (pathname)), JniHandleOwnership.TransferLocalRef) { }
 		public File (string parent, string child) : this (System.IO.Path.Combine (parent ?? "", child)) { }
 		public File (File parent, string child) : this (parent?.Path, child) { }
 

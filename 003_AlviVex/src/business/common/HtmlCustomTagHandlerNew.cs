@@ -10,7 +10,7 @@ using Object = Java.Lang.Object;
 
 namespace AlviVex.business.common
 {
-    class HtmlCustomTagHandlerNew : Object, Html.ITagHandler
+    class CustomHtmlTagHandler : Object, Html.ITagHandler
     {
         private int index;
         private List<string> parents = new List<string>();

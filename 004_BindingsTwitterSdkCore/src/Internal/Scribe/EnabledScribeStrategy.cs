@@ -5,7 +5,7 @@ using Bindings.TwitterSdk.Core.Internal.Scribe;
 
 namespace Bindings.TwitterSdk.Core.Internal.Scribe {
 	[global::Android.Runtime.RegisterAttribute ("com/twitter/sdk/android/core/internal/scribe/EnabledScribeStrategy", DoNotGenerateAcw=true)]
-	class EnabledScribeStrategy : global::Bindings.FabricSdk.Services.Events.EnabledEventsStrategy {
+	partial class EnabledScribeStrategy : global::Bindings.FabricSdk.Services.Events.EnabledEventsStrategy {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

@@ -6,7 +6,7 @@ namespace Bindings.TwitterSdk.Core.Internal.Scribe
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.twitter.sdk.android.core.internal.scribe']/class[@name='EventNamespace']"
 	[global::Android.Runtime.Register ("com/twitter/sdk/android/core/internal/scribe/EventNamespace", DoNotGenerateAcw=true)]
-	public class EventNamespace : global::Java.Lang.Object {
+	public partial class EventNamespace : global::Java.Lang.Object {
 		static IntPtr action_jfieldId;
 		static IntPtr client_jfieldId;
 		static IntPtr component_jfieldId;

@@ -1,0 +1,6 @@
+namespace AlviVex.Utils
+{
+    public class RotateClassExterior
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlviVex.listeners
+{
+    public interface TextToSpeechActionListener
+    {
+    }
+}
