@@ -29,7 +29,7 @@ namespace Bindings.DigitsKit
 	/// side.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/digits/sdk/android/DigitsSession", DoNotGenerateAcw=true)]
-	public class DigitsSession : global::Bindings.TwitterSdk.Core.Session {
+	public partial class DigitsSession : global::Bindings.TwitterSdk.Core.Session {
 
 		/// <summary>
 		/// JNI field ID for the Java static DEFAULT_EMAIL. It stays zero until DefaultEmail is
@@ -302,7 +302,7 @@ namespace Bindings.DigitsKit
 		/// conversions.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/digits/sdk/android/DigitsSession$Serializer", DoNotGenerateAcw=true)]
-		public class Serializer : global::Java.Lang.Object, global::Bindings.FabricSdk.Services.Persistence.ISerializationStrategy {
+		public partial class Serializer : global::Java.Lang.Object, global::Bindings.FabricSdk.Services.Persistence.ISerializationStrategy {
 
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {

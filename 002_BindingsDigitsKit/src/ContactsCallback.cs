@@ -58,7 +58,7 @@ namespace Bindings.DigitsKit
 	/// abstract type in a concrete managed class.
 	/// </summary>
 	[Register ("com/digits/sdk/android/ContactsCallback", DoNotGenerateAcw = true)]
-	internal class ContactsCallbackInvoker : ContactsCallback
+	internal partial class ContactsCallbackInvoker : ContactsCallback
 	{
 		static IntPtr id_failure_Lcom_twitter_sdk_android_core_TwitterException_;
 		static IntPtr id_success_Lcom_twitter_sdk_android_core_Result_;

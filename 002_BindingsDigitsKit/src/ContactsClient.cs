@@ -7,7 +7,7 @@ using Bindings.TwitterSdk.Core;
 namespace Bindings.DigitsKit
 {
     [global::Android.Runtime.Register("com/digits/sdk/android/ContactsClient", DoNotGenerateAcw = true)]
-    internal class ContactsClient : Java.Lang.Object
+    internal partial class ContactsClient : Java.Lang.Object
     {
         internal static IntPtr java_class_handle;
         internal static IntPtr class_ref
@@ -226,7 +226,7 @@ namespace Bindings.DigitsKit
 
         // Metadata.xml XPath class reference: path="/api/package[@name='com.digits.sdk.android']/class[@name='ContactsClient.DeleteContactsCallbackWrapper']"
         [global::Android.Runtime.Register("com/digits/sdk/android/ContactsClient$DeleteContactsCallbackWrapper", DoNotGenerateAcw = true)]
-        internal class DeleteContactsCallbackWrapper : ContactsCallback
+        internal partial class DeleteContactsCallbackWrapper : ContactsCallback
         {
             new internal static IntPtr java_class_handle;
             internal new static IntPtr class_ref
@@ -293,7 +293,7 @@ namespace Bindings.DigitsKit
 
         // Metadata.xml XPath class reference: path="/api/package[@name='com.digits.sdk.android']/class[@name='ContactsClient.FoundContactsCallbackWrapper']"
         [global::Android.Runtime.Register("com/digits/sdk/android/ContactsClient$FoundContactsCallbackWrapper", DoNotGenerateAcw = true)]
-        internal class FoundContactsCallbackWrapper : Callback
+        internal partial class FoundContactsCallbackWrapper : Callback
         {
             new internal static IntPtr java_class_handle;
             internal new static IntPtr class_ref

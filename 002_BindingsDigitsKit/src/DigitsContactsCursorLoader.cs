@@ -110,6 +110,22 @@ namespace Bindings.DigitsKit {
 				} finally {
 				}
 			}
+			[Register ("setInvites", "(Ljava/util/List;)V", "GetSetInvites_Ljava_util_List_Handler")]
+			set {
+				if (id_setInvites_Ljava_util_List_ == IntPtr.Zero)
+					id_setInvites_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setInvites", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<Bindings.DigitsKit.Models.Invite>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setInvites_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInvites", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		#pragma warning disable 0169
@@ -160,6 +176,22 @@ namespace Bindings.DigitsKit {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSelection", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setSelection", "(Ljava/lang/String;)V", "GetSetSelection_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSelection_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSelection_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSelection", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSelection_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelection", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -214,6 +246,22 @@ namespace Bindings.DigitsKit {
 				} finally {
 				}
 			}
+			[Register ("setSortOrder", "(Ljava/lang/String;)V", "GetSetSortOrder_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSortOrder_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSortOrder_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSortOrder", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSortOrder_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSortOrder", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		#pragma warning disable 0169
@@ -265,6 +313,17 @@ namespace Bindings.DigitsKit {
 						return global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUri", "()Landroid/net/Uri;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
+			}
+			[Register ("setUri", "(Landroid/net/Uri;)V", "GetSetUri_Landroid_net_Uri_Handler")]
+			set {
+				if (id_setUri_Landroid_net_Uri_ == IntPtr.Zero)
+					id_setUri_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "setUri", "(Landroid/net/Uri;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUri_Landroid_net_Uri_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUri", "(Landroid/net/Uri;)V"), __args);
 			}
 		}
 

@@ -5,13 +5,11 @@ using Bindings.TwitterSdk.Core;
 using Bindings.TwitterSdk.Core.Internal;
 using Bindings.TwitterSdk.Core.Internal.Scribe;
 using Bindings.TwitterSdk.Core.Internal.Network;
-using Bindings.TwitterSdk.Core.Internal.Persistence;
-using Bindings.TwitterSdk.Core.Network;
 
 namespace Bindings.DigitsKit {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.digits.sdk.android']/class[@name='DigitsEventLogger']"
 	[global::Android.Runtime.Register ("com/digits/sdk/android/DigitsEventLogger", DoNotGenerateAcw=true)]
-	internal class DigitsEventLoggerInvoker : global::Bindings.DigitsKit.DigitsEventLogger {
+	internal partial class DigitsEventLoggerInvoker : global::Bindings.DigitsKit.DigitsEventLogger {
 
 		public DigitsEventLoggerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{

@@ -49,111 +49,147 @@ namespace Bindings.DigitsKit {
 			}
 		}
 
+		[Register ("confirmationCodeImpression", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetConfirmationCodeImpression_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void ConfirmationCodeImpression (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("confirmationCodeSubmit", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetConfirmationCodeSubmit_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void ConfirmationCodeSubmit (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("confirmationCodeSubmitFailure", "(Lcom/digits/sdk/android/events/DigitsEventFailureDetails;)V", "GetConfirmationCodeSubmitFailure_Lcom_digits_sdk_android_events_DigitsEventFailureDetails_Handler")]
 		public abstract void ConfirmationCodeSubmitFailure (global::Bindings.DigitsKit.Events.DigitsEventFailureDetails details);
 
 
+		[Register ("confirmationCodeSuccess", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetConfirmationCodeSuccess_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void ConfirmationCodeSuccess (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("contactsDeletionFailure", "(Lcom/digits/sdk/android/events/ContactsDeletionFailureDetails;)V", "GetContactsDeletionFailure_Lcom_digits_sdk_android_events_ContactsDeletionFailureDetails_Handler")]
 		public abstract void ContactsDeletionFailure (global::Bindings.DigitsKit.Events.ContactsDeletionFailureDetails details);
 
 
+		[Register ("contactsDeletionStart", "(Lcom/digits/sdk/android/events/ContactsDeletionStartDetails;)V", "GetContactsDeletionStart_Lcom_digits_sdk_android_events_ContactsDeletionStartDetails_Handler")]
 		public abstract void ContactsDeletionStart (global::Bindings.DigitsKit.Events.ContactsDeletionStartDetails details);
 
 
+		[Register ("contactsDeletionSuccess", "(Lcom/digits/sdk/android/events/ContactsDeletionSuccessDetails;)V", "GetContactsDeletionSuccess_Lcom_digits_sdk_android_events_ContactsDeletionSuccessDetails_Handler")]
 		public abstract void ContactsDeletionSuccess (global::Bindings.DigitsKit.Events.ContactsDeletionSuccessDetails details);
 
 
+		[Register ("contactsLookupFailure", "(Lcom/digits/sdk/android/events/ContactsLookupFailureDetails;)V", "GetContactsLookupFailure_Lcom_digits_sdk_android_events_ContactsLookupFailureDetails_Handler")]
 		public abstract void ContactsLookupFailure (global::Bindings.DigitsKit.Events.ContactsLookupFailureDetails details);
 
 
+		[Register ("contactsLookupStart", "(Lcom/digits/sdk/android/events/ContactsLookupStartDetails;)V", "GetContactsLookupStart_Lcom_digits_sdk_android_events_ContactsLookupStartDetails_Handler")]
 		public abstract void ContactsLookupStart (global::Bindings.DigitsKit.Events.ContactsLookupStartDetails details);
 
 
+		[Register ("contactsLookupSuccess", "(Lcom/digits/sdk/android/events/ContactsLookupSuccessDetails;)V", "GetContactsLookupSuccess_Lcom_digits_sdk_android_events_ContactsLookupSuccessDetails_Handler")]
 		public abstract void ContactsLookupSuccess (global::Bindings.DigitsKit.Events.ContactsLookupSuccessDetails details);
 
 
+		[Register ("contactsPermissionForDigitsApproved", "(Lcom/digits/sdk/android/events/ContactsPermissionForDigitsApprovedDetails;)V", "GetContactsPermissionForDigitsApproved_Lcom_digits_sdk_android_events_ContactsPermissionForDigitsApprovedDetails_Handler")]
 		public abstract void ContactsPermissionForDigitsApproved (global::Bindings.DigitsKit.Events.ContactsPermissionForDigitsApprovedDetails details);
 
 
+		[Register ("contactsPermissionForDigitsDeferred", "(Lcom/digits/sdk/android/events/ContactsPermissionForDigitsDeclinedDetails;)V", "GetContactsPermissionForDigitsDeferred_Lcom_digits_sdk_android_events_ContactsPermissionForDigitsDeclinedDetails_Handler")]
 		public abstract void ContactsPermissionForDigitsDeferred (global::Bindings.DigitsKit.Events.ContactsPermissionForDigitsDeclinedDetails details);
 
 
+		[Register ("contactsPermissionForDigitsImpression", "(Lcom/digits/sdk/android/events/ContactsPermissionForDigitsImpressionDetails;)V", "GetContactsPermissionForDigitsImpression_Lcom_digits_sdk_android_events_ContactsPermissionForDigitsImpressionDetails_Handler")]
 		public abstract void ContactsPermissionForDigitsImpression (global::Bindings.DigitsKit.Events.ContactsPermissionForDigitsImpressionDetails details);
 
 
+		[Register ("contactsUploadFailure", "(Lcom/digits/sdk/android/events/ContactsUploadFailureDetails;)V", "GetContactsUploadFailure_Lcom_digits_sdk_android_events_ContactsUploadFailureDetails_Handler")]
 		public abstract void ContactsUploadFailure (global::Bindings.DigitsKit.Events.ContactsUploadFailureDetails details);
 
 
+		[Register ("contactsUploadStart", "(Lcom/digits/sdk/android/events/ContactsUploadStartDetails;)V", "GetContactsUploadStart_Lcom_digits_sdk_android_events_ContactsUploadStartDetails_Handler")]
 		public abstract void ContactsUploadStart (global::Bindings.DigitsKit.Events.ContactsUploadStartDetails details);
 
 
+		[Register ("contactsUploadSuccess", "(Lcom/digits/sdk/android/events/ContactsUploadSuccessDetails;)V", "GetContactsUploadSuccess_Lcom_digits_sdk_android_events_ContactsUploadSuccessDetails_Handler")]
 		public abstract void ContactsUploadSuccess (global::Bindings.DigitsKit.Events.ContactsUploadSuccessDetails details);
 
 
+		[Register ("emailImpression", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetEmailImpression_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void EmailImpression (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("emailSubmit", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetEmailSubmit_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void EmailSubmit (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("emailSuccess", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetEmailSuccess_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void EmailSuccess (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("failureDismissClick", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetFailureDismissClick_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void FailureDismissClick (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("failureImpression", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetFailureImpression_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void FailureImpression (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("failureRetryClick", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetFailureRetryClick_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void FailureRetryClick (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("findFriendsScreenImpression", "(Lcom/digits/sdk/android/events/FindFriendsScreenImpressionDetails;)V", "GetFindFriendsScreenImpression_Lcom_digits_sdk_android_events_FindFriendsScreenImpressionDetails_Handler")]
 		public abstract void FindFriendsScreenImpression (global::Bindings.DigitsKit.Events.FindFriendsScreenImpressionDetails details);
 
 
+		[Register ("inviteClickedOnFindFriendScreen", "(Lcom/digits/sdk/android/events/InviteClickedOnFindFriendScreenDetails;)V", "GetInviteClickedOnFindFriendScreen_Lcom_digits_sdk_android_events_InviteClickedOnFindFriendScreenDetails_Handler")]
 		public abstract void InviteClickedOnFindFriendScreen (global::Bindings.DigitsKit.Events.InviteClickedOnFindFriendScreenDetails details);
 
 
+		[Register ("joinNotify", "(Lcom/digits/sdk/android/events/JoinNotifyDetails;)V", "GetJoinNotify_Lcom_digits_sdk_android_events_JoinNotifyDetails_Handler")]
 		public abstract void JoinNotify (global::Bindings.DigitsKit.Events.JoinNotifyDetails details);
 
 
+		[Register ("loginBegin", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetLoginBegin_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void LoginBegin (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("loginFailure", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetLoginFailure_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void LoginFailure (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("loginSuccess", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetLoginSuccess_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void LoginSuccess (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("logout", "(Lcom/digits/sdk/android/events/LogoutEventDetails;)V", "GetLogout_Lcom_digits_sdk_android_events_LogoutEventDetails_Handler")]
 		public abstract void Logout (global::Bindings.DigitsKit.Events.LogoutEventDetails logoutEventDetails);
 
 
+		[Register ("phoneNumberImpression", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetPhoneNumberImpression_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void PhoneNumberImpression (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("phoneNumberSubmit", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetPhoneNumberSubmit_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void PhoneNumberSubmit (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("phoneNumberSubmitFailure", "(Lcom/digits/sdk/android/events/DigitsEventFailureDetails;)V", "GetPhoneNumberSubmitFailure_Lcom_digits_sdk_android_events_DigitsEventFailureDetails_Handler")]
 		public abstract void PhoneNumberSubmitFailure (global::Bindings.DigitsKit.Events.DigitsEventFailureDetails details);
 
 
+		[Register ("phoneNumberSuccess", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetPhoneNumberSuccess_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void PhoneNumberSuccess (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("twoFactorPinImpression", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetTwoFactorPinImpression_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void TwoFactorPinImpression (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("twoFactorPinSubmit", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetTwoFactorPinSubmit_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void TwoFactorPinSubmit (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 
+		[Register ("twoFactorPinSuccess", "(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", "GetTwoFactorPinSuccess_Lcom_digits_sdk_android_events_DigitsEventDetails_Handler")]
 		public abstract void TwoFactorPinSuccess (global::Bindings.DigitsKit.Events.DigitsEventDetails details);
 
 		static Delegate cb_confirmationCodeImpression_Lcom_digits_sdk_android_events_DigitsEventDetails_;

@@ -3,12 +3,13 @@ using Android.Runtime;
 using Android.Views;
 using Bindings.TwitterSdk.Core;
 using Bindings.DigitsKit.Models;
-using Retrofit2;
+using Square.Retrofit2;
 
 namespace Bindings.DigitsKit {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.digits.sdk.android']/class[@name='DigitsException']"
 	[global::Android.Runtime.Register ("com/digits/sdk/android/DigitsException", DoNotGenerateAcw=true)]
-	public class DigitsException : global::Java.Lang.RuntimeException {
+	public partial class DigitsException : global::Java.Lang.RuntimeException {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/digits/sdk/android/DigitsException", typeof (DigitsException));
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

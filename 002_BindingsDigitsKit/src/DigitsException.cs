@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Bindings.DigitsKit
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.digits.sdk.android']/class[@name='DigitsException']"
-    [global::Android.Runtime.Register ("com/digits/sdk/android/DigitsException", DoNotGenerateAcw = true)]
     public partial class DigitsException
     {
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.digits.sdk.android']/class[@name='DigitsException']/constructor[@name='DigitsException' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

@@ -31,7 +31,7 @@ namespace Bindings.DigitsKit {
 	}
 
 	[global::Android.Runtime.Register ("com/digits/sdk/android/GuestAuthApiInterface", DoNotGenerateAcw=true)]
-	internal class IGuestAuthApiInterfaceInvoker : global::Java.Lang.Object, IGuestAuthApiInterface {
+	internal partial class IGuestAuthApiInterfaceInvoker : global::Java.Lang.Object, IGuestAuthApiInterface {
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/digits/sdk/android/GuestAuthApiInterface");
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
@@ -174,7 +174,7 @@ namespace Bindings.DigitsKit {
 	}
 
 	[global::Android.Runtime.Register ("com/digits/sdk/android/InviteActionCallback", DoNotGenerateAcw=true)]
-	internal class IInviteActionCallbackInvoker : global::Java.Lang.Object, IInviteActionCallback {
+	internal partial class IInviteActionCallbackInvoker : global::Java.Lang.Object, IInviteActionCallback {
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/digits/sdk/android/InviteActionCallback");
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
@@ -325,7 +325,7 @@ namespace Bindings.DigitsKit {
 	}
 
 	[global::Android.Runtime.Register ("com/digits/sdk/android/InviteFactoryMessageCallback", DoNotGenerateAcw=true)]
-	internal class IInviteFactoryMessageCallbackInvoker : global::Java.Lang.Object, IInviteFactoryMessageCallback {
+	internal partial class IInviteFactoryMessageCallbackInvoker : global::Java.Lang.Object, IInviteFactoryMessageCallback {
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/digits/sdk/android/InviteFactoryMessageCallback");
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
@@ -385,7 +385,7 @@ namespace Bindings.DigitsKit {
 	}
 
 	[global::Android.Runtime.Register ("com/digits/sdk/android/InviteFactoryUrlCallback", DoNotGenerateAcw=true)]
-	internal class IInviteFactoryUrlCallbackInvoker : global::Java.Lang.Object, IInviteFactoryUrlCallback {
+	internal partial class IInviteFactoryUrlCallbackInvoker : global::Java.Lang.Object, IInviteFactoryUrlCallback {
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/digits/sdk/android/InviteFactoryUrlCallback");
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }

@@ -5,7 +5,7 @@ namespace Bindings.DigitsKit {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.digits.sdk.android']/class[@name='ActivityLifecycle']"
 	[Register ("com/digits/sdk/android/ActivityLifecycle", DoNotGenerateAcw=true)]
-	internal class IActivityLifecycleInvoker : Java.Lang.Object, IActivityLifecycle {
+	internal partial class IActivityLifecycleInvoker : Java.Lang.Object, IActivityLifecycle {
 
 		IntPtr class_ref;
 

@@ -6,8 +6,6 @@ using Bindings.TwitterSdk.Core;
 using Bindings.TwitterSdk.Core.Internal;
 using Bindings.TwitterSdk.Core.Internal.Scribe;
 using Bindings.TwitterSdk.Core.Internal.Network;
-using Bindings.TwitterSdk.Core.Internal.Persistence;
-using Bindings.TwitterSdk.Core.Network;
 using Bindings.TwitterSdk.Core.Internal.OAuth;
 
 namespace Bindings.DigitsKit {

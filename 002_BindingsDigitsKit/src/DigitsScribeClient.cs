@@ -5,9 +5,6 @@ using Bindings.TwitterSdk.Core;
 using Bindings.TwitterSdk.Core.Internal;
 using Bindings.TwitterSdk.Core.Internal.Scribe;
 using Bindings.TwitterSdk.Core.Internal.Network;
-using Bindings.TwitterSdk.Core.Internal.Persistence;
-using Bindings.TwitterSdk.Core.Network;
-using Bindings.DigitsKit.Internal.Scribe;
 using Java.IO;
 
 namespace Bindings.DigitsKit {

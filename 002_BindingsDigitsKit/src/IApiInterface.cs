@@ -11,23 +11,7 @@ namespace Bindings.DigitsKit
 
 	}
 
-	[global::Android.Runtime.Register ("com/digits/sdk/android/ApiInterface", DoNotGenerateAcw=true)]
-	internal class IApiInterfaceInvoker : global::Java.Lang.Object, IApiInterface {
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/digits/sdk/android/ApiInterface");
-
-		static IntPtr class_ref {
-			get { return java_class_ref; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (IApiInterface); }
-		}
-
-		IntPtr id_account_Ljava_lang_String_Ljava_lang_String_;
+	internal partial class IApiInterfaceInvoker : global::Java.Lang.Object, IApiInterface {
 		public unsafe Square.Retrofit2.ICall Account (string phoneNumber, string numericPin)
 		{
 			if (id_account_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -40,7 +24,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_auth_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe Square.Retrofit2.ICall Auth (string phoneNumber, string verificationType, string lang)
 		{
 			if (id_auth_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -55,7 +38,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_login_Ljava_lang_String_JLjava_lang_String_;
 		public unsafe Square.Retrofit2.ICall Login (string requestId, long userId, string code)
 		{
 			if (id_login_Ljava_lang_String_JLjava_lang_String_ == IntPtr.Zero)
@@ -68,7 +50,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_register_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe Square.Retrofit2.ICall Register (string rawPhoneNumber, string textKey, Java.Lang.Boolean sendNumericPin, string lang, string id, string verificationType)
 		{
 			if (id_register_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -87,15 +68,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_deleteAll;
-		public unsafe Square.Retrofit2.ICall DeleteAll ()
-		{
-			if (id_deleteAll == IntPtr.Zero)
-				id_deleteAll = JNIEnv.GetMethodID (class_ref, "deleteAll", "()Lretrofit2/Call;");
-			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_deleteAll), JniHandleOwnership.TransferLocalRef);
-		}
-
-		IntPtr id_email_Ljava_lang_String_;
 		public unsafe Square.Retrofit2.ICall Email (string email)
 		{
 			if (id_email_Ljava_lang_String_ == IntPtr.Zero)
@@ -106,7 +78,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_getContactsMatchesAsPhoneNumbers_Ljava_lang_String_Ljava_lang_Integer_;
 		public unsafe Square.Retrofit2.ICall GetContactsMatchesAsPhoneNumbers (string cursor, Java.Lang.Integer count)
 		{
 			if (id_getContactsMatchesAsPhoneNumbers_Ljava_lang_String_Ljava_lang_Integer_ == IntPtr.Zero)
@@ -117,7 +88,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_getInvites_ZZ;
 		public unsafe Square.Retrofit2.ICall GetInvites (bool toMe, bool pendingOnly)
 		{
 			if (id_getInvites_ZZ == IntPtr.Zero)
@@ -125,15 +95,6 @@ namespace Bindings.DigitsKit
 			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_getInvites_ZZ, new JValue (toMe), new JValue (pendingOnly)), JniHandleOwnership.TransferLocalRef);
 		}
 
-		IntPtr id_joinNotify;
-		public unsafe Square.Retrofit2.ICall JoinNotify ()
-		{
-			if (id_joinNotify == IntPtr.Zero)
-				id_joinNotify = JNIEnv.GetMethodID (class_ref, "joinNotify", "()Lretrofit2/Call;");
-			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_joinNotify), JniHandleOwnership.TransferLocalRef);
-		}
-
-		IntPtr id_recordInvite_Lcom_digits_sdk_android_models_CreatedInvite_;
 		public unsafe Square.Retrofit2.ICall RecordInvite (Bindings.DigitsKit.Models.CreatedInvite createdInvite)
 		{
 			if (id_recordInvite_Lcom_digits_sdk_android_models_CreatedInvite_ == IntPtr.Zero)
@@ -141,7 +102,6 @@ namespace Bindings.DigitsKit
 			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_recordInvite_Lcom_digits_sdk_android_models_CreatedInvite_, new JValue (createdInvite)), JniHandleOwnership.TransferLocalRef);
 		}
 
-		IntPtr id_upload_Lcom_digits_sdk_android_models_Vcards_;
 		public unsafe Square.Retrofit2.ICall Upload (Bindings.DigitsKit.Models.Vcards vcards)
 		{
 			if (id_upload_Lcom_digits_sdk_android_models_Vcards_ == IntPtr.Zero)
@@ -149,7 +109,6 @@ namespace Bindings.DigitsKit
 			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_upload_Lcom_digits_sdk_android_models_Vcards_, new JValue (vcards)), JniHandleOwnership.TransferLocalRef);
 		}
 
-		IntPtr id_usersAndUploadedBy_Ljava_lang_String_Ljava_lang_Integer_;
 		public unsafe Square.Retrofit2.ICall UsersAndUploadedBy (string cursor, Java.Lang.Integer count)
 		{
 			if (id_usersAndUploadedBy_Ljava_lang_String_Ljava_lang_Integer_ == IntPtr.Zero)
@@ -160,15 +119,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_verifyAccount;
-		public unsafe Square.Retrofit2.ICall VerifyAccount ()
-		{
-			if (id_verifyAccount == IntPtr.Zero)
-				id_verifyAccount = JNIEnv.GetMethodID (class_ref, "verifyAccount", "()Lretrofit2/Call;");
-			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_verifyAccount), JniHandleOwnership.TransferLocalRef);
-		}
-
-		IntPtr id_verifyPin_Ljava_lang_String_JLjava_lang_String_;
 		public unsafe Square.Retrofit2.ICall VerifyPin (string requestId, long userId, string pin)
 		{
 			if (id_verifyPin_Ljava_lang_String_JLjava_lang_String_ == IntPtr.Zero)
@@ -179,10 +129,6 @@ namespace Bindings.DigitsKit
 			JNIEnv.DeleteLocalRef (native_requestId);
 			JNIEnv.DeleteLocalRef (native_pin);
 			return __ret;
-		}
-
-		IApiInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
 		}
 	}
 }

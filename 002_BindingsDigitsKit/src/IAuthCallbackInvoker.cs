@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
-using Com.Digits.Sdk.Android;
+using Bindings.DigitsKit;
 
 namespace Bindings.DigitsKit {
 	[global::Android.Runtime.Register ("com/digits/sdk/android/AuthCallback", DoNotGenerateAcw=true)]
@@ -55,7 +55,7 @@ namespace Bindings.DigitsKit {
 		static void n_Failure_Lcom_digits_sdk_android_DigitsException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_digitsException)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Bindings.DigitsKit.IAuthCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var digitsException = global::Java.Lang.Object.GetObject<global::Com.Digits.Sdk.Android.DigitsException> (native_digitsException, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var digitsException = global::Java.Lang.Object.GetObject<global::Bindings.DigitsKit.DigitsException> (native_digitsException, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Failure (digitsException);
 		}
 
@@ -73,7 +73,7 @@ namespace Bindings.DigitsKit {
 		static void n_Success_Lcom_digits_sdk_android_DigitsSession_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_digitsSession, IntPtr native_stringParam)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Bindings.DigitsKit.IAuthCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var digitsSession = global::Java.Lang.Object.GetObject<global::Com.Digits.Sdk.Android.DigitsSession> (native_digitsSession, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var digitsSession = global::Java.Lang.Object.GetObject<global::Bindings.DigitsKit.DigitsSession> (native_digitsSession, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string p1 = Android.Runtime.JNIEnv.GetString (native_stringParam, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Success (digitsSession, p1);
 		}

@@ -1,6 +1,6 @@
 using System;
 using Android.Runtime;
-using Com.Digits.Sdk.Android;
+using Bindings.DigitsKit;
 
 namespace Bindings.DigitsKit {
 	[global::Android.Runtime.Register ("com/digits/sdk/android/ConfirmationCodeCallback", DoNotGenerateAcw=true)]
@@ -54,7 +54,7 @@ namespace Bindings.DigitsKit {
 		static void n_Failure_Lcom_digits_sdk_android_DigitsException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_digitsException)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Bindings.DigitsKit.IConfirmationCodeCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var digitsException = global::Java.Lang.Object.GetObject<global::Com.Digits.Sdk.Android.DigitsException> (native_digitsException, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var digitsException = global::Java.Lang.Object.GetObject<global::Bindings.DigitsKit.DigitsException> (native_digitsException, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Failure (digitsException);
 		}
 

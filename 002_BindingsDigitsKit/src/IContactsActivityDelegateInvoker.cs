@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 using Android.App;
-using Com.Digits.Sdk.Android;
+using Bindings.DigitsKit;
 using Android.Content;
 
 namespace Bindings.DigitsKit {

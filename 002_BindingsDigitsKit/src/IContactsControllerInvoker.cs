@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 using Android.Content;
-using Com.Digits.Sdk.Android;
+using Bindings.DigitsKit;
 
 namespace Bindings.DigitsKit {
 	[global::Android.Runtime.Register ("com/digits/sdk/android/ContactsController", DoNotGenerateAcw=true)]

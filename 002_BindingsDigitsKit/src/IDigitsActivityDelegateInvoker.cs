@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Android.App;
 using Android.OS;
-using Com.Digits.Sdk.Android;
+using Bindings.DigitsKit;
 
 namespace Bindings.DigitsKit {
 	[global::Android.Runtime.Register ("com/digits/sdk/android/DigitsActivityDelegate", DoNotGenerateAcw=true)]

@@ -25,15 +25,7 @@ namespace Bindings.DigitsKit
 		Square.Retrofit2.ICall Register (string rawPhoneNumber, string textKey, Java.Lang.Boolean sendNumericPin, string lang, string id, string verificationType);
 	}
 
-	[global::Android.Runtime.Register ("com/digits/sdk/android/GuestAuthApiInterface", DoNotGenerateAcw=true)]
-	internal class IGuestAuthApiInterfaceInvoker : global::Java.Lang.Object, IGuestAuthApiInterface {
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/digits/sdk/android/GuestAuthApiInterface");
-
-		static IntPtr class_ref {
-			get { return java_class_ref; }
-		}
-
-		IntPtr id_account_Ljava_lang_String_Ljava_lang_String_;
+	internal partial class IGuestAuthApiInterfaceInvoker : global::Java.Lang.Object, IGuestAuthApiInterface {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='GuestAuthApiInterface']/method[@name='account' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[Register ("account", "(Ljava/lang/String;Ljava/lang/String;)Lretrofit2/Call;", "GetAccount_Ljava_lang_String_Ljava_lang_String_Handler:Bindings.DigitsKit.IGuestAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall Account (string phoneNumber, string numericPin)
@@ -48,7 +40,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_auth_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='GuestAuthApiInterface']/method[@name='auth' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
 		[Register ("auth", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lretrofit2/Call;", "GetAuth_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Bindings.DigitsKit.IGuestAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall Auth (string phoneNumber, string verificationType, string lang)
@@ -65,7 +56,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_login_Ljava_lang_String_JLjava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='GuestAuthApiInterface']/method[@name='login' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='long'] and parameter[3][@type='java.lang.String']]"
 		[Register ("login", "(Ljava/lang/String;JLjava/lang/String;)Lretrofit2/Call;", "GetLogin_Ljava_lang_String_JLjava_lang_String_Handler:Bindings.DigitsKit.IGuestAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall Login (string requestId, long userId, string code)
@@ -80,7 +70,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_register_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='GuestAuthApiInterface']/method[@name='register' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='boolean'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String']]"
 		[Register ("register", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lretrofit2/Call;", "GetRegister_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Bindings.DigitsKit.IGuestAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall Register (string rawPhoneNumber, string textKey, Java.Lang.Boolean sendNumericPin, string lang, string id, string verificationType)
@@ -99,10 +88,6 @@ namespace Bindings.DigitsKit
 			JNIEnv.DeleteLocalRef (native_id);
 			JNIEnv.DeleteLocalRef (native_verificationType);
 			return __ret;
-		}
-
-		IGuestAuthApiInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
 		}
 	}
 }

@@ -49,15 +49,7 @@ namespace Bindings.DigitsKit
 		Square.Retrofit2.ICall VerifyPin (string requestId, long userId, string pin);
 	}
 
-	[global::Android.Runtime.Register ("com/digits/sdk/android/UserAuthApiInterface", DoNotGenerateAcw=true)]
-	internal class IUserAuthApiInterfaceInvoker : global::Java.Lang.Object, IUserAuthApiInterface {
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/digits/sdk/android/UserAuthApiInterface");
-
-		static IntPtr class_ref {
-			get { return java_class_ref; }
-		}
-
-		IntPtr id_deleteAll;
+	internal partial class IUserAuthApiInterfaceInvoker : global::Java.Lang.Object, IUserAuthApiInterface {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='deleteAll' and count(parameter)=0]"
 		[Register ("deleteAll", "()Lretrofit2/Call;", "GetDeleteAllHandler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall DeleteAll ()
@@ -67,7 +59,6 @@ namespace Bindings.DigitsKit
 			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod  (Handle, id_deleteAll), JniHandleOwnership.TransferLocalRef);
 		}
 
-		IntPtr id_email_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='email' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("email", "(Ljava/lang/String;)Lretrofit2/Call;", "GetEmail_Ljava_lang_String_Handler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall Email (string email)
@@ -80,7 +71,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_getContactsMatchesAsPhoneNumbers_Ljava_lang_String_Ljava_lang_Integer_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='getContactsMatchesAsPhoneNumbers' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Integer']]"
 		[Register ("getContactsMatchesAsPhoneNumbers", "(Ljava/lang/String;Ljava/lang/Integer;)Lretrofit2/Call;", "GetGetContactsMatchesAsPhoneNumbers_Ljava_lang_String_Ljava_lang_Integer_Handler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall GetContactsMatchesAsPhoneNumbers (string cursor, Java.Lang.Integer count)
@@ -93,7 +83,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_getInvites_ZZ;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='getInvites' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='boolean']]"
 		[Register ("getInvites", "(ZZ)Lretrofit2/Call;", "GetGetInvites_ZZHandler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall GetInvites (bool toMe, bool pendingOnly)
@@ -103,7 +92,6 @@ namespace Bindings.DigitsKit
 			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod  (Handle, id_getInvites_ZZ, new JValue (toMe), new JValue (pendingOnly)), JniHandleOwnership.TransferLocalRef);
 		}
 
-		IntPtr id_joinNotify;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='joinNotify' and count(parameter)=0]"
 		[Register ("joinNotify", "()Lretrofit2/Call;", "GetJoinNotifyHandler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall JoinNotify ()
@@ -113,7 +101,6 @@ namespace Bindings.DigitsKit
 			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod  (Handle, id_joinNotify), JniHandleOwnership.TransferLocalRef);
 		}
 
-		IntPtr id_recordInvite_Lcom_digits_sdk_android_models_CreatedInvite_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='recordInvite' and count(parameter)=1 and parameter[1][@type='com.digits.sdk.android.Models.CreatedInvite']]"
 		[Register ("recordInvite", "(Lcom/digits/sdk/android/models/CreatedInvite;)Lretrofit2/Call;", "GetRecordInvite_Lcom_digits_sdk_android_models_CreatedInvite_Handler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall RecordInvite (Bindings.DigitsKit.Models.CreatedInvite createdInvite)
@@ -124,7 +111,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_upload_Lcom_digits_sdk_android_models_Vcards_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='upload' and count(parameter)=1 and parameter[1][@type='com.digits.sdk.android.Models.Vcards']]"
 		[Register ("upload", "(Lcom/digits/sdk/android/models/Vcards;)Lretrofit2/Call;", "GetUpload_Lcom_digits_sdk_android_models_Vcards_Handler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall Upload (Bindings.DigitsKit.Models.Vcards vcards)
@@ -135,7 +121,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_usersAndUploadedBy_Ljava_lang_String_Ljava_lang_Integer_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='usersAndUploadedBy' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Integer']]"
 		[Register ("usersAndUploadedBy", "(Ljava/lang/String;Ljava/lang/Integer;)Lretrofit2/Call;", "GetUsersAndUploadedBy_Ljava_lang_String_Ljava_lang_Integer_Handler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall UsersAndUploadedBy (string cursor, Java.Lang.Integer count)
@@ -148,7 +133,6 @@ namespace Bindings.DigitsKit
 			return __ret;
 		}
 
-		IntPtr id_verifyAccount;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.digits.sdk.android']/interface[@name='UserAuthApiInterface']/method[@name='verifyAccount' and count(parameter)=0]"
 		[Register ("verifyAccount", "()Lretrofit2/Call;", "GetVerifyAccountHandler:Bindings.DigitsKit.IUserAuthApiInterfaceInvoker, DigitsKit.Platform")]
 		public unsafe Square.Retrofit2.ICall VerifyAccount ()
@@ -171,10 +155,6 @@ namespace Bindings.DigitsKit
 			JNIEnv.DeleteLocalRef (native_requestId);
 			JNIEnv.DeleteLocalRef (native_pin);
 			return __ret;
-		}
-
-		IUserAuthApiInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
 		}
 	}
 }

@@ -79,13 +79,6 @@ namespace Bindings.DigitsKit
 			return JNIEnv.ToLocalJniHandle (api.DeleteAll ());
 		}
 
-		public global::Square.Retrofit2.ICall DeleteAll ()
-		{
-			if (id_deleteAll == IntPtr.Zero)
-				id_deleteAll = JNIEnv.GetMethodID (class_ref, "deleteAll", "()Lretrofit2/Call;");
-			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_deleteAll), JniHandleOwnership.TransferLocalRef);
-		}
-
 		static Delegate GetEmail_Ljava_lang_String_Handler ()
 		{
 			if (cb_email_Ljava_lang_String_ == null)
@@ -141,13 +134,6 @@ namespace Bindings.DigitsKit
 		{
 			IUserAuthApiInterface api = global::Java.Lang.Object.GetObject<IUserAuthApiInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (api.JoinNotify ());
-		}
-
-		public global::Square.Retrofit2.ICall JoinNotify ()
-		{
-			if (id_joinNotify == IntPtr.Zero)
-				id_joinNotify = JNIEnv.GetMethodID (class_ref, "joinNotify", "()Lretrofit2/Call;");
-			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_joinNotify), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetRecordInvite_Lcom_digits_sdk_android_models_CreatedInvite_Handler ()
@@ -207,13 +193,6 @@ namespace Bindings.DigitsKit
 		{
 			IUserAuthApiInterface api = global::Java.Lang.Object.GetObject<IUserAuthApiInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (api.VerifyAccount ());
-		}
-
-		public global::Square.Retrofit2.ICall VerifyAccount ()
-		{
-			if (id_verifyAccount == IntPtr.Zero)
-				id_verifyAccount = JNIEnv.GetMethodID (class_ref, "verifyAccount", "()Lretrofit2/Call;");
-			return global::Java.Lang.Object.GetObject<global::Square.Retrofit2.ICall> (JNIEnv.CallObjectMethod (Handle, id_verifyAccount), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -76,6 +76,17 @@ namespace Bindings.DigitsKit
 				} finally {
 				}
 			}
+			[Register ("setActiveSession", "(Ljava/lang/Object;)V", "GetSetActiveSession_Ljava_lang_Object_Handler")]
+			set {
+				if (id_setActiveSession_Ljava_lang_Object_ == IntPtr.Zero)
+					id_setActiveSession_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "setActiveSession", "(Ljava/lang/Object;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setActiveSession_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActiveSession", "(Ljava/lang/Object;)V"), __args);
+			}
 		}
 
 		static Delegate cb_getSessionMap;

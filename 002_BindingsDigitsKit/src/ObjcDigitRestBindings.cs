@@ -5,7 +5,7 @@ namespace Bindings.DigitsKit {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.digits.sdk.android']/class[@name='ApiInterface']"
 	[Register ("com/digits/sdk/android/ApiInterface", DoNotGenerateAcw=true)]
-	internal class IApiInterfaceInvoker : Java.Lang.Object, IApiInterface {
+	internal partial class IApiInterfaceInvoker : Java.Lang.Object, IApiInterface {
 
 		IntPtr class_ref;
 

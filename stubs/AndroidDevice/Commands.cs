@@ -46,13 +46,14 @@ namespace AndroidDevice {
 			case "dialog": Need (a, 1); PressDialog (Rest (line, 1)); break;
 			case "submit": Need (a, 2); Submit (a [0], Rest (line, 2)); break;
 			case "back": Back (); break;
+			case "swipe": Need (a, 2); Swipe (Find (a [0]), a [1]); break;
 			case "clock": Need (a, 1); MainLoop.Advance (Duration (a [0])); break;
 			case "message": Need (a, 1); Message (a [0], a.Skip (1)); break;
-			default: throw new Problem ("unknown command " + name + " (screen, tap, type, check, item, group, child, tab, menu, dialog, submit, back, clock, message, quit)");
+			default: throw new Problem ("unknown command " + name + " (screen, tap, type, check, item, group, child, tab, menu, dialog, submit, back, swipe, clock, message, quit)");
 			}
 		}
 
-		// Words split at spaces; "quoted words" stay one word and keep their quotes (a quoted word names a view by its text).
+		// Words split at spaces; "quoted words" stay one word and keep their quotes (a quoted word names a view by its text, or by its picture as "<drawable/name>").
 		const string Word = "(?:\"[^\"]*\"|[^\\s\"])+";
 		static List<string> Words (string line) => Regex.Matches (line, Word).Select (m => m.Value).ToList ();
 
@@ -147,6 +148,8 @@ namespace AndroidDevice {
 					return byId;
 			}
 			var text = Unquote (key).Trim ();
+			if (text.StartsWith ("<"))
+				return views.FirstOrDefault (v => string.Equals ("<" + ImageOf (v) + ">", text, StringComparison.OrdinalIgnoreCase));
 			return views.FirstOrDefault (v => string.Equals (TextOf (v)?.Trim (), text, StringComparison.OrdinalIgnoreCase))
 				?? views.FirstOrDefault (v => TextOf (v)?.IndexOf (text, StringComparison.OrdinalIgnoreCase) >= 0);
 		}
@@ -166,10 +169,14 @@ namespace AndroidDevice {
 				Find (key);
 		}
 
-		// A tap reaches the nearest view that listens for it (a list row goes to its list).
+		// A tap reaches the nearest view that listens for it (a list row goes to its list); a touch listener that takes the touch comes first.
 		void Tap (View v)
 		{
 			for (var x = v; x != null; x = x.ParentGroup) {
+				if (x.TouchListens && x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, 0, 0, 0))) {
+					x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, 0, 0, 0));
+					return;
+				}
 				if (!x.Listens && !(x is CompoundButton) && x.ParentGroup is AdapterView list) {
 					RowClick (list, list.IndexOfChild (x));
 					return;
@@ -255,6 +262,22 @@ namespace AndroidDevice {
 				((TextView) v).Text = text;
 		}
 
+		// A finger drawn 200 px from the middle of the view to the left or right (a move every 10 px), to the nearest view that takes touches.
+		void Swipe (View v, string way)
+		{
+			int sign = way.ToLowerInvariant () switch { "left" => -1, "right" => 1, _ => throw new Problem ("swipe ID left|right") };
+			var x = v;
+			while (x != null && !x.TouchListens)
+				x = x.ParentGroup;
+			if (x == null)
+				throw new Problem (Describe (v) + " does not answer swipes");
+			int from = x.Width / 2;
+			x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, from, 0, 0));
+			for (int d = 10; d <= 200; d += 10)
+				x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Move, from + sign * d, 0, 0));
+			x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, from + sign * 200, 0, 0));
+		}
+
 		void Submit (string key, string text)
 		{
 			((SearchView) Find (key, v => v is SearchView)).SetQuery (text, true);
@@ -267,7 +290,7 @@ namespace AndroidDevice {
 				|| string.Equals (i.Title, key, StringComparison.OrdinalIgnoreCase)));
 		}
 
-		// An options (toolbar) item is selected, then its collapsible action view expands, as Android's menu does; `menu home` is the toolbar's home.
+		// An options (toolbar) item is selected, then its collapsible action view expands (and is attached), as Android's menu does; `menu home` is the toolbar's home.
 		void Menu (string key)
 		{
 			var top = Top ?? throw new Problem ("no activity is showing");
@@ -275,8 +298,8 @@ namespace AndroidDevice {
 			if (item == null)
 				throw new Problem ("the menu has no item " + key);
 			top.PerformOptionsItemSelected (item);
-			if (Collapsible (item) && item.ExpandActionView ())
-				item.ActionView.Attached (true);
+			if (Collapsible (item))
+				item.ExpandActionView ();
 		}
 
 		static bool Collapsible (MenuItemImpl i) => i.ActionView != null && i.ShowAsAction.HasFlag (ShowAsAction.CollapseActionView);
@@ -306,19 +329,17 @@ namespace AndroidDevice {
 			Tap (FindIn (new [] { d.ContentView }, "\"" + key + "\"") ?? throw new Problem ("the dialog has no button " + key));
 		}
 
-		// Back closes a popup, then a dialog, then an expanded action view; otherwise the top activity hears it.
+		// Back closes a focusable popup (a popup without focus does not get keys), then a dialog, then an expanded action view; otherwise the top activity hears it.
 		void Back ()
 		{
-			var p = Popups ().LastOrDefault ();
+			var p = Popups ().LastOrDefault (x => x.Focusable);
 			var d = Dialogs ().LastOrDefault ();
 			var expanded = menuOwner == Top ? menu?.Items.FirstOrDefault (i => Collapsible (i) && i.IsActionViewExpanded) : null;
 			if (p != null)
 				p.Dismiss ();
 			else if (d != null)
 				d.OnBackPressed ();
-			else if (expanded != null && expanded.CollapseActionView ())
-				expanded.ActionView.Attached (false);
-			else
+			else if (expanded == null || !expanded.CollapseActionView ())
 				(Top ?? throw new Problem ("no activity is showing")).PerformBackPressed ();
 		}
 

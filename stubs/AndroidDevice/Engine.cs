@@ -19,6 +19,7 @@ namespace AndroidDevice {
 		const long Quiet = 5000;        // posts due within this many ms (device time) of the last work run before the screen shows
 		const int Patience = 120000;    // real ms to wait at most for background work
 		const int PoolPatience = 20000; // of which for work seen only as busy thread-pool threads (a Task.Run nobody counts)
+		const int Stalled = 500;        // real ms a download under way may go without progress before the screen shows it running
 
 		readonly Assembly app;
 		readonly List<Activity> stack = new List<Activity> ();
@@ -26,6 +27,9 @@ namespace AndroidDevice {
 		readonly List<string> problems = new List<string> ();
 		MenuImpl menu;
 		Activity menuOwner;
+		readonly Dictionary<Activity, MenuImpl> menuOf = new Dictionary<Activity, MenuImpl> ();
+		readonly List<View> attached = new List<View> ();
+		readonly List<Activity> opened = new List<Activity> ();   // since the last screen: those gone again are shown as passed
 
 		public Engine (string dataDir, string appName)
 		{
@@ -77,7 +81,8 @@ namespace AndroidDevice {
 		}
 
 		// Runs what is due, starts and finishes activities, and moves the clock on to posts due soon, until nothing is left
-		// within the quiet time and no background work (AsyncTask, an async method awaiting) is under way.
+		// within the quiet time and no background work (AsyncTask, an async method awaiting) is under way; a slow download is
+		// shown running, as a user would see it, and goes on meanwhile.
 		void Settle (int ambient)
 		{
 			var real = Stopwatch.StartNew ();
@@ -92,8 +97,12 @@ namespace AndroidDevice {
 					BuildMenu ();
 					ran++;
 				}
+				if (AttachActionViews ())
+					ran++;
 				if (ran > 0)
 					continue;
+				if (MainLoop.Transfers.Silent > Stalled && real.ElapsedMilliseconds > Stalled)
+					return;
 				if (MainLoop.Background > 0 || (PoolBusy () > ambient && real.ElapsedMilliseconds < PoolPatience)) {
 					Thread.Sleep (5);
 					until = Math.Max (until, MainLoop.Now + Quiet);
@@ -116,11 +125,32 @@ namespace AndroidDevice {
 			return max - free + (int) Math.Min (ThreadPool.PendingWorkItemCount, 1000);
 		}
 
+		// An activity's options menu is made once, and again when it is invalidated.
 		void BuildMenu ()
 		{
 			var top = menuOwner = Top;
-			menu = new MenuImpl (top);
+			if (!top.MenuInvalid && menuOf.TryGetValue (top, out menu))
+				return;
+			menuOf [top] = menu = new MenuImpl (top);
 			Call (() => top.PerformCreateOptionsMenu (menu));
+		}
+
+		// As on a phone, the action views of the activities' menus are attached to the window while shown (an always or
+		// ifRoom one while its item is visible, a collapsible one while expanded); a new one comes before the one it replaces goes.
+		bool AttachActionViews ()
+		{
+			var shown = menuOf.Where (m => stack.Contains (m.Key)).SelectMany (m => m.Value.Items)
+				.Where (i => i.IsVisible && i.ActionView != null && (Collapsible (i) ? i.IsActionViewExpanded : (i.ShowAsAction & (ShowAsAction.Always | ShowAsAction.IfRoom)) != 0))
+				.Select (i => i.ActionView).Distinct ().ToList ();
+			var added = shown.Except (attached).ToList ();
+			var gone = attached.Except (shown).ToList ();
+			attached.Clear ();
+			attached.AddRange (shown);
+			foreach (var v in added)
+				Call (() => v.Attached (true));
+			foreach (var v in gone)
+				Call (() => v.Attached (false));
+			return added.Count + gone.Count > 0;
 		}
 
 		bool ApplyStarts ()
@@ -173,6 +203,7 @@ namespace AndroidDevice {
 			if (below?.State == LifecycleState.Resumed)
 				Call (below.PerformPause);
 			stack.Add (activity);
+			opened.Add (activity);
 			Call (() => activity.PerformCreate (r.Intent, null));
 			if (!activity.IsFinishing) {
 				Call (activity.PerformStart);
@@ -233,6 +264,7 @@ namespace AndroidDevice {
 				Call (a.PerformStop);
 			Call (a.PerformDestroy);
 			stack.Remove (a);
+			menuOf.Remove (a);
 			noHistory.Remove (a);
 			foreach (var d in Locked (Dialog.Showing).Where (d => Owner (d.Context) == a))
 				d.Hide ();

@@ -44,6 +44,10 @@ namespace AndroidDevice {
 				foreach (var d in Dialogs ())
 					DialogText (s, d);
 			}
+			var passed = opened.Where (a => !stack.Contains (a)).Select (a => a.GetType ().Name).ToList ();
+			opened.Clear ();
+			if (passed.Count > 0)
+				s.AppendLine ("passed: " + string.Join (", ", passed));
 			foreach (var t in Take (Toast.Shown))
 				s.AppendLine ("toast: " + t.Text);
 			foreach (var b in Take (Snackbar.Shown))
@@ -128,7 +132,7 @@ namespace AndroidDevice {
 			string text = v switch {
 				TextView t when !string.IsNullOrEmpty (t.Text) => "\"" + Short (t.Text) + "\"",
 				TextView t when !string.IsNullOrEmpty (t.Hint) => "hint \"" + Short (t.Hint) + "\"",
-				ImageView i when i.Drawable != null => "<" + i.Drawable + ">",
+				ImageView i when ImageOf (i) is string image => "<" + image + ">",
 				Android.Support.V7.Widget.Toolbar b when b.Title != null => "\"" + Short (b.Title) + "\"",
 				SearchView q => q.Query != "" ? "\"" + Short (q.Query) + "\"" : q.QueryHint != null ? "hint \"" + q.QueryHint + "\"" : null,
 				WebView w when w.Url != null => Short (w.Url),
@@ -141,12 +145,17 @@ namespace AndroidDevice {
 			};
 			if (text != null)
 				s.Append (' ').Append (text);
+			if (v is TextView bold && bold.Typeface?.Style is Android.Graphics.TypefaceStyle.Bold or Android.Graphics.TypefaceStyle.BoldItalic)
+				s.Append (" [bold]");
 			if (v is CompoundButton c && c.Checked)
 				s.Append (" [checked]");
 			if (!v.Enabled)
 				s.Append (" [disabled]");
 			return s.ToString ();
 		}
+
+		// An image view's picture: its image, else its background (a drawable, not a plain colour).
+		static string ImageOf (View v) => v is ImageView i ? (i.Drawable ?? (i.Background is Android.Graphics.Drawables.ColorDrawable ? null : i.Background))?.ToString () : null;
 
 		static string Short (string text)
 		{

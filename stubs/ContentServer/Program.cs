@@ -6,6 +6,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text.Json.Nodes;
+using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
@@ -15,6 +16,7 @@ WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
 builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
 WebApplication app = builder.Build();
 string dataDir = Path.GetFullPath(app.Configuration["data"] ?? Path.Combine(AppContext.BaseDirectory, "data"));
+int slow = int.Parse(app.Configuration["slow"] ?? "0", CultureInfo.InvariantCulture);   // --slow MS: packages go out in 4 KB pieces, MS ms apart
 
 // A vehicle is a folder of data/ with vehicle.json; its versions are its subfolders 1, 2, … holding assets/.
 IEnumerable<string> VehicleDirs() => Directory.GetDirectories(dataDir).Where(d => File.Exists(Path.Combine(d, "vehicle.json"))).OrderBy(d => d, StringComparer.Ordinal);
@@ -78,12 +80,26 @@ app.MapGet("/api/update/{**rest}", (string rest, HttpRequest req) => {
 	return Results.Text(answer.ToJsonString(), "application/json");
 });
 
-// GET <SignedUrl>: the package zip (Content-Length set), root folder assets/.
-app.MapGet("/api/package/{id}/{version:int}.zip", (string id, int version) => {
+// GET <SignedUrl>: the package zip (Content-Length set), root folder assets/; with --slow, a download that takes its time.
+app.MapGet("/api/package/{id}/{version:int}.zip", async (string id, int version, HttpResponse res) => {
 	string dir = FindDir(id);
 	if (dir == null || !Versions(dir).Contains(version))
 		return Results.NotFound();
-	return Results.Bytes(Package(dir, version), "application/zip");
+	byte[] zip = Package(dir, version);
+	if (slow <= 0)
+		return Results.Bytes(zip, "application/zip");
+	res.ContentType = "application/zip";
+	res.ContentLength = zip.Length;
+	try {
+		for (int at = 0; at < zip.Length; at += 4096) {
+			if (at > 0)
+				await Task.Delay(slow, res.HttpContext.RequestAborted);
+			await res.Body.WriteAsync(zip.AsMemory(at, Math.Min(4096, zip.Length - at)), res.HttpContext.RequestAborted);
+			await res.Body.FlushAsync(res.HttpContext.RequestAborted);
+		}
+	} catch (OperationCanceledException) {   // the app cancelled the download
+	}
+	return Results.Empty;
 });
 
 // GET <thumbnailBaseUrl> / <homePageImageUrl>: the image vehicle.json names.

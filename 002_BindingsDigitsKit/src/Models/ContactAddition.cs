@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using Bindings.DigitsKit.Models;
 using Bindings.DigitsKit.Exceptions;
+using Bindings.TwitterSdk.Core.Models;
 using Java.Util.Concurrent;
 
 namespace Bindings.DigitsKit.Models

@@ -788,8 +788,8 @@ namespace AlviVex.Fragments {
 		public void showAlert() {
 			mOnNavigationItemClickListener.onItemClick();
 			showAlertDialog(Java.Lang.String.Format(Resources.GetString(Resource.String.label_vehicle_configure_hint),
-				GlobalClass.mDownloadingVehicleInformationDTO.getVehicleFullName()), GetString(Resource.String.text_yes),
-				GetString(Resource.String.text_no), GlobalClass.mDownloadingVehicleInformationDTO);
+				GlobalClass.mDownloadingVehicleInformationDTO.getVehicleFullName()), GetString(Resource.String.text_no),
+				GetString(Resource.String.text_yes), GlobalClass.mDownloadingVehicleInformationDTO);
 		}
 
 		public interface IVIVersionCompleteTask {

@@ -113,7 +113,11 @@ namespace Android.OS {
 		}
 
 		sealed partial class LoopContext : SynchronizationContext {
-			public override void Post (SendOrPostCallback d, object state) => MainLoop.Post (() => d (state));
+			public override void Post (SendOrPostCallback d, object state)
+			{
+				Transfers.Saw (state);
+				MainLoop.Post (() => d (state));
+			}
 			public override void Send (SendOrPostCallback d, object state)
 			{
 				if (Current == this) { d (state); return; }

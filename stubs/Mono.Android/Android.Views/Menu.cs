@@ -94,7 +94,7 @@ namespace Android.Views {
 
 		public bool ExpandActionView ()
 		{
-			if (ActionView == null || IsActionViewExpanded)
+			if (ActionView == null || IsActionViewExpanded || !ShowAsAction.HasFlag (ShowAsAction.CollapseActionView))
 				return false;
 			if (onExpand != null && !onExpand.OnMenuItemActionExpand (this))
 				return false;

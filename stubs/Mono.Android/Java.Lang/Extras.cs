@@ -17,7 +17,8 @@ namespace Java.Lang {
 		public Thread () { }
 		public Thread (Action runnable) { run = runnable; }
 		public Thread (IRunnable runnable) { run = runnable.Run; }
-		public static void Sleep (long millis) => System.Threading.Thread.Sleep (TimeSpan.FromMilliseconds (millis));
+		// The device's clock skips the wait (as it skips to the next due post when idle): time passes for the loop and for dates.
+		public static void Sleep (long millis) => System.Threading.Interlocked.Add (ref Android.OS.MainLoop.Offset, millis);
 		public virtual void Run () => run?.Invoke ();
 		public void Start ()
 		{

@@ -1,0 +1,43 @@
+using System;
+using Android.Runtime;
+using Android.App;
+using Android.OS;
+using Bindings.DigitsKit;
+
+namespace Bindings.DigitsKit {
+
+	partial class IDigitsActivityDelegateInvoker {
+		[Register ("onActivityResult", "(IILandroid/app/Activity;)V", "GetOnActivityResult_IILandroid_app_Activity_Handler")]
+		public unsafe void OnActivityResult (int p0, int p1, global::Android.App.Activity p2)
+		{
+			if (id_onActivityResult_IILandroid_app_Activity_ == IntPtr.Zero)
+				id_onActivityResult_IILandroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "onActivityResult", "(IILandroid/app/Activity;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_onActivityResult_IILandroid_app_Activity_, __args);
+		}
+
+		[Register ("init", "(Landroid/app/Activity;Landroid/os/Bundle;)V", "GetInit_Landroid_app_Activity_Landroid_os_Bundle_Handler")]
+		public unsafe void Init (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+		{
+			if (id_init_Landroid_app_Activity_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_init_Landroid_app_Activity_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/app/Activity;Landroid/os/Bundle;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_init_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+		}
+
+		[Register ("isValid", "(Landroid/os/Bundle;)Z", "GetIsValid_Landroid_os_Bundle_Handler")]
+		public unsafe bool IsValid (global::Android.OS.Bundle p0)
+		{
+			if (id_isValid_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_isValid_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "isValid", "(Landroid/os/Bundle;)Z");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return JNIEnv.CallBooleanMethod (Handle, id_isValid_Landroid_os_Bundle_, __args);
+		}
+	}
+}

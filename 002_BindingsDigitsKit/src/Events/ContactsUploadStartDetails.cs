@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+
+namespace Bindings.DigitsKit.Events {
+
+	[global::Android.Runtime.Register ("com/digits/sdk/android/events/ContactsUploadStartDetails", DoNotGenerateAcw=true)]
+	public partial class ContactsUploadStartDetails : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/digits/sdk/android/events/ContactsUploadStartDetails", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ContactsUploadStartDetails); }
+		}
+
+		protected ContactsUploadStartDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

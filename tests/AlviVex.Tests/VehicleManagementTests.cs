@@ -1,0 +1,206 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.Json;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace AlviVex.Tests {
+	// Issue 9: managing the vehicles from the drawer (app-jobs.md J5-J9), on devices through the first download.
+	[Collection ("device")]
+	public class VehicleManagementTests {
+		// The texts of the views #id on a screen, in order.
+		static string [] Texts (string screen, string id) => Regex.Matches (screen, "#" + id + " \"([^\"]*)\"").Select (m => m.Groups [1].Value).ToArray ();
+
+		// The Quick Guide's entries for a vehicle's package and infotainment folder: every page but the warning lights (id 0), by heading.
+		static string [] Pages (string vehicle, string infotainment)
+		{
+			string json = Path.Combine (AppOnDevice.Server.Assets (vehicle), "json");
+			return Directory.GetFiles (Path.Combine (json, "Vehicle_Manual")).Concat (Directory.GetFiles (Path.Combine (json, "IVI_Manual", infotainment)))
+				.Select (f => JsonDocument.Parse (File.ReadAllText (f)).RootElement).Where (p => p.GetProperty ("ContentID").GetString () != "0")
+				.Select (p => p.GetProperty ("Feature").GetString ()).OrderBy (h => h, StringComparer.Ordinal).ToArray ();
+		}
+
+		// The screen with the drawer open.
+		static string Drawer (AppOnDevice app)
+		{
+			string screen = app.Run ("screen");
+			return screen.Contains ("#navigationDrawerList") ? screen : app.Run ("menu home");
+		}
+
+		// Screens until one shows the text (a slow download runs meanwhile).
+		static string Until (AppOnDevice app, string text)
+		{
+			for (int i = 0; i < 60; i++) {
+				string screen = app.Run ("screen");
+				if (screen.Contains (text))
+					return screen;
+			}
+			throw new Xunit.Sdk.XunitException ("the screen never showed " + text);
+		}
+
+		// From the drawer, the picker's one vehicle (Pico, Terra being there) to the answer to OK on the size question.
+		static string AddPico (AppOnDevice app)
+		{
+			string picker = app.Run ("tap \"Add Vehicle\"");
+			Assert.StartsWith ("SelectVehicleActivity", picker);
+			Assert.Contains ("#selectVINRecyclerView (1 rows)", picker);
+			Assert.Contains ("/image/101/", picker);
+			Assert.Contains ("download", app.Run ("item selectVINRecyclerView 0"));
+			return app.Run ("dialog OK");
+		}
+
+		// Home on a device through J1 for the vehicle, the app started against a server of the test's own.
+		static AppOnDevice Home (string vehicle, OwnServer server)
+		{
+			var app = AppOnDevice.Downloaded (vehicle);
+			Environment.SetEnvironmentVariable ("ALVIVEX_BASE_URL", server.Url);
+			Assert.Contains ("#skip_btn", app.Start ());
+			Assert.StartsWith ("KYCHomeActivity \"" + vehicle + "\"", app.Run ("tap Skip"));
+			return app;
+		}
+
+		[Fact]
+		public void J5_AddVehicleFromTheDrawerShowsItsDownloadInTheRowThenConfiguresIt ()
+		{
+			using var server = new OwnServer (AppOnDevice.Server.Data, slow: 1000);
+			using var app = Home ("Terra", server);
+			Drawer (app);
+			string running = AddPico (app);
+			Assert.Matches ("#vehicleText \"Pico\"\\n\\s*ProgressBar #downloading_vehicle_data_pb \\d+/100\\n\\s*TextView #progressText \"[\\d.]+ KB/[\\d.]+ KB\"", running);
+			Assert.Contains ("#labelConfigStarted \"Configure app for Pico?\"", Until (app, "Configure app for Pico?"));
+			Assert.StartsWith ("KYCHomeActivity \"Pico\"", app.Run ("tap Yes"));
+			Drawer (app);
+			Assert.Equal (Pages ("Pico", "Audio5"), Texts (app.Run ("tap \"Quick Guide\""), "child_tv"));
+		}
+
+		[Fact]
+		public void J6_TappingAnotherVehiclesRowAsksThenUnpacksAndConfiguresIt ()
+		{
+			using var app = AppOnDevice.Home ("Terra", out _);
+			Drawer (app);
+			Assert.Contains ("Configure app for Pico?", AddPico (app));
+			Assert.StartsWith ("KYCHomeActivity \"Terra\"", app.Run ("tap No"));
+
+			Assert.Contains ("#vehicleText \"Pico\"", Drawer (app));
+			Assert.Contains ("dialog \"Configure Manual\": Do you want to configure app for Pico manual?", app.Run ("tap \"Pico\""));
+			Assert.StartsWith ("KYCHomeActivity \"Pico\"", app.Run ("dialog Yes"));
+			Assert.Equal (new [] { "Pico", "Terra" }, Texts (Drawer (app), "vehicleText"));
+			Assert.Equal (Pages ("Pico", "Audio5"), Texts (app.Run ("tap \"Quick Guide\""), "child_tv"));
+		}
+
+		[Fact]
+		public void J7_RaisedVersionIsFoundAtStartAndTheRowsIconDownloadsAndAppliesIt ()
+		{
+			using var app = AppOnDevice.Home ("Pico", out _);
+			string data = Path.Combine (Path.GetTempPath (), "data-" + Guid.NewGuid ().ToString ("N"));
+			try {
+				// Version 2 of Pico adds a page.
+				foreach (var file in Directory.GetFiles (AppOnDevice.Server.Data, "*", SearchOption.AllDirectories)) {
+					string copy = Path.Combine (data, Path.GetRelativePath (AppOnDevice.Server.Data, file));
+					Directory.CreateDirectory (Path.GetDirectoryName (copy));
+					File.Copy (file, copy);
+				}
+				string pico = Path.GetDirectoryName (Path.GetDirectoryName (AppOnDevice.Server.Assets ("Pico")));
+				string page = Path.Combine (data, Path.GetRelativePath (AppOnDevice.Server.Data, pico), "2", "assets", "json", "Vehicle_Manual", "roof_rails.json");
+				Directory.CreateDirectory (Path.GetDirectoryName (page));
+				File.WriteAllText (page, "{\"ContentID\": \"105\", \"PrimaryContentCategory\": \"Vehicle Manual\", \"Feature\": \"Roof Rails\"}");
+
+				using var server = new OwnServer (data);
+				Environment.SetEnvironmentVariable ("ALVIVEX_BASE_URL", server.Url);
+				Assert.Contains ("toast: Update Available for Active vehicle. Download it from side menu", app.Restart ());
+				Assert.Matches ("#vehicleText \"Pico\"[^\\n]*\\n\\s*ImageView #updateVehicleIcon", Drawer (app));
+				Assert.Contains ("Update Available for  Pico manual. Download now?", app.Run ("tap updateVehicleIcon"));
+				Assert.StartsWith ("KYCHomeActivity \"Pico\"", app.Run ("dialog positive"));
+
+				string drawer = Drawer (app);
+				Assert.DoesNotContain ("#updateVehicleIcon", drawer);
+				Assert.Equal (Pages ("Pico", "Audio5").Append ("Roof Rails").OrderBy (h => h, StringComparer.Ordinal), Texts (app.Run ("tap \"Quick Guide\""), "child_tv"));
+			} finally {
+				Directory.Delete (data, true);
+			}
+		}
+
+		[Fact]
+		public void J8_CheckForUpdatesSwitchesTheInfotainmentTypeTheSameOneIsAlreadySelected ()
+		{
+			using var app = AppOnDevice.Home ("Terra", out _);
+			Drawer (app);
+			string wizard = app.Run ("tap \"Check for Updates\"");
+			Assert.Matches ("RadioButton #rbIVI \\[checked\\]\\n.*\\n\\s*TextView #tvInfoTitle \"Audio 7\"", wizard);
+			app.Run ("item IviFolderListView 1 rbIVI");
+			Assert.StartsWith ("KYCHomeActivity \"Terra\"", app.Run ("tap Confirm"));
+			Drawer (app);
+			Assert.Equal (Pages ("Terra", "Touch10"), Texts (app.Run ("tap \"Quick Guide\""), "child_tv"));
+
+			Drawer (app);
+			Assert.Matches ("RadioButton #rbIVI \\[checked\\]\\n.*\\n\\s*TextView #tvInfoTitle \"Touch 10\"", app.Run ("tap \"Check for Updates\""));
+			Assert.Contains ("toast: This infotainment type is already selected.", app.Run ("tap Confirm"));
+		}
+
+		[Fact]
+		public void J9_CancelARunningDownloadThenDeleteTheDownloadedNonActiveVehicle ()
+		{
+			using var server = new OwnServer (AppOnDevice.Server.Data, slow: 1000);
+			using var app = Home ("Terra", server);
+			string zip = Path.Combine (app.Folder, "files", "zip", "Pico.zip");
+			Drawer (app);
+			Assert.Contains ("#cancelDownloadIcon", AddPico (app));
+			Assert.Contains ("dialog \"Cancel\": Do you wish to cancel the download of Pico Manual ?", app.Run ("tap cancelDownloadIcon"));
+			app.Run ("dialog Yes");
+			string cancelled = app.Run ("clock +2s");
+			Assert.Equal (new [] { "Terra" }, Texts (cancelled, "vehicleText"));
+			Assert.False (File.Exists (zip));
+
+			AddPico (app);
+			Assert.StartsWith ("KYCHomeActivity \"Terra\"", Until (app, "Configure app for Pico?"));
+			app.Run ("tap No");
+			Assert.Matches ("#vehicleText \"Pico\"\\n\\s*ImageView #deleteVehicleIcon", Drawer (app));
+			Assert.True (File.Exists (zip));
+			Assert.Contains ("dialog \"Delete Manual\": Do you want to delete Pico manual?", app.Run ("tap deleteVehicleIcon"));
+			string deleted = app.Run ("dialog Delete");
+			Assert.Contains ("toast: Vehicle data removed.", deleted);
+			Assert.Equal (new [] { "Terra" }, Texts (deleted, "vehicleText"));
+			Assert.False (File.Exists (zip));
+		}
+
+		// A content server of the test's own (another data folder; packages sent slowly); the app reaches it when started after ALVIVEX_BASE_URL names it.
+		sealed class OwnServer : IDisposable {
+			public readonly string Url;
+			readonly Process process;
+
+			public OwnServer (string data, int slow = 0)
+			{
+				var port = new TcpListener (IPAddress.Loopback, 0);
+				port.Start ();
+				string root = "http://127.0.0.1:" + ((IPEndPoint) port.LocalEndpoint).Port;
+				port.Stop ();
+				Url = root + "/api/";
+				var start = new ProcessStartInfo ("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true };
+				foreach (var a in new [] { Path.Combine (AppContext.BaseDirectory, "ContentServer.dll"), "--urls", root, "--data", data, "--slow", slow.ToString () })
+					start.ArgumentList.Add (a);
+				process = Process.Start (start);
+				process.BeginOutputReadLine ();
+				process.BeginErrorReadLine ();
+				using var http = new HttpClient ();
+				for (var clock = Stopwatch.StartNew (); ; Thread.Sleep (100)) {
+					try {
+						http.GetStringAsync (Url + "GetVehicleList").Wait ();
+						return;
+					} catch (AggregateException) when (clock.ElapsedMilliseconds < 20000 && !process.HasExited) { }
+				}
+			}
+
+			public void Dispose ()
+			{
+				process.Kill (true);
+				Environment.SetEnvironmentVariable ("ALVIVEX_BASE_URL", AppOnDevice.Server.Url);
+			}
+		}
+	}
+}
