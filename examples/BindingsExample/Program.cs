@@ -11,6 +11,8 @@ namespace BindingsExample {
 			FabricExample.Run ();
 			Console.WriteLine ("== TwitterCore.Platform (004)");
 			TwitterCoreExample.Run ();
+			Console.WriteLine ("== DigitsKit.Platform (002)");
+			DigitsExample.Run ();
 		}
 	}
 }

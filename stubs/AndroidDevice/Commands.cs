@@ -262,7 +262,7 @@ namespace AndroidDevice {
 				((TextView) v).Text = text;
 		}
 
-		// A finger drawn 200 px from the middle of the view to the left or right (a move every 10 px), to the nearest view that takes touches.
+		// A finger drawn 100 px from the middle of the view to the left or right (a move every 10 px), to the nearest view that takes touches.
 		void Swipe (View v, string way)
 		{
 			int sign = way.ToLowerInvariant () switch { "left" => -1, "right" => 1, _ => throw new Problem ("swipe ID left|right") };
@@ -273,9 +273,9 @@ namespace AndroidDevice {
 				throw new Problem (Describe (v) + " does not answer swipes");
 			int from = x.Width / 2;
 			x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, from, 0, 0));
-			for (int d = 10; d <= 200; d += 10)
+			for (int d = 10; d <= 100; d += 10)
 				x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Move, from + sign * d, 0, 0));
-			x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, from + sign * 200, 0, 0));
+			x.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, from + sign * 100, 0, 0));
 		}
 
 		void Submit (string key, string text)

@@ -64,8 +64,7 @@ namespace AlviVex.Tests {
 			Assert.StartsWith ("AppIntroFragment", tour);
 			Assert.Contains ("#view_pager page 0 of", tour);
 			Assert.Contains ("#view_pager page 1 of", app.Run ("tap nextArrow"));
-			Assert.Contains ("Button #btn_done \"Done\"", app.Run ("item view_pager 4"));
-			string home = app.Run ("tap Done");
+			string home = app.Run ("tap Skip");
 			Assert.StartsWith ("KYCHomeActivity \"Pico\"", home);
 			Assert.Contains ("#rl_quickguide", app.CloseSearch (home));
 
@@ -73,6 +72,11 @@ namespace AlviVex.Tests {
 			Assert.StartsWith ("KYCHomeActivity \"Pico\"", later);
 			Assert.Contains ("passed: RENTELIOSetupActivity, SplashActivity", later);
 			Assert.Contains ("#rl_quickguide", app.CloseSearch (later));
+
+			using var done = AppOnDevice.Downloaded ("Pico");
+			done.Start ();
+			Assert.Contains ("Button #btn_done \"Done\"", done.Run ("item view_pager 4"));
+			Assert.StartsWith ("KYCHomeActivity \"Pico\"", done.Run ("tap Done"));
 		}
 
 		[Fact]
@@ -103,6 +107,7 @@ namespace AlviVex.Tests {
 
 			string drawer = app.Run ("menu home");
 			Assert.Contains ("#ownerNameTextView \"Asha Rao\"", drawer);
+			Assert.Contains ("#vehicleText \"Pico\" [bold]", drawer);
 			var rows = Regex.Matches (drawer.Substring (drawer.IndexOf ("#navigationDrawerList")), "TextView (?:#\\w+ )?\"([^\"]*)\"").Select (m => m.Groups [1].Value);
 			Assert.Equal (new [] { "Pico", "Add Vehicle", "Quick Guide", "Visual Guide", "Warnings and Indicators", "Owner Manual",
 				"Settings", "App Tour", "About the App", "Contact Us" }, rows);

@@ -354,7 +354,8 @@ namespace Android.Runtime {
 
 		static readonly Dictionary<Type, Dictionary<string, MethodInfo>> overrides = new Dictionary<Type, Dictionary<string, MethodInfo>> ();
 
-		static bool IsBound (Type t) => t.GetCustomAttribute<RegisterAttribute> (false) != null || t.Name.EndsWith ("Invoker", StringComparison.Ordinal);
+		// A bound type is the Java class itself (DoNotGenerateAcw); any other type is a managed peer whose Java class calls back into it.
+		static bool IsBound (Type t) => t.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true || t.Name.EndsWith ("Invoker", StringComparison.Ordinal);
 
 		// The Java members a managed (non-bound) type overrides or implements, by name+signature, with their connector.
 		static Dictionary<string, MethodInfo> Overrides (Type type)

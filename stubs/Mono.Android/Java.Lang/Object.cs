@@ -67,7 +67,7 @@ namespace Java.Lang {
 				target = type;
 			if (target.IsInterface || target.IsAbstract) {
 				var reg = target.GetCustomAttribute<RegisterAttribute> (false);
-				var invoker = reg?.Connector != null && target.IsInterface ? Type.GetType (reg.Connector + ", " + target.Assembly.FullName, false) : null;
+				var invoker = reg?.Connector != null && target.IsInterface ? Type.GetType (reg.Connector.Replace ('/', '+') + ", " + target.Assembly.FullName, false) : null;
 				target = invoker ?? target.Assembly.GetType (target.FullName + "Invoker", false) ?? typeof (Object);
 			}
 			var ctor = target.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
