@@ -254,12 +254,15 @@ namespace AndroidDevice {
 				Tap (Visible (row).FirstOrDefault (x => x.Listens) ?? row);
 		}
 
+		// Typing into a field hides its error, as Android does once the user edits it (unless the edit sets a new one).
 		void TypeInto (View v, string text)
 		{
 			if (v is SearchView s)
 				s.SetQuery (text, false);
-			else
+			else {
+				((TextView) v).Error = null;
 				((TextView) v).Text = text;
+			}
 		}
 
 		// A finger drawn 100 px from the middle of the view to the left or right (a move every 10 px), to the nearest view that takes touches.

@@ -19,7 +19,7 @@ namespace AndroidDevice {
 		const long Quiet = 5000;        // posts due within this many ms (device time) of the last work run before the screen shows
 		const int Patience = 120000;    // real ms to wait at most for background work
 		const int PoolPatience = 20000; // of which for work seen only as busy thread-pool threads (a Task.Run nobody counts)
-		const int Stalled = 500;        // real ms a download under way may go without progress before the screen shows it running
+		const int Stalled = 1000;       // real ms a download under way may go without progress before the screen shows it running
 
 		readonly Assembly app;
 		readonly List<Activity> stack = new List<Activity> ();

@@ -123,7 +123,7 @@ namespace AndroidDevice {
 		bool IsLayout (View v) => v is ViewGroup && !(v is AdapterView || v is RecyclerView || v is ViewPager || v is TabLayout || v is SearchView
 			|| v is Android.Support.V7.Widget.Toolbar || v is WebView || v is DatePicker) && v.GetType ().Assembly != app;
 
-		// Type, #id, text (or hint, image, title, url, page, tabs), [checked], [disabled].
+		// Type, #id, text (or hint, image, title, url, page, tabs), [checked], [disabled], [error: the field's error].
 		static string Describe (View v)
 		{
 			var s = new StringBuilder (v.GetType ().Name);
@@ -151,6 +151,8 @@ namespace AndroidDevice {
 				s.Append (" [checked]");
 			if (!v.Enabled)
 				s.Append (" [disabled]");
+			if (v is TextView e && !string.IsNullOrEmpty (e.Error))
+				s.Append (" [error: ").Append (Short (e.Error)).Append (']');
 			return s.ToString ();
 		}
 

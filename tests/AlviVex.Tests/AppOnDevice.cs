@@ -68,14 +68,13 @@ namespace AlviVex.Tests {
 			return new AppOnDevice (folder);
 		}
 
-		// A device through J1 for the vehicle, the tour skipped: the home screen shows.
+		// A device through J1 for the vehicle, the tour skipped: the home screen shows (with the search screen over it, see CloseSearch).
 		public static AppOnDevice Home (string vehicle, out string screen)
 		{
 			var app = Downloaded (vehicle);
 			Assert.Contains ("#skip_btn", app.Start ());
-			screen = app.CloseSearch (app.Run ("tap Skip"));
+			screen = app.Run ("tap Skip");
 			Assert.StartsWith ("KYCHomeActivity \"" + vehicle + "\"", screen);
-			Assert.Contains ("#rl_quickguide", screen);
 			return app;
 		}
 
@@ -84,9 +83,9 @@ namespace AlviVex.Tests {
 
 		static void Copy (string from, string to)
 		{
+			Directory.CreateDirectory (to);
 			foreach (var dir in Directory.GetDirectories (from, "*", SearchOption.AllDirectories))
 				Directory.CreateDirectory (Path.Combine (to, Path.GetRelativePath (from, dir)));
-			Directory.CreateDirectory (to);
 			foreach (var file in Directory.GetFiles (from, "*", SearchOption.AllDirectories))
 				File.Copy (file, Path.Combine (to, Path.GetRelativePath (from, file)));
 		}
@@ -113,8 +112,6 @@ namespace AlviVex.Tests {
 				foreach (var a in new [] { Path.Combine (AppContext.BaseDirectory, "ContentServer.dll"), "--urls", Url.Replace ("/api/", ""), "--data", Data })
 					start.ArgumentList.Add (a);
 				process = Process.Start (start);
-				process.OutputDataReceived += (s, e) => { };
-				process.ErrorDataReceived += (s, e) => { };
 				process.BeginOutputReadLine ();
 				process.BeginErrorReadLine ();
 				AppDomain.CurrentDomain.ProcessExit += (s, e) => process.Kill (true);

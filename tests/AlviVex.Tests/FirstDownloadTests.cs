@@ -83,6 +83,7 @@ namespace AlviVex.Tests {
 		public void J3_HomeShowsTheVehicleTheTilesAndRotatesTheTips ()
 		{
 			using var app = AppOnDevice.Home ("Pico", out string home);
+			home = app.CloseSearch (home);
 			foreach (var tile in new [] { "#rl_visualguide", "#infotainment", "#rl_quickguide", "#rl_warning_indicator", "#llBlockTips" })
 				Assert.Contains (tile, home);
 			var tips = Directory.GetFiles (Path.Combine (AppOnDevice.Server.Assets ("Pico"), "json", "Tips"))

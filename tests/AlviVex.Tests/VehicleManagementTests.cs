@@ -68,7 +68,7 @@ namespace AlviVex.Tests {
 		[Fact]
 		public void J5_AddVehicleFromTheDrawerShowsItsDownloadInTheRowThenConfiguresIt ()
 		{
-			using var server = new OwnServer (AppOnDevice.Server.Data, slow: 1000);
+			using var server = new OwnServer (AppOnDevice.Server.Data, slow: 1500);
 			using var app = Home ("Terra", server);
 			Drawer (app);
 			string running = AddPico (app);
@@ -146,7 +146,7 @@ namespace AlviVex.Tests {
 		[Fact]
 		public void J9_CancelARunningDownloadThenDeleteTheDownloadedNonActiveVehicle ()
 		{
-			using var server = new OwnServer (AppOnDevice.Server.Data, slow: 1000);
+			using var server = new OwnServer (AppOnDevice.Server.Data, slow: 1500);
 			using var app = Home ("Terra", server);
 			string zip = Path.Combine (app.Folder, "files", "zip", "Pico.zip");
 			Drawer (app);
