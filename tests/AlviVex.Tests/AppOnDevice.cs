@@ -90,39 +90,50 @@ namespace AlviVex.Tests {
 				File.Copy (file, Path.Combine (to, Path.GetRelativePath (from, file)));
 		}
 
-		// The content server from the build output (data/ beside it); the app reaches it through ALVIVEX_BASE_URL.
+		// The content server from the build output (data/ beside it), started once; the app reaches it through ALVIVEX_BASE_URL.
 		public static class Server {
 			public static readonly string Data = Path.Combine (AppContext.BaseDirectory, "data");
-			public static readonly string Url;
-			public static readonly List<string> Vehicles;      // model names, in the order of the vehicle list
-			static readonly Process process;
+			static readonly ServerProcess shared = new ServerProcess (Data);
+			public static readonly string Url = shared.Url;
+			public static readonly List<string> Vehicles = JsonDocument.Parse (shared.VehicleList).RootElement      // model names, in the order of the vehicle list
+				.EnumerateArray ().Select (v => v.GetProperty ("modelName").GetString ()).ToList ();
+
+			static Server () => AppDomain.CurrentDomain.ProcessExit += (s, e) => shared.Dispose ();
 
 			// The package folder (version 1) of a vehicle in data/.
 			public static string Assets (string vehicle)
 				=> Path.Combine (Directory.GetDirectories (Data).Single (d => JsonDocument.Parse (File.ReadAllText (Path.Combine (d, "vehicle.json")))
 					.RootElement.GetProperty ("modelName").GetString () == vehicle), "1", "assets");
+		}
 
-			static Server ()
+		// A content server process on a free loopback port serving a data folder (packages sent in pieces slowMs apart where asked).
+		public sealed class ServerProcess : IDisposable {
+			public readonly string Url;
+			public readonly string VehicleList;
+			readonly Process process;
+
+			public ServerProcess (string data, int slowMs = 0)
 			{
 				var port = new TcpListener (IPAddress.Loopback, 0);
 				port.Start ();
-				Url = "http://127.0.0.1:" + ((IPEndPoint) port.LocalEndpoint).Port + "/api/";
+				string root = "http://127.0.0.1:" + ((IPEndPoint) port.LocalEndpoint).Port;
 				port.Stop ();
+				Url = root + "/api/";
 				var start = new ProcessStartInfo ("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true };
-				foreach (var a in new [] { Path.Combine (AppContext.BaseDirectory, "ContentServer.dll"), "--urls", Url.Replace ("/api/", ""), "--data", Data })
+				foreach (var a in new [] { Path.Combine (AppContext.BaseDirectory, "ContentServer.dll"), "--urls", root, "--data", data, "--slow", slowMs.ToString () })
 					start.ArgumentList.Add (a);
 				process = Process.Start (start);
 				process.BeginOutputReadLine ();
 				process.BeginErrorReadLine ();
-				AppDomain.CurrentDomain.ProcessExit += (s, e) => process.Kill (true);
 				using var http = new HttpClient ();
-				for (var clock = Stopwatch.StartNew (); Vehicles == null; System.Threading.Thread.Sleep (100)) {
+				for (var clock = Stopwatch.StartNew (); VehicleList == null; System.Threading.Thread.Sleep (100)) {
 					try {
-						Vehicles = JsonDocument.Parse (http.GetStringAsync (Url + "GetVehicleList").Result).RootElement
-							.EnumerateArray ().Select (v => v.GetProperty ("modelName").GetString ()).ToList ();
+						VehicleList = http.GetStringAsync (Url + "GetVehicleList").Result;
 					} catch (AggregateException) when (clock.ElapsedMilliseconds < 20000 && !process.HasExited) { }
 				}
 			}
+
+			public void Dispose () => process.Kill (true);
 		}
 	}
 }

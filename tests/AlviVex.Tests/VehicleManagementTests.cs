@@ -1,13 +1,8 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
-using System.Net.Sockets;
 using System.Text.Json;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 namespace AlviVex.Tests {
@@ -171,34 +166,14 @@ namespace AlviVex.Tests {
 
 		// A content server of the test's own (another data folder; packages sent slowly); the app reaches it when started after ALVIVEX_BASE_URL names it.
 		sealed class OwnServer : IDisposable {
-			public readonly string Url;
-			readonly Process process;
+			readonly AppOnDevice.ServerProcess process;
+			public string Url => process.Url;
 
-			public OwnServer (string data, int slow = 0)
-			{
-				var port = new TcpListener (IPAddress.Loopback, 0);
-				port.Start ();
-				string root = "http://127.0.0.1:" + ((IPEndPoint) port.LocalEndpoint).Port;
-				port.Stop ();
-				Url = root + "/api/";
-				var start = new ProcessStartInfo ("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true };
-				foreach (var a in new [] { Path.Combine (AppContext.BaseDirectory, "ContentServer.dll"), "--urls", root, "--data", data, "--slow", slow.ToString () })
-					start.ArgumentList.Add (a);
-				process = Process.Start (start);
-				process.BeginOutputReadLine ();
-				process.BeginErrorReadLine ();
-				using var http = new HttpClient ();
-				for (var clock = Stopwatch.StartNew (); ; Thread.Sleep (100)) {
-					try {
-						http.GetStringAsync (Url + "GetVehicleList").Wait ();
-						return;
-					} catch (AggregateException) when (clock.ElapsedMilliseconds < 20000 && !process.HasExited) { }
-				}
-			}
+			public OwnServer (string data, int slow = 0) => process = new AppOnDevice.ServerProcess (data, slow);
 
 			public void Dispose ()
 			{
-				process.Kill (true);
+				process.Dispose ();
 				Environment.SetEnvironmentVariable ("ALVIVEX_BASE_URL", AppOnDevice.Server.Url);
 			}
 		}
