@@ -16,7 +16,7 @@ using Android.Widget;
 namespace AndroidDevice {
 
 	internal sealed partial class Engine {
-		const long Quiet = 5000;        // posts due within this many ms (device time) of the last work run before the screen shows
+		const long Quiet = 5000;        // posts due within this many ms (device time) of the turn's start or of the last background work run before the screen shows
 		const int Patience = 120000;    // real ms to wait at most for background work
 		const int PoolPatience = 20000; // of which for work seen only as busy thread-pool threads (a Task.Run nobody counts)
 		const int Stalled = 1000;       // real ms a download under way may go without progress before the screen shows it running
@@ -109,7 +109,7 @@ namespace AndroidDevice {
 					continue;
 				}
 				long next = MainLoop.NextDue;
-				if (next > until)
+				if (next > Math.Max (until, MainLoop.LastWork + Quiet))
 					return;
 				if (next > MainLoop.Now)
 					MainLoop.Advance (next - MainLoop.Now);

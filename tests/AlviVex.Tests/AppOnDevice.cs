@@ -12,7 +12,12 @@ using Xunit;
 
 namespace AlviVex.Tests {
 	// The app on a device (its own temporary folder) against the content server the tests share (started once, on a free
-	// loopback port, from the build output). Tests that run the device share the collection "device": it reads the process's environment.
+	// loopback port, from the build output). Tests that run the device share the collection "device": it reads the process's
+	// environment and its main loop, so nothing else in the process runs beside it.
+	[CollectionDefinition ("device", DisableParallelization = true)]
+	public class DeviceCollection {
+	}
+
 	public sealed class AppOnDevice : IDisposable {
 		public readonly string Folder = Path.Combine (Path.GetTempPath (), "device-" + Guid.NewGuid ().ToString ("N"));
 		public Device Device { get; private set; }

@@ -1,7 +1,6 @@
 // Stand-in for the main thread's Looper queue: the device drives it; posts, AsyncTask results and awaits land here.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Threading;
 
 namespace Android.OS {
@@ -11,9 +10,9 @@ namespace Android.OS {
 
 		static readonly object gate = new object ();
 		static readonly List<Item> queue = new List<Item> ();
-		static readonly Stopwatch clock = Stopwatch.StartNew ();
 		static long seq;
 		static int background;
+		static long workAt;
 
 		internal static readonly SynchronizationContext Context = new LoopContext ();
 
@@ -22,9 +21,10 @@ namespace Android.OS {
 		internal static void Attach () => main = Thread.CurrentThread;
 		internal static bool OnLoop => main == Thread.CurrentThread;
 
-		// Uptime in ms, plus time the device skipped ahead.
+		// The device's uptime in ms: it moves on only when the device moves it (to the next post, or "clock +2d") or the app
+		// sleeps through Java's Thread.sleep, never with the machine's own time, so a turn goes the same on a busy machine.
 		internal static long Offset;
-		internal static long Now => clock.ElapsedMilliseconds + Interlocked.Read (ref Offset);
+		internal static long Now => Interlocked.Read (ref Offset);
 
 		// The device's "clock +2d": time moves on for the loop and for dates; alarms now due go off.
 		internal static void Advance (long ms)
@@ -33,10 +33,12 @@ namespace Android.OS {
 			Android.App.AlarmManager.Device.FireDue ();
 		}
 
-		// Background work under way (AsyncTask workers): the device waits for it before the screen settles.
+		// Background work under way (AsyncTask workers): the device waits for it before the screen settles. LastWork is the
+		// device time at which such work last began or ended, seen or not while it ran: the quiet time counts from it.
 		internal static int Background => Volatile.Read (ref background);
-		internal static void BeginBackground () => Interlocked.Increment (ref background);
-		internal static void EndBackground () => Interlocked.Decrement (ref background);
+		internal static long LastWork => Interlocked.Read (ref workAt);
+		internal static void BeginBackground () { Interlocked.Increment (ref background); Interlocked.Exchange (ref workAt, Now); }
+		internal static void EndBackground () { Interlocked.Exchange (ref workAt, Now); Interlocked.Decrement (ref background); }
 
 		static MainLoop ()
 		{
@@ -62,9 +64,9 @@ namespace Android.OS {
 				queue.RemoveAll (i => i.Token != null && match (i.Token));
 		}
 
-		// Runs what is due now (or within withinMs) in order; returns how many ran. Sets the loop's
+		// Runs what is due now in order; returns how many ran. Sets the loop's
 		// SynchronizationContext while it runs, so awaits in the app resume on the loop.
-		internal static int RunPending (long withinMs = 0)
+		internal static int RunPending ()
 		{
 			main ??= Thread.CurrentThread;
 			Android.App.AlarmManager.Device.FireDue ();
@@ -75,9 +77,8 @@ namespace Android.OS {
 				while (true) {
 					Item next = null;
 					lock (gate) {
-						long limit = Now + withinMs;
 						foreach (var i in queue)
-							if (i.Due <= limit && (next == null || i.Due < next.Due || (i.Due == next.Due && i.Seq < next.Seq)))
+							if (i.Due <= Now && (next == null || i.Due < next.Due || (i.Due == next.Due && i.Seq < next.Seq)))
 								next = i;
 						if (next == null)
 							return n;
@@ -88,27 +89,6 @@ namespace Android.OS {
 				}
 			} finally {
 				SynchronizationContext.SetSynchronizationContext (saved);
-			}
-		}
-
-		// Runs the loop until nothing is due within withinMs and no background work is left (or timeoutMs passed).
-		internal static void RunUntilIdle (long withinMs = 0, int timeoutMs = 30000)
-		{
-			var end = Stopwatch.StartNew ();
-			while (end.ElapsedMilliseconds < timeoutMs) {
-				if (RunPending (withinMs) == 0) {
-					if (Background == 0 && !HasDue (withinMs))
-						return;
-					Thread.Sleep (5);
-				}
-			}
-		}
-
-		static bool HasDue (long withinMs)
-		{
-			lock (gate) {
-				long limit = Now + withinMs;
-				return queue.Exists (i => i.Due <= limit);
 			}
 		}
 
