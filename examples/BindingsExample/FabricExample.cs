@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using Android.Runtime;
+using Bindings.FabricSdk;
 using Bindings.FabricSdk.Services.Common;
 using Bindings.FabricSdk.Services.Concurrency;
 using Bindings.FabricSdk.Services.Events;
@@ -41,6 +42,28 @@ namespace BindingsExample {
 			public long CurrentTimeMillis => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 		}
 
+		// Android's log levels: 2 verbose, 3 debug, 4 info, 5 warn, 6 error.
+		sealed class PrintingLogger : Java.Lang.Object, ILogger {
+			public int LogLevel { get; set; } = 4;
+			public bool IsLoggable (string tag, int level) => level >= LogLevel;
+			public void Log (int level, string tag, string text) => Log (level, tag, text, false);
+			public void Log (int level, string tag, string text, bool force)
+			{
+				if (force || IsLoggable (tag, level))
+					Console.WriteLine ("  logged " + "??VDIWE" [level] + "/" + tag + ": " + text);
+			}
+			public void V (string tag, string text) => Log (2, tag, text);
+			public void V (string tag, string text, Java.Lang.Throwable t) => Log (2, tag, text + ": " + t);
+			public void D (string tag, string text) => Log (3, tag, text);
+			public void D (string tag, string text, Java.Lang.Throwable t) => Log (3, tag, text + ": " + t);
+			public void I (string tag, string text) => Log (4, tag, text);
+			public void I (string tag, string text, Java.Lang.Throwable t) => Log (4, tag, text + ": " + t);
+			public void W (string tag, string text) => Log (5, tag, text);
+			public void W (string tag, string text, Java.Lang.Throwable t) => Log (5, tag, text + ": " + t);
+			public void E (string tag, string text) => Log (6, tag, text);
+			public void E (string tag, string text, Java.Lang.Throwable t) => Log (6, tag, text + ": " + t);
+		}
+
 		static IntPtr Method (string cls, string name, string sig) => JNIEnv.GetMethodID (JNIEnv.FindClass (cls), name, sig);
 
 		public static void Run ()
@@ -78,6 +101,11 @@ namespace BindingsExample {
 			Console.WriteLine ("task finished (as the Java task answers): " + task.Finished);
 			var now = JNIEnv.CallLongMethod (new Clock ().Handle, Method ("io/fabric/sdk/android/services/common/CurrentTimeProvider", "getCurrentTimeMillis", "()J"));
 			Console.WriteLine ("time provider: " + now);
+			var logger = new PrintingLogger ();
+			JNIEnv.CallVoidMethod (logger.Handle, Method ("io/fabric/sdk/android/Logger", "w", "(Ljava/lang/String;Ljava/lang/String;)V"), new JValue (JNIEnv.NewString ("Fabric")), new JValue (JNIEnv.NewString ("events file is full")));
+			var javaLogger = Java.Lang.Object.GetObject<ILogger> (JNIEnv.AllocObject ("io/fabric/sdk/android/DefaultLogger"), JniHandleOwnership.TransferLocalRef);
+			javaLogger.E ("Fabric", "roll-over failed");
+			Console.WriteLine ("Java logger takes debug lines (as it answers): " + javaLogger.IsLoggable ("Fabric", 3));
 		}
 	}
 }

@@ -3,7 +3,7 @@ using System;
 namespace BindingsExample {
 
 	// Calls each binding library's public API once a job and prints what came back.
-	// Run with JNI_TRACE=1 to see each call reach the Java side (class, member, signature) on standard error.
+	// Run with JNI_TRACE=1 to see each call reach the Java side (class, member, signature and the values sent) on standard error.
 	static class Program {
 		static void Main ()
 		{

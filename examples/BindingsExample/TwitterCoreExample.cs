@@ -38,7 +38,7 @@ namespace BindingsExample {
 			Console.WriteLine ("api client for the session: " + (core.GetApiClient (session)?.ToString () ?? "none"));
 			var manager = Peer<ISessionManager> (Core + "PersistedSessionManager");
 			manager.SetSession (42, session);
-			Console.WriteLine ("session 42: " + (manager.GetSession (42)?.ToString () ?? "kept by Java"));
+			Console.WriteLine ("session 42: " + (manager.GetSession (42)?.ToString () ?? "none"));
 			var guests = Peer<GuestSessionProvider> (Core + "GuestSessionProvider");
 			Console.WriteLine ("refreshed guest session: " + (guests.RefreshCurrentSession (guests.CurrentSession)?.ToString () ?? "none"));
 			Peer<SessionMonitor> (Core + "internal/SessionMonitor").MonitorActivityLifecycle (Peer<ActivityLifecycleManager> ("io/fabric/sdk/android/ActivityLifecycleManager"));
@@ -48,11 +48,11 @@ namespace BindingsExample {
 			var client = new TwitterApiClient (session);
 			Console.WriteLine ("statuses service: " + (client.StatusesService?.ToString () ?? "none"));
 			var call = Peer<IStatusesService> (Core + "services/StatusesService").Show (new Java.Lang.Long (20), null, null, null);
-			Console.WriteLine ("show call: " + (call?.ToString () ?? "made by Java"));
+			Console.WriteLine ("show call: " + (call?.ToString () ?? "none"));
 
 			// OAuth 1.0a and OAuth 2
 			var header = new OAuth1aHeaders ().GetAuthorizationHeader (Peer<TwitterAuthConfig> (Core + "TwitterAuthConfig"), Peer<TwitterAuthToken> (Core + "TwitterAuthToken"), null, "GET", "https://api.example.com/1.1/statuses/show.json", new Dictionary<string, string> { ["id"] = "20" });
-			Console.WriteLine ("authorization header: " + (header ?? "signed by Java"));
+			Console.WriteLine ("authorization header: " + (header ?? "none"));
 			var callback = new PrintingCallback ();
 			Peer<OAuth2Service> (Core + "internal/oauth/OAuth2Service").RequestGuestAuthToken (callback);
 			JNIEnv.CallVoidMethod (callback.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass (Core + "Callback"), "success", "(Lcom/twitter/sdk/android/core/Result;)V"), new JValue (Peer<Result> (Core + "Result")));
@@ -66,13 +66,13 @@ namespace BindingsExample {
 			// models and builders
 			var builder = new TweetBuilder ();
 			builder.SetText ("hello");
-			Console.WriteLine ("built tweet: " + (builder.Build ()?.ToString () ?? "built by Java"));
+			Console.WriteLine ("built tweet: " + (builder.Build ()?.ToString () ?? "none"));
 			var mention = Peer<MentionEntity> (Core + "models/MentionEntity");
 			mention.ScreenName = "jack";
 			Console.WriteLine ("mention screen name (a Java field): " + mention.ScreenName);
 
 			// utilities and errors
-			Console.WriteLine ("formatted screen name: " + (UserUtils.FormatScreenName ("jack") ?? "formatted by Java"));
+			Console.WriteLine ("formatted screen name: " + (UserUtils.FormatScreenName ("jack") ?? "none"));
 			Console.WriteLine ("rate limit remaining: " + Peer<TwitterRateLimit> (Core + "TwitterRateLimit").Remaining);
 			Console.WriteLine ("error codes: could not authenticate " + TwitterApiErrorConstants.CouldNotAuthenticate + ", vine card " + VineCardUtils.VineCard);
 

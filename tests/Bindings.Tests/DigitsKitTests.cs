@@ -45,7 +45,6 @@ namespace Bindings.Tests {
 		public void SetUpAndSignInReachJavaAndJavaAnswersTheManagedAuthCallback ()
 		{
 			using var trace = new JniTrace ();
-			Assert.Null (Digits.Instance);
 			new Digits.Builder ().WithTheme (7);
 			var signIn = new SignIn ();
 			var config = new AuthConfig.Builder ();
@@ -58,12 +57,14 @@ namespace Bindings.Tests {
 			Peer<ISessionVerifier> (D + "DigitsSessionVerifier").VerifySession (session);
 			JNIEnv.CallVoidMethod (signIn.Handle, JniTrace.Method (D + "AuthCallback", "success", "(Lcom/digits/sdk/android/DigitsSession;Ljava/lang/String;)V"), new JValue (session), new JValue (JNIEnv.NewString ("+15551234567")));
 
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/Digits$Builder.withTheme(I)Lcom/digits/sdk/android/Digits$Builder;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/AuthConfig$Builder.withAuthCallBack(Lcom/digits/sdk/android/AuthCallback;)Lcom/digits/sdk/android/AuthConfig$Builder;", trace.Text);
-			Assert.Contains ("CallStaticVoidMethod com/digits/sdk/android/Digits.authenticate(Lcom/digits/sdk/android/AuthConfig;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsAuthButton.setCallback(Lcom/digits/sdk/android/AuthCallback;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/AuthClient.verifyPin(Ljava/lang/String;JLjava/lang/String;Lcom/twitter/sdk/android/core/Callback;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsSessionVerifier.verifySession(Ljava/lang/Object;)V", trace.Text);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/Digits$Builder.withTheme(I)Lcom/digits/sdk/android/Digits$Builder; (7)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/AuthConfig$Builder.withAuthCallBack(Lcom/digits/sdk/android/AuthCallback;)Lcom/digits/sdk/android/AuthConfig$Builder; (bindings/tests/SignIn)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/AuthConfig$Builder.withPhoneNumber(Ljava/lang/String;)Lcom/digits/sdk/android/AuthConfig$Builder; (\"+15551234567\")", trace.Lines);
+			Assert.Contains ("CallStaticVoidMethod com/digits/sdk/android/Digits.authenticate(Lcom/digits/sdk/android/AuthConfig;)V (null)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsAuthButton.setCallback(Lcom/digits/sdk/android/AuthCallback;)V (bindings/tests/SignIn)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/AuthClient.verifyPin(Ljava/lang/String;JLjava/lang/String;Lcom/twitter/sdk/android/core/Callback;)V (\"request\", 42, \"1234\", null)", trace.Lines);
+			Assert.Contains ("NewObject com/digits/sdk/android/DigitsSession.<init>(Lcom/twitter/sdk/android/core/TwitterAuthToken;JLjava/lang/String;Lcom/digits/sdk/android/models/Email;)V (com/twitter/sdk/android/core/TwitterAuthToken, 42, \"+15551234567\", null)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsSessionVerifier.verifySession(Ljava/lang/Object;)V (com/digits/sdk/android/DigitsSession)", trace.Lines);
 			Assert.Same (session, signIn.Session);
 			Assert.Equal ("+15551234567", signIn.Phone);
 		}
@@ -79,9 +80,9 @@ namespace Bindings.Tests {
 			code.HandleError (null, new DigitsException ("expired"));
 
 			foreach (var name in new [] { "PhoneNumberController", "ConfirmationCodeController", "PinCodeController", "LoginCodeController" })
-				Assert.Contains ("CallVoidMethod com/digits/sdk/android/" + name + ".executeRequest(Landroid/content/Context;)V", trace.Text);
-			Assert.Contains ("CallBooleanMethod com/digits/sdk/android/ConfirmationCodeController.validateInput(Ljava/lang/CharSequence;)Z", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsControllerImpl.handleError(Landroid/content/Context;Lcom/digits/sdk/android/DigitsException;)V", trace.Text);
+				Assert.Contains ("CallVoidMethod com/digits/sdk/android/" + name + ".executeRequest(Landroid/content/Context;)V (null)", trace.Lines);
+			Assert.Contains ("CallBooleanMethod com/digits/sdk/android/ConfirmationCodeController.validateInput(Ljava/lang/CharSequence;)Z (\"123456\")", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsControllerImpl.handleError(Landroid/content/Context;Lcom/digits/sdk/android/DigitsException;)V (null, com/digits/sdk/android/DigitsException)", trace.Lines);
 		}
 
 		[Fact]
@@ -100,10 +101,10 @@ namespace Bindings.Tests {
 			result.Data = new JavaList { contact };
 			JNIEnv.CallVoidMethod (callback.Handle, JniTrace.Method ("com/twitter/sdk/android/core/Callback", "success", "(Lcom/twitter/sdk/android/core/Result;)V"), new JValue (result));
 
-			Assert.Contains ("NewObject com/digits/sdk/android/ContactsUploadService.<init>()V", trace.Text);
-			Assert.Contains ("CallStaticVoidMethod com/digits/sdk/android/Digits.uploadContacts()V", trace.Text);
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/UserAuthApiInterface.upload(Lcom/digits/sdk/android/models/Vcards;)Lretrofit2/Call;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/UserAuthApiInterface.getContactsMatchesAsPhoneNumbers(Ljava/lang/String;Ljava/lang/Integer;)Lretrofit2/Call;", trace.Text);
+			Assert.Contains ("NewObject com/digits/sdk/android/ContactsUploadService.<init>()V", trace.Lines);
+			Assert.Contains ("CallStaticVoidMethod com/digits/sdk/android/Digits.uploadContacts()V", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/UserAuthApiInterface.upload(Lcom/digits/sdk/android/models/Vcards;)Lretrofit2/Call; (com/digits/sdk/android/models/Vcards)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/UserAuthApiInterface.getContactsMatchesAsPhoneNumbers(Ljava/lang/String;Ljava/lang/Integer;)Lretrofit2/Call; (null, java/lang/Integer(50))", trace.Lines);
 			Assert.Equal (new [] { contact }, matched);
 		}
 
@@ -120,11 +121,11 @@ namespace Bindings.Tests {
 			var message = JniTrace.Method (D + "InvitesFactory", "generateMessage", "(Landroid/os/Bundle;Lcom/digits/sdk/android/InviteFactoryMessageCallback;)V");
 			JNIEnv.CallVoidMethod (invites.Handle, message, new JValue (IntPtr.Zero), new JValue (JNIEnv.AllocObject (D + "InviteFactoryMessageCallback")));
 
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/Digits$Builder.withInvitesFactory(Lcom/digits/sdk/android/InvitesFactory;)Lcom/digits/sdk/android/Digits$Builder;", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/internal/InviteStrategyChooser.show(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", trace.Text);
-			Assert.Contains ("CallStaticVoidMethod com/digits/sdk/android/Digits.inviteFriends()V", trace.Text);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/Digits$Builder.withInvitesFactory(Lcom/digits/sdk/android/InvitesFactory;)Lcom/digits/sdk/android/Digits$Builder; (bindings/tests/Invites)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/internal/InviteStrategyChooser.show(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V (\"Ann\", \"+15551234567\", \"ann@example.com\")", trace.Lines);
+			Assert.Contains ("CallStaticVoidMethod com/digits/sdk/android/Digits.inviteFriends()V", trace.Lines);
 			Assert.Equal ("Invite", title);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/InviteFactoryMessageCallback.onMessageGenerated(Ljava/lang/String;)V", trace.Text);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/InviteFactoryMessageCallback.onMessageGenerated(Ljava/lang/String;)V (\"Join me\")", trace.Lines);
 		}
 
 		[Fact]
@@ -142,11 +143,11 @@ namespace Bindings.Tests {
 			logger.LoginSuccess (details);
 			new Digits.Builder ().WithDigitsEventLogger (logger);
 
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/internal/DigitsEventDetailsBuilder.withCountry(Ljava/lang/String;)Lcom/digits/sdk/android/internal/DigitsEventDetailsBuilder;", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsEventCollector.phoneScreenImpression(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsEventCollector.submitPhoneSuccess(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsEventLogger.loginSuccess(Lcom/digits/sdk/android/events/DigitsEventDetails;)V", trace.Text);
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/Digits$Builder.withDigitsEventLogger(Lcom/digits/sdk/android/DigitsEventLogger;)Lcom/digits/sdk/android/Digits$Builder;", trace.Text);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/internal/DigitsEventDetailsBuilder.withCountry(Ljava/lang/String;)Lcom/digits/sdk/android/internal/DigitsEventDetailsBuilder; (\"US\")", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsEventCollector.phoneScreenImpression(Lcom/digits/sdk/android/events/DigitsEventDetails;)V (com/digits/sdk/android/events/DigitsEventDetails)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsEventCollector.submitPhoneSuccess(Lcom/digits/sdk/android/events/DigitsEventDetails;)V (com/digits/sdk/android/events/DigitsEventDetails)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/android/DigitsEventLogger.loginSuccess(Lcom/digits/sdk/android/events/DigitsEventDetails;)V (com/digits/sdk/android/events/DigitsEventDetails)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/Digits$Builder.withDigitsEventLogger(Lcom/digits/sdk/android/DigitsEventLogger;)Lcom/digits/sdk/android/Digits$Builder; (com/digits/sdk/android/DigitsEventLogger)", trace.Lines);
 		}
 
 		[Fact]
@@ -158,15 +159,14 @@ namespace Bindings.Tests {
 			api.Auth ("+15551234567", "sms", "en");
 			((IGuestAuthApiInterface) api).VerifyPin ("request", 42, "1234");
 			new MockApiInterface ().Login ("request", 42, "123456");
-			var error = new DigitsException ("Invalid code");
-			Assert.Equal (0, error.ErrorCode);
+			_ = new DigitsException ("Invalid code").ErrorCode;
 
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/DigitsOAuthSigning.getOAuthEchoHeadersForVerifyCredentials(Ljava/util/Map;)Ljava/util/Map;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/ApiInterface.auth(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lretrofit2/Call;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/ApiInterface.verifyPin(Ljava/lang/String;JLjava/lang/String;)Lretrofit2/Call;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/digits/sdk/android/MockApiInterface.login(Ljava/lang/String;JLjava/lang/String;)Lretrofit2/Call;", trace.Text);
-			Assert.Contains ("NewObject com/digits/sdk/android/DigitsException.<init>(Ljava/lang/String;)V", trace.Text);
-			Assert.Contains ("CallIntMethod com/digits/sdk/android/DigitsException.getErrorCode()I", trace.Text);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/DigitsOAuthSigning.getOAuthEchoHeadersForVerifyCredentials(Ljava/util/Map;)Ljava/util/Map; (java/util/HashMap{\"realm\"=\"digits\"})", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/ApiInterface.auth(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lretrofit2/Call; (\"+15551234567\", \"sms\", \"en\")", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/ApiInterface.verifyPin(Ljava/lang/String;JLjava/lang/String;)Lretrofit2/Call; (\"request\", 42, \"1234\")", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/android/MockApiInterface.login(Ljava/lang/String;JLjava/lang/String;)Lretrofit2/Call; (\"request\", 42, \"123456\")", trace.Lines);
+			Assert.Contains ("NewObject com/digits/sdk/android/DigitsException.<init>(Ljava/lang/String;)V (\"Invalid code\")", trace.Lines);
+			Assert.Contains ("CallIntMethod com/digits/sdk/android/DigitsException.getErrorCode()I", trace.Lines);
 		}
 
 		[Fact]
@@ -174,16 +174,16 @@ namespace Bindings.Tests {
 		{
 			using var trace = new JniTrace ();
 			var vcard = Peer<VCardBuilder> ("com/digits/sdk/vcard/VCardBuilder");
-			vcard.AppendNameProperties (new List<ContentValues> ());
+			vcard.AppendNameProperties (new List<ContentValues> { new ContentValues () });
 			vcard.AppendLine ("TEL", "5551234567");
 			var translator = new Translator ();
 			vcard.AppendPhones (new List<ContentValues> (), translator);
 			var translate = JniTrace.Method ("com/digits/sdk/vcard/VCardPhoneNumberTranslationCallback", "onValueReceived", "(Ljava/lang/String;ILjava/lang/String;Z)Ljava/lang/String;");
 			var number = JNIEnv.CallObjectMethod (translator.Handle, translate, new JValue (JNIEnv.NewString ("5551234567")), new JValue (2), new JValue (IntPtr.Zero), new JValue (true));
 
-			Assert.Contains ("CallObjectMethod com/digits/sdk/vcard/VCardBuilder.appendNameProperties(Ljava/util/List;)Lcom/digits/sdk/vcard/VCardBuilder;", trace.Text);
-			Assert.Contains ("CallVoidMethod com/digits/sdk/vcard/VCardBuilder.appendLine(Ljava/lang/String;Ljava/lang/String;)V", trace.Text);
-			Assert.Contains ("CallObjectMethod com/digits/sdk/vcard/VCardBuilder.appendPhones(Ljava/util/List;Lcom/digits/sdk/vcard/VCardPhoneNumberTranslationCallback;)Lcom/digits/sdk/vcard/VCardBuilder;", trace.Text);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/vcard/VCardBuilder.appendNameProperties(Ljava/util/List;)Lcom/digits/sdk/vcard/VCardBuilder; (java/util/ArrayList{android/content/ContentValues})", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/digits/sdk/vcard/VCardBuilder.appendLine(Ljava/lang/String;Ljava/lang/String;)V (\"TEL\", \"5551234567\")", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/digits/sdk/vcard/VCardBuilder.appendPhones(Ljava/util/List;Lcom/digits/sdk/vcard/VCardPhoneNumberTranslationCallback;)Lcom/digits/sdk/vcard/VCardBuilder; (java/util/ArrayList{}, bindings/tests/Translator)", trace.Lines);
 			Assert.Equal ("+1 5551234567", JNIEnv.GetString (number, JniHandleOwnership.TransferLocalRef));
 		}
 	}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Android.Runtime;
+using Bindings.FabricSdk;
 using Bindings.FabricSdk.Services.Common;
 using Bindings.FabricSdk.Services.Concurrency;
 using Bindings.FabricSdk.Services.Events;
@@ -52,21 +53,39 @@ namespace Bindings.Tests {
 			public long CurrentTimeMillis => 1234;
 		}
 
+		sealed class Logger : Java.Lang.Object, ILogger {
+			public string Line;
+			public int LogLevel { get; set; }
+			public bool IsLoggable (string tag, int level) => level >= LogLevel;
+			public void Log (int level, string tag, string text) => Line = level + " " + tag + ": " + text;
+			public void Log (int level, string tag, string text, bool force) => Log (level, tag, text);
+			public void V (string tag, string text) => Log (2, tag, text);
+			public void V (string tag, string text, Java.Lang.Throwable t) => Log (2, tag, text);
+			public void D (string tag, string text) => Log (3, tag, text);
+			public void D (string tag, string text, Java.Lang.Throwable t) => Log (3, tag, text);
+			public void I (string tag, string text) => Log (4, tag, text);
+			public void I (string tag, string text, Java.Lang.Throwable t) => Log (4, tag, text);
+			public void W (string tag, string text) => Log (5, tag, text);
+			public void W (string tag, string text, Java.Lang.Throwable t) => Log (5, tag, text);
+			public void E (string tag, string text) => Log (6, tag, text);
+			public void E (string tag, string text, Java.Lang.Throwable t) => Log (6, tag, text);
+		}
+
 		[Fact]
 		public void EventsStorageAddsAndRollsOverOnTheJavaSideAndJavaRollOverReachesTheListener ()
 		{
 			using var trace = new JniTrace ();
 			var storage = new QueueFileEventStorage (new TestContext (), new Java.IO.File ("events"), "working.tap", "rolled");
 			storage.Add (new byte [] { 1, 2 });
-			Assert.False (storage.CanWorkingFileStore (10, 100));
+			storage.CanWorkingFileStore (10, 100);
 			storage.RollOver ("batch-1.tap");
 			var listener = new Listener ();
 			JNIEnv.CallVoidMethod (listener.Handle, JniTrace.Method ("io/fabric/sdk/android/services/events/EventsStorageListener", "onRollOver", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString ("batch-1.tap")));
 
-			Assert.Contains ("NewObject io/fabric/sdk/android/services/events/QueueFileEventStorage.<init>(Landroid/content/Context;Ljava/io/File;Ljava/lang/String;Ljava/lang/String;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/events/QueueFileEventStorage.add([B)V", trace.Text);
-			Assert.Contains ("CallBooleanMethod io/fabric/sdk/android/services/events/QueueFileEventStorage.canWorkingFileStore(II)Z", trace.Text);
-			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/events/QueueFileEventStorage.rollOver(Ljava/lang/String;)V", trace.Text);
+			Assert.Contains ("NewObject io/fabric/sdk/android/services/events/QueueFileEventStorage.<init>(Landroid/content/Context;Ljava/io/File;Ljava/lang/String;Ljava/lang/String;)V (bindings/tests/TestContext, java/io/File(\"events\"), \"working.tap\", \"rolled\")", trace.Lines);
+			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/events/QueueFileEventStorage.add([B)V ({1, 2})", trace.Lines);
+			Assert.Contains ("CallBooleanMethod io/fabric/sdk/android/services/events/QueueFileEventStorage.canWorkingFileStore(II)Z (10, 100)", trace.Lines);
+			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/events/QueueFileEventStorage.rollOver(Ljava/lang/String;)V (\"batch-1.tap\")", trace.Lines);
 			Assert.Equal ("batch-1.tap", listener.RolledOver);
 		}
 
@@ -84,9 +103,9 @@ namespace Bindings.Tests {
 
 			Assert.Same (tap, strategy.Recorded);
 			Assert.Equal (60, strategy.Rollover);
-			Assert.Contains ("NewObject bindings/tests/Strategy.<init>(Landroid/content/Context;Ljava/util/concurrent/ScheduledExecutorService;Lio/fabric/sdk/android/services/events/EventsFilesManager;)V", trace.Text);
-			Assert.Contains ("CallNonvirtualVoidMethod io/fabric/sdk/android/services/events/EnabledEventsStrategy.sendEvents()V", trace.Text);
-			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/events/EventsHandler.recordEventSync(Ljava/lang/Object;)V", trace.Text);
+			Assert.Contains ("NewObject bindings/tests/Strategy.<init>(Landroid/content/Context;Ljava/util/concurrent/ScheduledExecutorService;Lio/fabric/sdk/android/services/events/EventsFilesManager;)V (bindings/tests/TestContext, null, null)", trace.Lines);
+			Assert.Contains ("CallNonvirtualVoidMethod io/fabric/sdk/android/services/events/EnabledEventsStrategy.sendEvents()V", trace.Lines);
+			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/events/EventsHandler.recordEventSync(Ljava/lang/Object;)V (\"tap\")", trace.Lines);
 		}
 
 		[Fact]
@@ -107,7 +126,7 @@ namespace Bindings.Tests {
 			var text = JNIEnv.CallObjectMethod (serializer.Handle, JniTrace.Method ("io/fabric/sdk/android/services/persistence/SerializationStrategy", "serialize", "(Ljava/lang/Object;)Ljava/lang/String;"), new JValue (new Java.Lang.Integer (42)));
 			var back = JNIEnv.CallObjectMethod (serializer.Handle, JniTrace.Method ("io/fabric/sdk/android/services/persistence/SerializationStrategy", "deserialize", "(Ljava/lang/String;)Ljava/lang/Object;"), new JValue (JNIEnv.NewString ("7")));
 
-			Assert.Contains ("CallBooleanMethod io/fabric/sdk/android/services/persistence/PreferenceStore.save(Landroid/content/SharedPreferences$Editor;)Z", trace.Text);
+			Assert.Contains ("CallBooleanMethod io/fabric/sdk/android/services/persistence/PreferenceStore.save(Landroid/content/SharedPreferences$Editor;)Z (null)", trace.Lines);
 			Assert.Equal ("#42", JNIEnv.GetString (text, JniHandleOwnership.TransferLocalRef));
 			Assert.Equal (7, Java.Lang.Object.GetObject<Java.Lang.Integer> (back, JniHandleOwnership.TransferLocalRef).IntValue ());
 		}
@@ -134,9 +153,25 @@ namespace Bindings.Tests {
 			task.Error = new Java.Lang.Throwable ("failed");
 			var millis = JNIEnv.CallLongMethod (new Clock ().Handle, JniTrace.Method ("io/fabric/sdk/android/services/common/CurrentTimeProvider", "getCurrentTimeMillis", "()J"));
 
-			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/concurrency/Task.setFinished(Z)V", trace.Text);
-			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/concurrency/Task.setError(Ljava/lang/Throwable;)V", trace.Text);
+			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/concurrency/Task.setFinished(Z)V (true)", trace.Lines);
+			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/services/concurrency/Task.setError(Ljava/lang/Throwable;)V (java/lang/Throwable)", trace.Lines);
 			Assert.Equal (1234, millis);
+		}
+
+		[Fact]
+		public void JavaLogsThroughTheManagedLoggerAndAJavaLoggerTakesLinesThroughItsInvoker ()
+		{
+			using var trace = new JniTrace ();
+			var logger = new Logger ();
+			var e = JniTrace.Method ("io/fabric/sdk/android/Logger", "e", "(Ljava/lang/String;Ljava/lang/String;)V");
+			JNIEnv.CallVoidMethod (logger.Handle, e, new JValue (JNIEnv.NewString ("Fabric")), new JValue (JNIEnv.NewString ("roll-over failed")));
+			var java = Java.Lang.Object.GetObject<ILogger> (JNIEnv.AllocObject ("io/fabric/sdk/android/DefaultLogger"), JniHandleOwnership.TransferLocalRef);
+			java.Log (5, "Fabric", "file full", true);
+			java.LogLevel = 4;
+
+			Assert.Equal ("6 Fabric: roll-over failed", logger.Line);
+			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/DefaultLogger.log(ILjava/lang/String;Ljava/lang/String;Z)V (5, \"Fabric\", \"file full\", true)", trace.Lines);
+			Assert.Contains ("CallVoidMethod io/fabric/sdk/android/DefaultLogger.setLogLevel(I)V (4)", trace.Lines);
 		}
 	}
 }

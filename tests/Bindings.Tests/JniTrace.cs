@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Android.Runtime;
 using Xunit;
 
@@ -21,6 +22,9 @@ namespace Bindings.Tests {
 		}
 
 		public string Text => lines.ToString ();
+
+		// The calls that reached the Java side, one a line (call, class.member+signature, the values sent), without the "JNI " prefix.
+		public string [] Lines => Text.Split (Environment.NewLine, StringSplitOptions.RemoveEmptyEntries).Select (l => l.Substring (4)).ToArray ();
 
 		public void Dispose ()
 		{

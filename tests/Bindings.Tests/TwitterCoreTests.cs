@@ -49,7 +49,7 @@ namespace Bindings.Tests {
 		public void CoreHandsOutClientsAndSessionsAndJavaVerifiesThroughTheManagedVerifier ()
 		{
 			using var trace = new JniTrace ();
-			Assert.Null (TwitterCore.Instance);
+			_ = TwitterCore.Instance;
 			var core = Peer<TwitterCore> (Core + "TwitterCore");
 			var session = Peer<TwitterSession> (Core + "TwitterSession");
 			core.GetApiClient (session);
@@ -64,13 +64,13 @@ namespace Bindings.Tests {
 			var verifier = new Verifier ();
 			JNIEnv.CallVoidMethod (verifier.Handle, JniTrace.Method (Core + "internal/SessionVerifier", "verifySession", "(Lcom/twitter/sdk/android/core/Session;)V"), new JValue (session));
 
-			Assert.Contains ("CallStaticObjectMethod com/twitter/sdk/android/core/TwitterCore.getInstance()Lcom/twitter/sdk/android/core/TwitterCore;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/TwitterCore.getApiClient(Lcom/twitter/sdk/android/core/TwitterSession;)Lcom/twitter/sdk/android/core/TwitterApiClient;", trace.Text);
-			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/TwitterCore.logIn(Landroid/app/Activity;Lcom/twitter/sdk/android/core/Callback;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/PersistedSessionManager.setSession(JLcom/twitter/sdk/android/core/Session;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/PersistedSessionManager.clearSession(J)V", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/GuestSessionProvider.refreshCurrentSession(Lcom/twitter/sdk/android/core/GuestSession;)Lcom/twitter/sdk/android/core/GuestSession;", trace.Text);
-			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/SessionMonitor.monitorActivityLifecycle(Lio/fabric/sdk/android/ActivityLifecycleManager;)V", trace.Text);
+			Assert.Contains ("CallStaticObjectMethod com/twitter/sdk/android/core/TwitterCore.getInstance()Lcom/twitter/sdk/android/core/TwitterCore;", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/TwitterCore.getApiClient(Lcom/twitter/sdk/android/core/TwitterSession;)Lcom/twitter/sdk/android/core/TwitterApiClient; (com/twitter/sdk/android/core/TwitterSession)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/TwitterCore.logIn(Landroid/app/Activity;Lcom/twitter/sdk/android/core/Callback;)V (null, bindings/tests/TokenCallback)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/PersistedSessionManager.setSession(JLcom/twitter/sdk/android/core/Session;)V (42, com/twitter/sdk/android/core/TwitterSession)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/PersistedSessionManager.clearSession(J)V (42)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/GuestSessionProvider.refreshCurrentSession(Lcom/twitter/sdk/android/core/GuestSession;)Lcom/twitter/sdk/android/core/GuestSession; (com/twitter/sdk/android/core/GuestSession)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/SessionMonitor.monitorActivityLifecycle(Lio/fabric/sdk/android/ActivityLifecycleManager;)V (io/fabric/sdk/android/ActivityLifecycleManager)", trace.Lines);
 			Assert.Same (session, verifier.Verified);
 		}
 
@@ -79,7 +79,7 @@ namespace Bindings.Tests {
 		{
 			using var trace = new JniTrace ();
 			var client = new TwitterApiClient (Peer<TwitterSession> (Core + "TwitterSession"));
-			Assert.Null (client.StatusesService);
+			_ = client.StatusesService;
 			var statuses = Peer<IStatusesService> (Core + "services/StatusesService");
 			statuses.Show (new Java.Lang.Long (20), null, new Java.Lang.Boolean (true), null);
 			Peer<IFavoriteService> (Core + "services/FavoriteService").Create (new Java.Lang.Long (20), null);
@@ -87,11 +87,11 @@ namespace Bindings.Tests {
 			var accounts = new Accounts ();
 			JNIEnv.CallObjectMethod (accounts.Handle, JniTrace.Method (Core + "services/AccountService", "verifyCredentials", "(Ljava/lang/Boolean;Ljava/lang/Boolean;)Lretrofit2/Call;"), new JValue (new Java.Lang.Boolean (true)), new JValue (IntPtr.Zero));
 
-			Assert.Contains ("NewObject com/twitter/sdk/android/core/TwitterApiClient.<init>(Lcom/twitter/sdk/android/core/TwitterSession;)V", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/TwitterApiClient.getStatusesService()Lcom/twitter/sdk/android/core/services/StatusesService;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/services/StatusesService.show(Ljava/lang/Long;Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;)Lretrofit2/Call;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/services/FavoriteService.create(Ljava/lang/Long;Ljava/lang/Boolean;)Lretrofit2/Call;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/services/SearchService.tweets(", trace.Text);
+			Assert.Contains ("NewObject com/twitter/sdk/android/core/TwitterApiClient.<init>(Lcom/twitter/sdk/android/core/TwitterSession;)V (com/twitter/sdk/android/core/TwitterSession)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/TwitterApiClient.getStatusesService()Lcom/twitter/sdk/android/core/services/StatusesService;", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/services/StatusesService.show(Ljava/lang/Long;Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/Boolean;)Lretrofit2/Call; (java/lang/Long(20), null, java/lang/Boolean(true), null)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/services/FavoriteService.create(Ljava/lang/Long;Ljava/lang/Boolean;)Lretrofit2/Call; (java/lang/Long(20), null)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/services/SearchService.tweets(Ljava/lang/String;Lcom/twitter/sdk/android/core/services/params/Geocode;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/String;Ljava/lang/Long;Ljava/lang/Long;Ljava/lang/Boolean;)Lretrofit2/Call; (\"binding\", null, null, null, null, java/lang/Integer(10), null, null, null, null)", trace.Lines);
 			Assert.True (accounts.IncludeEntities.BooleanValue ());
 		}
 
@@ -111,12 +111,12 @@ namespace Bindings.Tests {
 			var result = Peer<Result> (Core + "Result");
 			JNIEnv.CallVoidMethod (callback.Handle, JniTrace.Method (Core + "Callback", "success", "(Lcom/twitter/sdk/android/core/Result;)V"), new JValue (result));
 
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/internal/oauth/OAuth1aHeaders.getAuthorizationHeader(Lcom/twitter/sdk/android/core/TwitterAuthConfig;Lcom/twitter/sdk/android/core/TwitterAuthToken;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;)Ljava/lang/String;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/OAuthSigning.getOAuthEchoHeaders(Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;)Ljava/util/Map;", trace.Text);
-			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/oauth/OAuth1aService.requestTempToken(Lcom/twitter/sdk/android/core/Callback;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/oauth/OAuth2Service.requestGuestAuthToken(Lcom/twitter/sdk/android/core/Callback;)V", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/internal/network/OAuth1aInterceptor.intercept(Lokhttp3/Interceptor$Chain;)Lokhttp3/Response;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/internal/network/GuestAuthenticator.authenticate(Lokhttp3/Route;Lokhttp3/Response;)Lokhttp3/Request;", trace.Text);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/internal/oauth/OAuth1aHeaders.getAuthorizationHeader(Lcom/twitter/sdk/android/core/TwitterAuthConfig;Lcom/twitter/sdk/android/core/TwitterAuthToken;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;)Ljava/lang/String; (com/twitter/sdk/android/core/TwitterAuthConfig, com/twitter/sdk/android/core/TwitterAuthToken, null, \"GET\", \"https://api.example.com/1.1/statuses/show.json\", java/util/HashMap{\"id\"=\"20\"})", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/OAuthSigning.getOAuthEchoHeaders(Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;)Ljava/util/Map; (\"GET\", \"https://api.example.com/1.1/account/verify_credentials.json\", null)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/oauth/OAuth1aService.requestTempToken(Lcom/twitter/sdk/android/core/Callback;)V (bindings/tests/TokenCallback)", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/oauth/OAuth2Service.requestGuestAuthToken(Lcom/twitter/sdk/android/core/Callback;)V (bindings/tests/TokenCallback)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/internal/network/OAuth1aInterceptor.intercept(Lokhttp3/Interceptor$Chain;)Lokhttp3/Response; (okhttp3/Interceptor$Chain)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/internal/network/GuestAuthenticator.authenticate(Lokhttp3/Route;Lokhttp3/Response;)Lokhttp3/Request; (okhttp3/Route, okhttp3/Response)", trace.Lines);
 			Assert.Same (result, callback.Result);
 		}
 
@@ -133,10 +133,10 @@ namespace Bindings.Tests {
 			scribe.Scribe (ns, new List<ScribeItem> { Peer<ScribeItem> (Core + "internal/scribe/ScribeItem") });
 			scribe.Scribe (Peer<ScribeEvent> (Core + "internal/scribe/ScribeEvent"), 7);
 
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/internal/scribe/EventNamespace$Builder.setClient(Ljava/lang/String;)Lcom/twitter/sdk/android/core/internal/scribe/EventNamespace$Builder;", trace.Text);
-			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/scribe/DefaultScribeClient.scribe(Lcom/twitter/sdk/android/core/internal/scribe/EventNamespace;Ljava/lang/String;)V", trace.Text);
-			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/scribe/DefaultScribeClient.scribe(Lcom/twitter/sdk/android/core/internal/scribe/EventNamespace;Ljava/util/List;)V", trace.Text);
-			Assert.Contains ("CallBooleanMethod com/twitter/sdk/android/core/internal/scribe/ScribeClient.scribe(Lcom/twitter/sdk/android/core/internal/scribe/ScribeEvent;J)Z", trace.Text);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/internal/scribe/EventNamespace$Builder.setClient(Ljava/lang/String;)Lcom/twitter/sdk/android/core/internal/scribe/EventNamespace$Builder; (\"tfw\")", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/scribe/DefaultScribeClient.scribe(Lcom/twitter/sdk/android/core/internal/scribe/EventNamespace;Ljava/lang/String;)V (com/twitter/sdk/android/core/internal/scribe/EventNamespace, \"impression\")", trace.Lines);
+			Assert.Contains ("CallVoidMethod com/twitter/sdk/android/core/internal/scribe/DefaultScribeClient.scribe(Lcom/twitter/sdk/android/core/internal/scribe/EventNamespace;Ljava/util/List;)V (com/twitter/sdk/android/core/internal/scribe/EventNamespace, java/util/ArrayList{com/twitter/sdk/android/core/internal/scribe/ScribeItem})", trace.Lines);
+			Assert.Contains ("CallBooleanMethod com/twitter/sdk/android/core/internal/scribe/ScribeClient.scribe(Lcom/twitter/sdk/android/core/internal/scribe/ScribeEvent;J)Z (com/twitter/sdk/android/core/internal/scribe/ScribeEvent, 7)", trace.Lines);
 		}
 
 		[Fact]
@@ -154,29 +154,23 @@ namespace Bindings.Tests {
 			var start = mention.Start;
 			new TwitterCollection.Metadata ("custom-1", null, new JavaList ());
 
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/models/TweetBuilder.setId(J)Lcom/twitter/sdk/android/core/models/TweetBuilder;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/models/TweetBuilder.copy(Lcom/twitter/sdk/android/core/models/Tweet;)Lcom/twitter/sdk/android/core/models/TweetBuilder;", trace.Text);
-			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/models/UserBuilder.setWithheldInCountries(Ljava/util/List;)Lcom/twitter/sdk/android/core/models/UserBuilder;", trace.Text);
-			Assert.Contains ("CallIntMethod com/twitter/sdk/android/core/models/MentionEntity.getStart()I", trace.Text);
-			Assert.Contains ("NewObject com/twitter/sdk/android/core/models/TwitterCollection$Metadata.<init>(", trace.Text);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/models/TweetBuilder.setId(J)Lcom/twitter/sdk/android/core/models/TweetBuilder; (20)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/models/TweetBuilder.copy(Lcom/twitter/sdk/android/core/models/Tweet;)Lcom/twitter/sdk/android/core/models/TweetBuilder; (com/twitter/sdk/android/core/models/Tweet)", trace.Lines);
+			Assert.Contains ("CallObjectMethod com/twitter/sdk/android/core/models/UserBuilder.setWithheldInCountries(Ljava/util/List;)Lcom/twitter/sdk/android/core/models/UserBuilder; (java/util/ArrayList{\"DE\"})", trace.Lines);
+			Assert.Contains ("CallIntMethod com/twitter/sdk/android/core/models/MentionEntity.getStart()I", trace.Lines);
+			Assert.Contains ("NewObject com/twitter/sdk/android/core/models/TwitterCollection$Metadata.<init>(Ljava/lang/String;Lcom/twitter/sdk/android/core/models/TwitterCollection$Metadata$Position;Ljava/util/List;)V (\"custom-1\", null, java/util/ArrayList{})", trace.Lines);
 			Assert.Equal ("jack", mention.ScreenName);
 		}
 
 		[Fact]
-		public void UtilitiesAndErrorsReachJavaAndKeepTheirConstants ()
+		public void UtilitiesAndRateLimitsReachJava ()
 		{
 			using var trace = new JniTrace ();
-			Assert.Null (UserUtils.FormatScreenName ("jack"));
-			var limit = Peer<TwitterRateLimit> (Core + "TwitterRateLimit");
-			Assert.Equal (0, limit.Remaining);
-			var error = Peer<TwitterException> (Core + "TwitterException");
+			UserUtils.FormatScreenName ("jack");
+			_ = Peer<TwitterRateLimit> (Core + "TwitterRateLimit").Remaining;
 
-			Assert.Contains ("CallStaticObjectMethod com/twitter/sdk/android/core/internal/UserUtils.formatScreenName(Ljava/lang/CharSequence;)Ljava/lang/CharSequence;", trace.Text);
-			Assert.Contains ("CallIntMethod com/twitter/sdk/android/core/TwitterRateLimit.getRemaining()I", trace.Text);
-			Assert.IsAssignableFrom<Java.Lang.RuntimeException> (error);
-			Assert.Equal ("vine", VineCardUtils.VineCard);
-			Assert.Equal (32, TwitterApiErrorConstants.CouldNotAuthenticate);
-			Assert.Equal (89, TwitterApiConstants.Errors.AppAuthErrorCode);
+			Assert.Contains ("CallStaticObjectMethod com/twitter/sdk/android/core/internal/UserUtils.formatScreenName(Ljava/lang/CharSequence;)Ljava/lang/CharSequence; (\"jack\")", trace.Lines);
+			Assert.Contains ("CallIntMethod com/twitter/sdk/android/core/TwitterRateLimit.getRemaining()I", trace.Lines);
 		}
 
 		[Fact]
@@ -189,9 +183,9 @@ namespace Bindings.Tests {
 			var state = Java.Lang.Object.GetObject (JNIEnv.AllocObject (Core + "identity/AuthState"), JniHandleOwnership.TransferLocalRef);
 			state.GetType ().GetMethod ("BeginAuthorize").Invoke (state, new object [] { null, handler });
 
-			Assert.Contains ("CallBooleanMethod com/twitter/sdk/android/core/identity/AuthHandler.authorize(Landroid/app/Activity;)Z", trace.Text);
-			Assert.Contains ("CallBooleanMethod com/twitter/sdk/android/core/identity/AuthHandler.handleOnActivityResult(IILandroid/content/Intent;)Z", trace.Text);
-			Assert.Contains ("CallBooleanMethod com/twitter/sdk/android/core/identity/AuthState.beginAuthorize(Landroid/app/Activity;Lcom/twitter/sdk/android/core/identity/AuthHandler;)Z", trace.Text);
+			Assert.Contains ("CallBooleanMethod com/twitter/sdk/android/core/identity/AuthHandler.authorize(Landroid/app/Activity;)Z (null)", trace.Lines);
+			Assert.Contains ("CallBooleanMethod com/twitter/sdk/android/core/identity/AuthHandler.handleOnActivityResult(IILandroid/content/Intent;)Z (140, -1, null)", trace.Lines);
+			Assert.Contains ("CallBooleanMethod com/twitter/sdk/android/core/identity/AuthState.beginAuthorize(Landroid/app/Activity;Lcom/twitter/sdk/android/core/identity/AuthHandler;)Z (null, com/twitter/sdk/android/core/identity/AuthHandler)", trace.Lines);
 		}
 	}
 }

@@ -2,7 +2,8 @@
 // Classes, methods and fields get stable handles; strings and arrays round-trip; fields are kept per object.
 // The Java libraries are not here: a call to a Java method returns the type's default, except where the object
 // is a managed peer (a C# subclass or interface implementation), whose override is reached through its n_ connector.
-// With JNI_TRACE set, each call that reaches the Java side is written to standard error.
+// With JNI_TRACE set, each call that reaches the Java side is written to standard error with the values it sends
+// (strings quoted, numbers, arrays as {…}, collections as class{…}, boxed values as class(value), other objects by their class, null).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,10 +46,49 @@ namespace Android.Runtime {
 
 		static IntPtr NextHandle () => (IntPtr) Interlocked.Add (ref next, 4);
 
+		static bool Tracing => !string.IsNullOrEmpty (Environment.GetEnvironmentVariable ("JNI_TRACE"));
+
 		internal static void Trace (string call, string cls, string member)
 		{
-			if (!string.IsNullOrEmpty (Environment.GetEnvironmentVariable ("JNI_TRACE")))
+			if (Tracing)
 				Console.Error.WriteLine ("JNI " + call + " " + cls + (member == null ? "" : "." + member));
+		}
+
+		// A call with its arguments, read by the parameter types of its JNI signature.
+		static void Trace (string call, string cls, string name, string sig, JValue [] parms)
+		{
+			if (!Tracing)
+				return;
+			var types = ParamTypes (sig);
+			var shown = types.Select ((t, i) => Show (parms != null && i < parms.Length ? parms [i].To (t) : null));
+			Trace (call, cls, name + sig + (types.Count == 0 ? "" : " (" + string.Join (", ", shown) + ")"));
+		}
+
+		static string Show (object v)
+		{
+			switch (v) {
+			case null: return "null";
+			case string s: return "\"" + s + "\"";
+			case IntPtr h: return Ref (h);
+			case IJavaObject j: return Ref (j.Handle);
+			case bool b: return b ? "true" : "false";
+			case char c: return "'" + c + "'";
+			case System.Collections.DictionaryEntry d: return Show (d.Key) + "=" + Show (d.Value);
+			case IFormattable f: return f.ToString (null, System.Globalization.CultureInfo.InvariantCulture);
+			default: return v.ToString ();
+			}
+		}
+
+		static string Ref (IntPtr h)
+		{
+			var o = Obj (h);
+			if (h == IntPtr.Zero || o == null)
+				return h == IntPtr.Zero ? "null" : ClassOf (h).Name;
+			if (o.Value is string s && o.Class.Name == "java/lang/String")
+				return Show (s);
+			if (o.Value is System.Collections.IEnumerable e && !(o.Value is string))
+				return (o.Value is Array ? "" : o.Class.Name) + "{" + string.Join (", ", e.Cast<object> ().Select (Show)) + "}";
+			return o.Value is IConvertible ? o.Class.Name + "(" + Show (o.Value) + ")" : o.Class.Name;
 		}
 
 		// Classes
@@ -90,8 +130,6 @@ namespace Android.Runtime {
 				cachedJniClassHandle = FindClass (className);
 			return cachedJniClassHandle;
 		}
-
-		public static IntPtr FindClass (Type type) => FindClass (JavaName (type));
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => ClassOf (jobject).Handle;
 
@@ -142,12 +180,10 @@ namespace Android.Runtime {
 		// References: a reference is the object's handle itself, so deleting one keeps the object.
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteLocalRef (IntPtr jobject) { }
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// Objects
 
@@ -188,18 +224,18 @@ namespace Android.Runtime {
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters)
 		{
 			var name = JavaName (type);
-			Trace ("NewObject", name, "<init>" + jniCtorSignature);
+			Trace ("NewObject", name, "<init>", jniCtorSignature, constructorParameters);
 			var h = NewObject (name, null);
 			Obj (h).PeerType = type;
 			return h;
 		}
 
 		public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
-			=> StartCreateInstance (type, jniCtorSignature, (JValue []) null);
+			=> StartCreateInstance (type, jniCtorSignature, A (jniCtorSignature, constructorParameters));
 
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
 		{
-			Trace ("NewObject", jniClassName, "<init>" + jniCtorSignature);
+			Trace ("NewObject", jniClassName, "<init>", jniCtorSignature, constructorParameters);
 			return NewObject (jniClassName, null);
 		}
 
@@ -207,25 +243,21 @@ namespace Android.Runtime {
 		{
 			var m = M (constructorId);
 			var c = ClassOf (jclass);
-			Trace ("NewObject", c.Name, "<init>" + m.Signature);
+			Trace ("NewObject", c.Name, "<init>", m.Signature, constructorParameters);
 			return NewObject (c.Name, null);
 		}
 
 		public static unsafe IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)
-			=> StartCreateInstance (jclass, constructorId, (JValue []) null);
+			=> StartCreateInstance (jclass, constructorId, A (constructorId, constructorParameters));
 
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) { }
 		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) { }
 		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
 
-		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => StartCreateInstance (jclass, jmethod, parms);
-
 		// Strings and arrays
 
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : NewObject ("java/lang/String", text);
-
-		public static IntPtr NewString (Java.Lang.ICharSequence text) => NewString (text?.ToString ());
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
 		{
@@ -258,8 +290,6 @@ namespace Android.Runtime {
 		public static IntPtr NewArray<T> (T [] array) => NewArray ((Array) array, typeof (T));
 		public static IntPtr NewArray (byte [] array) => NewArray ((Array) array, typeof (byte));
 		public static IntPtr NewArray (string [] array) => NewArray ((Array) array, typeof (string));
-		public static IntPtr NewArray (int [] array) => NewArray ((Array) array, typeof (int));
-		public static IntPtr NewArray (long [] array) => NewArray ((Array) array, typeof (long));
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
@@ -285,8 +315,6 @@ namespace Android.Runtime {
 				Array.Copy (a, dest, Math.Min (dest.Length, a.Length));
 		}
 
-		public static int GetArrayLength (IntPtr array_ptr) => ValueOf (array_ptr) is Array a ? a.Length : 0;
-
 		// Fields
 
 		static object Field (IntPtr jobject, IntPtr fieldId, string call)
@@ -301,7 +329,7 @@ namespace Android.Runtime {
 		static void SetFieldValue (IntPtr jobject, IntPtr fieldId, object value)
 		{
 			var m = M (fieldId);
-			Trace ("SetField", m.Class.Name, m.Name + ":" + m.Signature);
+			Trace ("SetField", m.Class.Name, m.Name + ":" + m.Signature + " = " + Show (value));
 			var o = Obj (jobject);
 			if (o != null)
 				lock (gate)
@@ -322,33 +350,25 @@ namespace Android.Runtime {
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => Or<bool> (Field (jobject, jfieldID, "GetBooleanField"));
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => Or<int> (Field (jobject, jfieldID, "GetIntField"));
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => Or<long> (Field (jobject, jfieldID, "GetLongField"));
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => Or<double> (Field (jobject, jfieldID, "GetDoubleField"));
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => Or<float> (Field (jobject, jfieldID, "GetFloatField"));
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => SetFieldValue (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => SetFieldValue (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => SetFieldValue (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => SetFieldValue (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => SetFieldValue (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) => SetFieldValue (jobject, jfieldID, val);
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => Or<IntPtr> (StaticField (jclass, jfieldID, "GetStaticObjectField"));
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => Or<int> (StaticField (jclass, jfieldID, "GetStaticIntField"));
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => Or<bool> (StaticField (jclass, jfieldID, "GetStaticBooleanField"));
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => Or<long> (StaticField (jclass, jfieldID, "GetStaticLongField"));
 
 		static void SetStatic (IntPtr jfieldID, object value)
 		{
 			var m = M (jfieldID);
-			Trace ("SetStaticField", m.Class.Name, m.Name + ":" + m.Signature);
+			Trace ("SetStaticField", m.Class.Name, m.Name + ":" + m.Signature + " = " + Show (value));
 			lock (gate)
 				m.Class.Statics [m.Key] = value;
 		}
 
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => SetStatic (jfieldID, val);
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => SetStatic (jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => SetStatic (jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) => SetStatic (jfieldID, val);
 
 		// Methods
 
@@ -367,9 +387,10 @@ namespace Android.Runtime {
 				const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 				for (var t = type; t != null && !IsBound (t); t = t.BaseType) {
 					foreach (var mi in t.GetMethods (all)) {
-						var reg = mi.GetBaseDefinition ().GetCustomAttribute<RegisterAttribute> (false);
-						if (reg?.Signature != null && mi.GetBaseDefinition () != mi)
-							map.TryAdd (reg.Name + ":" + reg.Signature, mi.GetBaseDefinition ());
+						var registered = Registered (mi);
+						var reg = registered?.GetCustomAttribute<RegisterAttribute> (false);
+						if (reg != null)
+							map.TryAdd (reg.Name + ":" + reg.Signature, registered);
 					}
 					foreach (var itf in t.GetInterfaces ())
 						foreach (var mi in itf.GetMethods ()) {
@@ -381,6 +402,20 @@ namespace Android.Runtime {
 				overrides [type] = map;
 				return map;
 			}
+		}
+
+		// The nearest method a managed override overrides that has a registered Java member (a bound class's override of a platform method, or the base definition).
+		static MethodInfo Registered (MethodInfo mi)
+		{
+			if (mi.GetBaseDefinition () == mi)
+				return null;
+			var ps = mi.GetParameters ().Select (p => p.ParameterType).ToArray ();
+			for (var b = mi.DeclaringType.BaseType; b != null; b = b.BaseType) {
+				var m = b.GetMethod (mi.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, ps, null);
+				if (m?.GetCustomAttribute<RegisterAttribute> (false)?.Signature != null)
+					return m;
+			}
+			return null;
 		}
 
 		// The connector names the static Get…Handler method that gives the n_ callback Java calls.
@@ -401,22 +436,24 @@ namespace Android.Runtime {
 			return r;
 		}
 
-		static int ArgCount (string sig)
+		// The managed types JValue.To reads a JNI signature's parameters as (an object or array as its handle).
+		static List<Type> ParamTypes (string sig)
 		{
-			int n = 0, i = 1;
-			while (i < sig.Length && sig [i] != ')') {
+			var r = new List<Type> ();
+			for (int i = 1; sig != null && i < sig.Length && sig [i] != ')'; i++) {
+				var c = sig [i];
 				while (sig [i] == '[') i++;
 				if (sig [i] == 'L') i = sig.IndexOf (';', i);
-				i++;
-				n++;
+				r.Add (c == 'Z' ? typeof (bool) : c == 'B' ? typeof (sbyte) : c == 'C' ? typeof (char) : c == 'S' ? typeof (short) : c == 'I' ? typeof (int)
+					: c == 'J' ? typeof (long) : c == 'F' ? typeof (float) : c == 'D' ? typeof (double) : typeof (IntPtr));
 			}
-			return n;
+			return r;
 		}
 
 		static object Invoke (string call, IntPtr jobject, IntPtr jmethod, JValue [] parms, bool virtualCall)
 		{
 			var m = M (jmethod);
-			Trace (call, m.Class.Name, m.Name + m.Signature);
+			Trace (call, m.Class.Name, m.Name, m.Signature, parms);
 			var o = Obj (jobject);
 			if (!virtualCall || o?.Peer == null || IsBound (o.Peer.GetType ()))
 				return null;
@@ -439,7 +476,17 @@ namespace Android.Runtime {
 			}
 		}
 
-		static unsafe JValue [] A (IntPtr jmethod, JValue* p) => p == null ? null : Args (p, ArgCount (M (jmethod).Signature));
+		// Java.Interop's arguments (object handles) as JNI arguments.
+		internal static unsafe JValue [] Args (string sig, Java.Interop.JniArgumentValue* p)
+		{
+			var r = new JValue [p == null ? 0 : ParamTypes (sig).Count];
+			for (int i = 0; i < r.Length; i++)
+				r [i] = new JValue (p [i].l);
+			return r;
+		}
+
+		static unsafe JValue [] A (string sig, JValue* p) => p == null ? null : Args (p, ParamTypes (sig).Count);
+		static unsafe JValue [] A (IntPtr jmethod, JValue* p) => A (M (jmethod).Signature, p);
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Invoke ("CallVoidMethod", jobject, jmethod, parms, true);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Invoke ("CallVoidMethod", jobject, jmethod, A (jmethod, parms), true);
@@ -448,34 +495,27 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Or<bool> (Invoke ("CallBooleanMethod", jobject, jmethod, parms, true));
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Or<bool> (Invoke ("CallBooleanMethod", jobject, jmethod, A (jmethod, parms), true));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Or<int> (Invoke ("CallIntMethod", jobject, jmethod, parms, true));
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Or<int> (Invoke ("CallIntMethod", jobject, jmethod, A (jmethod, parms), true));
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Or<long> (Invoke ("CallLongMethod", jobject, jmethod, parms, true));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Or<long> (Invoke ("CallLongMethod", jobject, jmethod, A (jmethod, parms), true));
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Or<double> (Invoke ("CallDoubleMethod", jobject, jmethod, parms, true));
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Or<double> (Invoke ("CallDoubleMethod", jobject, jmethod, A (jmethod, parms), true));
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Or<float> (Invoke ("CallFloatMethod", jobject, jmethod, parms, true));
 
 		// A non-virtual call reaches the Java class's own implementation (a managed subclass calling its base).
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Invoke ("CallNonvirtualVoidMethod", jobject, jmethod, parms, false);
-		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Invoke ("CallNonvirtualVoidMethod", jobject, jmethod, null, false);
+		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Invoke ("CallNonvirtualVoidMethod", jobject, jmethod, A (jmethod, parms), false);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<IntPtr> (Invoke ("CallNonvirtualObjectMethod", jobject, jmethod, parms, false));
-		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<IntPtr> (Invoke ("CallNonvirtualObjectMethod", jobject, jmethod, null, false));
+		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<IntPtr> (Invoke ("CallNonvirtualObjectMethod", jobject, jmethod, A (jmethod, parms), false));
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<bool> (Invoke ("CallNonvirtualBooleanMethod", jobject, jmethod, parms, false));
-		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<bool> (Invoke ("CallNonvirtualBooleanMethod", jobject, jmethod, null, false));
+		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<bool> (Invoke ("CallNonvirtualBooleanMethod", jobject, jmethod, A (jmethod, parms), false));
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<int> (Invoke ("CallNonvirtualIntMethod", jobject, jmethod, parms, false));
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<int> (Invoke ("CallNonvirtualIntMethod", jobject, jmethod, null, false));
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<long> (Invoke ("CallNonvirtualLongMethod", jobject, jmethod, parms, false));
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<long> (Invoke ("CallNonvirtualLongMethod", jobject, jmethod, null, false));
+		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<long> (Invoke ("CallNonvirtualLongMethod", jobject, jmethod, A (jmethod, parms), false));
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<double> (Invoke ("CallNonvirtualDoubleMethod", jobject, jmethod, parms, false));
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<double> (Invoke ("CallNonvirtualDoubleMethod", jobject, jmethod, null, false));
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Invoke ("CallStaticVoidMethod", IntPtr.Zero, jmethod, parms, false);
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Invoke ("CallStaticVoidMethod", IntPtr.Zero, jmethod, null, false);
+		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Invoke ("CallStaticVoidMethod", IntPtr.Zero, jmethod, A (jmethod, parms), false);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<IntPtr> (Invoke ("CallStaticObjectMethod", IntPtr.Zero, jmethod, parms, false));
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<IntPtr> (Invoke ("CallStaticObjectMethod", IntPtr.Zero, jmethod, null, false));
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<IntPtr> (Invoke ("CallStaticObjectMethod", IntPtr.Zero, jmethod, A (jmethod, parms), false));
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<bool> (Invoke ("CallStaticBooleanMethod", IntPtr.Zero, jmethod, parms, false));
-		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<bool> (Invoke ("CallStaticBooleanMethod", IntPtr.Zero, jmethod, null, false));
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<int> (Invoke ("CallStaticIntMethod", IntPtr.Zero, jmethod, parms, false));
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Or<long> (Invoke ("CallStaticLongMethod", IntPtr.Zero, jmethod, parms, false));
+		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Or<bool> (Invoke ("CallStaticBooleanMethod", IntPtr.Zero, jmethod, A (jmethod, parms), false));
 	}
 }

@@ -10,7 +10,7 @@ namespace Java.Interop {
 	}
 
 	public struct JniArgumentValue {
-		readonly IntPtr l;
+		internal readonly IntPtr l;
 		public JniArgumentValue (IntPtr value) { l = value; }
 		public override string ToString () => l.ToString ();
 	}
@@ -30,7 +30,7 @@ namespace Java.Interop {
 
 			// A managed subclass gets an object of its own Java class; the bound type one of the class it names.
 			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
-				=> new JniObjectReference (JNIEnv.StartCreateInstance (declaringType ?? this.declaringType, constructorSignature, (JValue []) null));
+				=> new JniObjectReference (JNIEnv.StartCreateInstance (declaringType ?? this.declaringType, constructorSignature, JNIEnv.Args (constructorSignature, parameters)));
 
 			public unsafe void FinishCreateInstance (string constructorSignature, IJavaObject self, JniArgumentValue* parameters)
 			{
