@@ -20,29 +20,20 @@ namespace Android.Support.Design.Widget {
 			internal TabLayout parent;
 			public int Position { get; internal set; } = -1;
 			public string Text { get; set; }
-			public View CustomView { get; private set; }
 			public bool IsSelected => parent != null && parent.selected == this;
-			public Tab SetCustomView (View view) { CustomView = view; return this; }
+			public Tab SetCustomView (View view) => this;
 			public void Select () => parent?.SelectTab (this);
 		}
 
-		public partial class TabSelectedEventArgs : EventArgs {
-			public TabSelectedEventArgs (Tab tab) { Tab = tab; }
-			public Tab Tab { get; }
-		}
+		public partial class TabSelectedEventArgs : EventArgs { }
 
-		public partial class TabUnselectedEventArgs : EventArgs {
-			public TabUnselectedEventArgs (Tab tab) { Tab = tab; }
-			public Tab Tab { get; }
-		}
+		public partial class TabUnselectedEventArgs : EventArgs { }
 
 		readonly List<Tab> tabs = new List<Tab> ();
 		Tab selected;
 		ViewPager pager;
 
-		public TabLayout (Context context) : base (context) { }
 		public TabLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public TabLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		public event EventHandler<TabSelectedEventArgs> TabSelected;
 		public event EventHandler<TabUnselectedEventArgs> TabUnselected;
@@ -101,11 +92,11 @@ namespace Android.Support.Design.Widget {
 			var old = selected;
 			selected = tab;
 			if (old != null)
-				TabUnselected?.Invoke (this, new TabUnselectedEventArgs (old));
+				TabUnselected?.Invoke (this, new TabUnselectedEventArgs ());
 			if (tab != null) {
 				if (pager != null && pager.CurrentItem != tab.Position)
 					pager.CurrentItem = tab.Position;
-				TabSelected?.Invoke (this, new TabSelectedEventArgs (tab));
+				TabSelected?.Invoke (this, new TabSelectedEventArgs ());
 			}
 		}
 
@@ -125,9 +116,7 @@ namespace Android.Support.Design.Widget {
 
 	[Register ("android/support/design/widget/TextInputLayout", DoNotGenerateAcw = true)]
 	public partial class TextInputLayout : LinearLayout {
-		public TextInputLayout (Context context) : base (context) { }
 		public TextInputLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public TextInputLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		public bool HintAnimationEnabled { get; set; } = true;
 	}
@@ -135,19 +124,13 @@ namespace Android.Support.Design.Widget {
 	[Register ("android/support/design/widget/Snackbar", DoNotGenerateAcw = true)]
 	public sealed partial class Snackbar : Java.Lang.Object {
 
-		public const int LengthIndefinite = -2;
-		public const int LengthShort = -1;
 		public const int LengthLong = 0;
 
 		// Each snackbar shown, in order; the device reads (and clears) it.
 		internal static readonly List<Snackbar> Shown = new List<Snackbar> ();
 
-		Action<View> action;
+		Snackbar (string text) { Text = text; }
 
-		Snackbar (View view, string text, int duration) { View = view; Text = text; Duration = duration; }
-
-		public View View { get; }
-		public int Duration { get; }
 		internal string Text { get; }
 		internal string ActionText { get; private set; }
 
@@ -155,13 +138,12 @@ namespace Android.Support.Design.Widget {
 		{
 			if (view == null)
 				throw new Java.Lang.IllegalArgumentException ("No suitable parent found from the given view. Please provide a valid view.");
-			return new Snackbar (view, text, duration);
+			return new Snackbar (text);
 		}
 
 		public Snackbar SetAction (string text, Action<View> clickHandler)
 		{
 			ActionText = text;
-			action = clickHandler;
 			return this;
 		}
 
@@ -170,8 +152,5 @@ namespace Android.Support.Design.Widget {
 			lock (Shown)
 				Shown.Add (this);
 		}
-
-		// The action button tapped.
-		internal void PerformAction () => action?.Invoke (View);
 	}
 }

@@ -29,7 +29,6 @@ namespace Android.Support.V4.View {
 		readonly List<IOnPageChangeListener> listeners = new List<IOnPageChangeListener> ();
 		internal event System.Action AdapterChanged;
 
-		public ViewPager (Context context) : base (context) { }
 		public ViewPager (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		public PagerAdapter Adapter {
@@ -145,6 +144,5 @@ namespace Android.Support.V4.View {
 	[Register ("android/support/v4/view/GravityCompat", DoNotGenerateAcw = true)]
 	public partial class GravityCompat : Java.Lang.Object {
 		public const int Start = 8388611;
-		public const int End = 8388613;
 	}
 }

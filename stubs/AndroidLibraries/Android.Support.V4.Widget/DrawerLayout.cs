@@ -26,7 +26,6 @@ namespace Android.Support.V4.Widget {
 		readonly HashSet<int> open = new HashSet<int> ();
 		IDrawerListener listener;
 
-		public DrawerLayout (Context context) : base (context) { }
 		public DrawerLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		public override void AddView (View child, int index, LayoutParams @params)

@@ -6,7 +6,6 @@ namespace Android.Support.V7.App {
 
 	[Register ("android/support/v7/app/ActionBarActivity", DoNotGenerateAcw = true)]
 	public partial class ActionBarActivity : AppCompatActivity {
-		public ActionBarActivity () { }
 		protected ActionBarActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -15,7 +15,7 @@ namespace Android.Support.V7.App {
 		[Register ("android/support/v7/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
 		public new partial class Builder : Java.Lang.Object {
 
-			const int Positive = -1, Negative = -2;
+			const int Positive = -1;
 			readonly Context context;
 			string title, message;
 			readonly Dictionary<int, (string Text, EventHandler<DialogClickEventArgs> Handler)> buttons = new Dictionary<int, (string, EventHandler<DialogClickEventArgs>)> ();
@@ -25,7 +25,6 @@ namespace Android.Support.V7.App {
 			public Builder SetTitle (string title) { this.title = title; return this; }
 			public Builder SetMessage (string message) { this.message = message; return this; }
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { buttons [Positive] = (text, handler); return this; }
-			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) { buttons [Negative] = (text, handler); return this; }
 
 			public AlertDialog Create ()
 			{

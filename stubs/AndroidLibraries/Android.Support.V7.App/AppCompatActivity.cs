@@ -35,13 +35,10 @@ namespace Android.Support.V7.App {
 
 		internal ActionBar (Toolbar toolbar) { this.toolbar = toolbar; }
 
-		internal bool DisplayHomeAsUpEnabled { get; private set; }
-		internal bool HomeButtonEnabled { get; private set; }
-
 		public void Hide () => toolbar.Visibility = ViewStates.Gone;
 		public void Show () => toolbar.Visibility = ViewStates.Visible;
-		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) => DisplayHomeAsUpEnabled = showHomeAsUp;
-		public void SetHomeButtonEnabled (bool enabled) => HomeButtonEnabled = enabled;
+		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) { }
+		public void SetHomeButtonEnabled (bool enabled) { }
 		public void SetTitle (int resId) => toolbar.Title = toolbar.Context.GetString (resId);
 	}
 

@@ -21,9 +21,7 @@ namespace Android.Support.V7.Widget {
 		readonly List<ViewHolder> rows = new List<ViewHolder> ();
 		bool queued;
 
-		public RecyclerView (Context context) : base (context) { }
 		public RecyclerView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public RecyclerView (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
 
 		public bool HasFixedSize { get; set; }
 
@@ -145,9 +143,8 @@ namespace Android.Support.V7.Widget {
 			protected LayoutManager () { }
 			protected LayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-			// The position the list was last scrolled to (nothing scrolls here).
-			internal int scrolledTo;
-			public virtual void ScrollToPosition (int position) => scrolledTo = position;
+			// Nothing scrolls here.
+			public virtual void ScrollToPosition (int position) { }
 		}
 
 		[Register ("android/support/v7/widget/RecyclerView$ItemAnimator", DoNotGenerateAcw = true)]
@@ -160,21 +157,13 @@ namespace Android.Support.V7.Widget {
 	[Register ("android/support/v7/widget/LinearLayoutManager", DoNotGenerateAcw = true)]
 	public partial class LinearLayoutManager : RecyclerView.LayoutManager {
 
-		public const int Horizontal = 0;
 		public const int Vertical = 1;
 
 		public LinearLayoutManager (Context context) : this (context, Vertical, false) { }
 
-		public LinearLayoutManager (Context context, int orientation, bool reverseLayout)
-		{
-			Orientation = orientation;
-			ReverseLayout = reverseLayout;
-		}
+		public LinearLayoutManager (Context context, int orientation, bool reverseLayout) { }
 
 		protected LinearLayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public int Orientation { get; set; }
-		public bool ReverseLayout { get; set; }
 
 		public virtual void ScrollToPositionWithOffset (int position, int offset) => ScrollToPosition (position);
 	}
@@ -182,12 +171,7 @@ namespace Android.Support.V7.Widget {
 	[Register ("android/support/v7/widget/GridLayoutManager", DoNotGenerateAcw = true)]
 	public partial class GridLayoutManager : LinearLayoutManager {
 
-		public GridLayoutManager (Context context, int spanCount, int orientation, bool reverseLayout) : base (context, orientation, reverseLayout)
-		{
-			SpanCount = spanCount;
-		}
-
-		public int SpanCount { get; set; }
+		public GridLayoutManager (Context context, int spanCount, int orientation, bool reverseLayout) : base (context, orientation, reverseLayout) { }
 	}
 
 	[Register ("android/support/v7/widget/DefaultItemAnimator", DoNotGenerateAcw = true)]

@@ -11,9 +11,7 @@ namespace Android.Support.V7.Widget {
 
 	[Register ("android/support/v7/widget/CardView", DoNotGenerateAcw = true)]
 	public partial class CardView : FrameLayout {
-		public CardView (Context context) : base (context) { }
 		public CardView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public CardView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		public bool PreventCornerOverlap { get; set; } = true;
 		public void SetCardBackgroundColor (int color) => Background = new Android.Graphics.Drawables.ColorDrawable (new Android.Graphics.Color (color));
@@ -21,9 +19,7 @@ namespace Android.Support.V7.Widget {
 
 	[Register ("android/support/v7/widget/Toolbar", DoNotGenerateAcw = true)]
 	public partial class Toolbar : ViewGroup {
-		public Toolbar (Context context) : base (context) { }
 		public Toolbar (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public Toolbar (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		public string Title { get; set; }
 	}
@@ -47,13 +43,11 @@ namespace Android.Support.V7.Widget {
 
 		public SearchView (Context context) : base (context) { }
 		public SearchView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public SearchView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		public string Query { get; private set; } = "";
 		public string QueryHint { get; set; }
-		internal SearchableInfo Searchable { get; private set; }
 
-		public void SetSearchableInfo (SearchableInfo searchable) => Searchable = searchable;
+		public void SetSearchableInfo (SearchableInfo searchable) { }
 		public void SetOnQueryTextListener (IOnQueryTextListener listener) => queryListener = listener;
 		public void SetOnCloseListener (IOnCloseListener listener) => closeListener = listener;
 

@@ -12,9 +12,7 @@ namespace Clans.Fab {
 
 	[Register ("com/github/clans/fab/FloatingActionButton", DoNotGenerateAcw = true)]
 	public partial class FloatingActionButton : ImageButton {
-		public FloatingActionButton (Context context) : base (context) { }
 		public FloatingActionButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public FloatingActionButton (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		public string LabelText { get; set; }
 		Animation showAnimation, hideAnimation;
@@ -39,8 +37,6 @@ namespace Clans.Fab {
 	public partial class FloatingActionMenu : ViewGroup {
 
 		bool opened;
-
-		public FloatingActionMenu (Context context) : this (context, null) { }
 
 		public FloatingActionMenu (Context context, IAttributeSet attrs) : base (context, attrs)
 		{

@@ -9,8 +9,6 @@ namespace Org.Sufficientlysecure.Htmltextview {
 
 	[Register ("org/sufficientlysecure/htmltextview/HtmlTextView", DoNotGenerateAcw = true)]
 	public partial class HtmlTextView : TextView {
-		public HtmlTextView (Context context) : base (context) { }
 		public HtmlTextView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public HtmlTextView (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
 	}
 }
