@@ -121,7 +121,7 @@ namespace Android.Animation {
 		}
 	}
 
-	public enum LayoutTransitionType { ChangeAppearing = 0, ChangeDisappearing = 1, Appearing = 2, Disappearing = 3, Changing = 4 }
+	public enum LayoutTransitionType { Appearing = 2 }
 
 	[Register ("android/animation/LayoutTransition", DoNotGenerateAcw = true)]
 	public partial class LayoutTransition : Java.Lang.Object {

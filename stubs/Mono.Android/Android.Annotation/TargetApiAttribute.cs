@@ -5,6 +5,5 @@ namespace Android.Annotation {
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Method | AttributeTargets.Constructor)]
 	public partial class TargetApiAttribute : Attribute {
-		public int Value { get; set; }
 	}
 }

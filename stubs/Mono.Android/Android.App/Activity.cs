@@ -24,23 +24,19 @@ namespace Android.App {
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual Intent Intent { get; set; }
-		public Application Application => Application.Instance;
 		public bool IsFinishing { get; private set; }
 		public bool IsDestroyed { get; private set; }
-		public virtual ScreenOrientation RequestedOrientation { get; set; } = ScreenOrientation.Unspecified;
 		public virtual LayoutInflater LayoutInflater => LayoutInflater.From (this);
 		public virtual MenuInflater MenuInflater => new MenuInflater (this);
 		public virtual IWindowManager WindowManager => WindowManagerImpl.Instance;
 		public View CurrentFocus => null;
 		public ComponentName ComponentName => new ComponentName (this, GetType ());
-		public ComponentName CallingActivity => Caller == null ? null : new ComponentName (Caller, Caller.GetType ());
 
 		// The [Activity(Label)] until the code sets one.
 		public string Title {
 			get => title ?? GetType ().GetCustomAttribute<ActivityAttribute> ()?.Label;
 			set { title = value; OnTitleChanged (value == null ? null : new Java.Lang.String (value), default); }
 		}
-		public void SetTitle (int titleId) => Title = GetString (titleId);
 
 		// Lifecycle callbacks (the device calls them in Android's order).
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
@@ -55,18 +51,8 @@ namespace Android.App {
 		protected virtual void OnDestroy () { }
 		protected virtual void OnNewIntent (Intent intent) { }
 		protected virtual void OnSaveInstanceState (Bundle outState) { }
-		protected virtual void OnRestoreInstanceState (Bundle savedInstanceState) { }
 		protected virtual void OnActivityResult (int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
-		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Permission [] grantResults) { }
 		public virtual void OnBackPressed () => Finish ();
-		public virtual void OnUserInteraction () { }
-		public virtual void OnWindowFocusChanged (bool hasFocus) { }
-		public virtual bool OnKeyDown ([GeneratedEnum] Keycode keyCode, KeyEvent e)
-		{
-			if (keyCode != Keycode.Back) return false;
-			OnBackPressed ();
-			return true;
-		}
 
 		// The options menu: panel 0 is the options menu.
 		public virtual bool OnCreateOptionsMenu (IMenu menu) => true;
@@ -82,7 +68,6 @@ namespace Android.App {
 
 		public virtual void SetContentView (int layoutResID) => SetContentView (LayoutInflater.Inflate (layoutResID, null));
 		public virtual void SetContentView (View view) { contentView = view; OnContentChanged (); }
-		public virtual void SetContentView (View view, ViewGroup.LayoutParams @params) { view.LayoutParameters = @params; SetContentView (view); }
 		public virtual void OnContentChanged () { }
 		public virtual View FindViewById (int id) => contentView?.FindViewById (id);
 		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
@@ -91,20 +76,14 @@ namespace Android.App {
 		{
 			if (MainLoop.OnLoop) action (); else MainLoop.Post (action);
 		}
-		public void RunOnUiThread (Java.Lang.IRunnable action) => RunOnUiThread (action.Run);
 
 		public virtual void StartActivityForResult (Intent intent, int requestCode) => DeviceState.Start (this, intent, requestCode, null);
-		public void StartActivityForResult (Type activityType, int requestCode) => StartActivityForResult (new Intent (this, activityType), requestCode);
 		public override void StartActivity (Intent intent) => StartActivityForResult (intent, -1);
 
 		public void SetResult ([GeneratedEnum] Result resultCode) => SetResult (resultCode, null);
 		public void SetResult ([GeneratedEnum] Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
 
 		public virtual void Finish () => IsFinishing = true;
-		public void FinishAffinity () => Finish ();
-		public virtual void OverridePendingTransition (int enterAnim, int exitAnim) { }
-		public void RequestPermissions (string [] permissions, int requestCode) => MainLoop.Post (() => OnRequestPermissionsResult (requestCode, permissions, Array.ConvertAll (permissions, p => Permission.Granted)));
-		public bool ShouldShowRequestPermissionRationale (string permission) => false;
 
 		// For the device.
 		internal View ContentView => contentView;

@@ -19,25 +19,14 @@ namespace Android.App {
 		public override Context ApplicationContext => this;
 
 		public virtual void OnCreate () { }
-		public virtual void OnTerminate () { }
 	}
-
-	public enum StartCommandResult { StickyCompatibility = 0, Sticky = 1, NotSticky = 2, RedeliverIntent = 3 }
-
-	[Flags]
-	public enum StartCommandFlags { Redelivery = 1, Retry = 2 }
 
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]
 	public abstract partial class Service : ContextWrapper {
 		protected Service () { }
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public Application Application => Application.Instance;
 		public virtual void OnCreate () { }
-		public virtual StartCommandResult OnStartCommand (Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
 		public abstract IBinder OnBind (Intent intent);
-		public virtual bool OnUnbind (Intent intent) => false;
-		public virtual void OnDestroy () { }
-		public void StopSelf () => DeviceState.StopService (new Intent (this, GetType ()));
 	}
 }

@@ -119,29 +119,6 @@ namespace Android.App {
 			return s;
 		}
 
-		internal static ComponentName StartService (Context from, Intent intent)
-		{
-			var t = Resolve<Service> (intent);
-			if (t == null)
-				return null;
-			var s = Running (t);
-			MainLoop.Post (() => s.OnStartCommand (intent, 0, 1));
-			return new ComponentName (from, t);
-		}
-
-		internal static bool StopService (Intent intent)
-		{
-			var t = Resolve<Service> (intent);
-			Service s;
-			lock (gate) {
-				if (t == null || !services.TryGetValue (t, out s))
-					return false;
-				services.Remove (t);
-			}
-			s.OnDestroy ();
-			return true;
-		}
-
 		// What another app gets when it binds to one of the app's services (the device's "message" command).
 		internal static IBinder Bind (Type service, Intent intent) => Running (service).OnBind (intent);
 	}

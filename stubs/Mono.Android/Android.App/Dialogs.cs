@@ -20,7 +20,6 @@ namespace Android.App {
 		IDialogInterfaceOnDismissListener onDismiss;
 
 		public Dialog (Context context) { Context = context; }
-		public Dialog (Context context, int themeResId) : this (context) { }
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Context Context { get; }
@@ -39,13 +38,9 @@ namespace Android.App {
 		public virtual void OnBackPressed () { if (Cancelable) Cancel (); }
 
 		public virtual void SetTitle (string title) => TitleText = title;
-		public virtual void SetTitle (int titleId) => SetTitle (Context.GetString (titleId));
 		public virtual void SetCancelable (bool flag) => Cancelable = flag;
 		public virtual void SetCanceledOnTouchOutside (bool cancel) { }
-		public virtual void SetContentView (int layoutResID) => SetContentView (LayoutInflater.From (Context).Inflate (layoutResID, null));
 		public virtual void SetContentView (View view) => contentView = view;
-		public virtual View FindViewById (int id) => contentView?.FindViewById (id);
-		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
 		public void SetOnCancelListener (IDialogInterfaceOnCancelListener listener) => onCancel = listener;
 		public void SetOnDismissListener (IDialogInterfaceOnDismissListener listener) => onDismiss = listener;
 
@@ -85,7 +80,6 @@ namespace Android.App {
 		internal EventHandler<DialogClickEventArgs> ItemHandler;
 
 		protected AlertDialog (Context context) : base (context) { }
-		protected AlertDialog (Context context, int themeResId) : base (context) { }
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual void SetMessage (string message) => Message = message;
@@ -112,54 +106,23 @@ namespace Android.App {
 		public partial class Builder : Java.Lang.Object {
 			readonly Context context;
 			string title, message;
-			string [] items;
-			EventHandler<DialogClickEventArgs> itemHandler;
-			View view;
-			bool cancelable = true;
-			IDialogInterfaceOnCancelListener onCancel;
-			IDialogInterfaceOnDismissListener onDismiss;
 			readonly Dictionary<int, (string, EventHandler<DialogClickEventArgs>)> buttons = new Dictionary<int, (string, EventHandler<DialogClickEventArgs>)> ();
 
 			public Builder (Context context) { this.context = context; }
-			public Builder (Context context, int themeResId) : this (context) { }
 
-			public Context Context => context;
 			public Builder SetTitle (string title) { this.title = title; return this; }
-			public Builder SetTitle (int titleId) => SetTitle (context.GetString (titleId));
 			public Builder SetMessage (string message) { this.message = message; return this; }
-			public Builder SetMessage (int messageId) => SetMessage (context.GetString (messageId));
-			public Builder SetIcon (int iconId) => this;
-			public Builder SetCancelable (bool cancelable) { this.cancelable = cancelable; return this; }
-			public Builder SetView (View view) { this.view = view; return this; }
-			public Builder SetView (int layoutResId) => SetView (LayoutInflater.From (context).Inflate (layoutResId, null));
-			public Builder SetItems (string [] items, EventHandler<DialogClickEventArgs> handler) { this.items = items; itemHandler = handler; return this; }
-			public Builder SetOnCancelListener (IDialogInterfaceOnCancelListener listener) { onCancel = listener; return this; }
-			public Builder SetOnDismissListener (IDialogInterfaceOnDismissListener listener) { onDismiss = listener; return this; }
 
 			Builder Button (int which, string text, EventHandler<DialogClickEventArgs> handler) { buttons [which] = (text, handler); return this; }
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => Button (Positive, text, handler);
 			public Builder SetPositiveButton (int textId, EventHandler<DialogClickEventArgs> handler) => Button (Positive, context.GetString (textId), handler);
-			public Builder SetPositiveButton (string text, IDialogInterfaceOnClickListener listener) => Button (Positive, text, Click (listener));
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => Button (Negative, text, handler);
 			public Builder SetNegativeButton (int textId, EventHandler<DialogClickEventArgs> handler) => Button (Negative, context.GetString (textId), handler);
-			public Builder SetNegativeButton (string text, IDialogInterfaceOnClickListener listener) => Button (Negative, text, Click (listener));
-			public Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler) => Button (Neutral, text, handler);
 
 			public AlertDialog Create ()
 			{
-				var d = new AlertDialog (context) { Message = message, Items = items, ItemHandler = itemHandler, TitleText = title };
+				var d = new AlertDialog (context) { Message = message, TitleText = title };
 				foreach (var b in buttons) d.Buttons [b.Key] = b.Value;
-				if (view != null) d.SetContentView (view);
-				d.SetCancelable (cancelable);
-				d.SetOnCancelListener (onCancel);
-				d.SetOnDismissListener (onDismiss);
-				return d;
-			}
-
-			public AlertDialog Show ()
-			{
-				var d = Create ();
-				d.Show ();
 				return d;
 			}
 		}
@@ -170,7 +133,6 @@ namespace Android.App {
 	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]
 	public partial class ProgressDialog : AlertDialog {
 		public ProgressDialog (Context context) : base (context) { }
-		public ProgressDialog (Context context, int theme) : base (context) { }
 
 		public int Progress { get; set; }
 		public int Max { get; set; } = 100;
@@ -180,18 +142,6 @@ namespace Android.App {
 
 		public void SetProgressStyle (ProgressDialogStyle style) => Style = style;
 		public void SetProgressNumberFormat (string format) => NumberFormat = format;
-		public void IncrementProgressBy (int diff) => Progress += diff;
-
-		public static ProgressDialog Show (Context context, string title, string message) => Show (context, title, message, false, false);
-		public static ProgressDialog Show (Context context, string title, string message, bool indeterminate, bool cancelable)
-		{
-			var d = new ProgressDialog (context) { Indeterminate = indeterminate };
-			d.SetTitle (title);
-			d.SetMessage (message);
-			d.SetCancelable (cancelable);
-			d.Show ();
-			return d;
-		}
 	}
 
 	[Register ("android/app/DatePickerDialog", DoNotGenerateAcw = true)]
@@ -219,6 +169,5 @@ namespace Android.App {
 		}
 
 		public Android.Widget.DatePicker DatePicker { get; }
-		public void UpdateDate (int year, int month, int dayOfMonth) => DatePicker.UpdateDate (year, month, dayOfMonth);
 	}
 }

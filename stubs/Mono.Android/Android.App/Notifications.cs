@@ -11,7 +11,7 @@ using Android.Runtime;
 namespace Android.App {
 
 	[Flags]
-	public enum PendingIntentFlags { OneShot = 1073741824, NoCreate = 536870912, CancelCurrent = 268435456, UpdateCurrent = 134217728, Immutable = 67108864 }
+	public enum PendingIntentFlags { NoCreate = 536870912, CancelCurrent = 268435456, UpdateCurrent = 134217728 }
 
 	// One per (kind, request code, intent): getting it again gives the same one, as on Android.
 	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
@@ -41,19 +41,10 @@ namespace Android.App {
 		}
 
 		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, [GeneratedEnum] PendingIntentFlags flags) => Get ('b', context, requestCode, intent, flags);
-		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, [GeneratedEnum] PendingIntentFlags flags) => Get ('a', context, requestCode, intent, flags);
-		public static PendingIntent GetService (Context context, int requestCode, Intent intent, [GeneratedEnum] PendingIntentFlags flags) => Get ('s', context, requestCode, intent, flags);
 
 		public void Cancel () { lock (live) live.Remove (this); }
 
-		public void Send ()
-		{
-			switch (kind) {
-			case 'b': DeviceState.Broadcast (context, Intent); break;
-			case 's': DeviceState.StartService (context, Intent); break;
-			default: DeviceState.Start (context, new Intent (Intent).AddFlags (ActivityFlags.NewTask), -1, null); break;
-			}
-		}
+		public void Send () => DeviceState.Broadcast (context, Intent);
 
 		public override bool Equals (object obj) => ReferenceEquals (this, obj);
 		public override int GetHashCode () => base.GetHashCode ();
@@ -65,10 +56,6 @@ namespace Android.App {
 	[Register ("android/app/AlarmManager", DoNotGenerateAcw = true)]
 	public partial class AlarmManager : Java.Lang.Object {
 		internal static readonly AlarmManager Device = new AlarmManager ();
-		public const long IntervalFifteenMinutes = 900000;
-		public const long IntervalHalfHour = 1800000;
-		public const long IntervalHour = 3600000;
-		public const long IntervalHalfDay = 43200000;
 		public const long IntervalDay = 86400000;
 
 		sealed partial class Alarm { public AlarmType Type; public long At, Interval; public PendingIntent Operation; }
@@ -90,9 +77,6 @@ namespace Android.App {
 			DeviceState.Report ("alarm set: " + when + (interval > 0 ? " every " + TimeSpan.FromMilliseconds (interval) : "") + " " + operation.Intent);
 		}
 
-		public void Set ([GeneratedEnum] AlarmType type, long triggerAtMillis, PendingIntent operation) => Add (type, triggerAtMillis, 0, operation);
-		public void SetExact ([GeneratedEnum] AlarmType type, long triggerAtMillis, PendingIntent operation) => Add (type, triggerAtMillis, 0, operation);
-		public void SetRepeating ([GeneratedEnum] AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation) => Add (type, triggerAtMillis, intervalMillis, operation);
 		public void SetInexactRepeating ([GeneratedEnum] AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation) => Add (type, triggerAtMillis, intervalMillis, operation);
 		public void Cancel (PendingIntent operation) { lock (alarms) alarms.RemoveAll (a => a.Operation == operation); }
 
@@ -117,12 +101,12 @@ namespace Android.App {
 	}
 
 	[Flags]
-	public enum NotificationFlags { ShowLights = 1, OngoingEvent = 2, Insistent = 4, OnlyAlertOnce = 8, AutoCancel = 16, NoClear = 32, ForegroundService = 64 }
+	public enum NotificationFlags { AutoCancel = 16 }
 
 	[Flags]
-	public enum NotificationDefaults { Sound = 1, Vibrate = 2, Lights = 4, All = -1 }
+	public enum NotificationDefaults { Vibrate = 2 }
 
-	public enum NotificationImportance { Unspecified = -1000, None = 0, Min = 1, Low = 2, Default = 3, High = 4, Max = 5 }
+	public enum NotificationImportance { Default = 3 }
 
 	[Register ("android/app/Notification", DoNotGenerateAcw = true)]
 	public partial class Notification : Java.Lang.Object, IParcelable {
@@ -133,13 +117,11 @@ namespace Android.App {
 		public int Color { get; set; }
 		public int Priority { get; set; }
 		public Android.Net.Uri Sound { get; set; }
-		public PendingIntent ContentIntent { get; set; }
 		public string ChannelId { get; set; }
 		internal string Title { get; set; }
 		internal string Text { get; set; }
-		internal int Progress = -1, ProgressMax;
 
-		public override string ToString () => (Title + (Text == null ? "" : ": " + Text) + (ProgressMax > 0 ? " [" + Progress + "/" + ProgressMax + "]" : "")).Trim ();
+		public override string ToString () => (Title + (Text == null ? "" : ": " + Text)).Trim ();
 
 		[Register ("android/app/Notification$Builder", DoNotGenerateAcw = true)]
 		public partial class Builder : Java.Lang.Object {
@@ -154,13 +136,10 @@ namespace Android.App {
 			public Builder SetContentTitle (string title) { n.Title = title; return this; }
 			public Builder SetContentText (string text) { n.Text = text; return this; }
 			public Builder SetAutoCancel (bool autoCancel) { if (autoCancel) n.Flags |= NotificationFlags.AutoCancel; else n.Flags &= ~NotificationFlags.AutoCancel; return this; }
-			public Builder SetOngoing (bool ongoing) { if (ongoing) n.Flags |= NotificationFlags.OngoingEvent; return this; }
 			public Builder SetColor (int argb) { n.Color = argb; return this; }
 			public Builder SetSound (Android.Net.Uri sound) { n.Sound = sound; return this; }
 			public Builder SetDefaults ([GeneratedEnum] NotificationDefaults defaults) { n.Defaults = defaults; return this; }
 			public Builder SetPriority (int pri) { n.Priority = pri; return this; }
-			public Builder SetContentIntent (PendingIntent intent) { n.ContentIntent = intent; return this; }
-			public Builder SetProgress (int max, int progress, bool indeterminate) { n.ProgressMax = max; n.Progress = progress; return this; }
 			public Notification Build () => n;
 		}
 	}
@@ -191,19 +170,13 @@ namespace Android.App {
 			lock (Active) Active [id] = notification;
 			DeviceState.Report ("notification " + id + ": " + notification);
 		}
-		public void Notify (string tag, int id, Notification notification) => Notify (id, notification);
 		public void Cancel (int id) { lock (Active) Active.Remove (id); }
-		public void CancelAll () { lock (Active) Active.Clear (); }
 	}
 
 	[Register ("android/app/TaskStackBuilder", DoNotGenerateAcw = true)]
 	public partial class TaskStackBuilder : Java.Lang.Object {
-		readonly Context context;
-		readonly List<Intent> intents = new List<Intent> ();
-		TaskStackBuilder (Context context) { this.context = context; }
-		public static TaskStackBuilder Create (Context context) => new TaskStackBuilder (context);
-		public TaskStackBuilder AddNextIntent (Intent nextIntent) { intents.Add (nextIntent); return this; }
-		public PendingIntent GetPendingIntent (int requestCode, [GeneratedEnum] PendingIntentFlags flags) => PendingIntent.GetActivity (context, requestCode, intents.LastOrDefault () ?? new Intent (), flags);
+		TaskStackBuilder () { }
+		public static TaskStackBuilder Create (Context context) => new TaskStackBuilder ();
 	}
 
 	[Register ("android/app/SearchableInfo", DoNotGenerateAcw = true)]
@@ -215,7 +188,6 @@ namespace Android.App {
 	[Register ("android/app/SearchManager", DoNotGenerateAcw = true)]
 	public partial class SearchManager : Java.Lang.Object {
 		internal static readonly SearchManager Device = new SearchManager ();
-		public const string Query = "query";
 		SearchManager () { }
 		public SearchableInfo GetSearchableInfo (ComponentName componentName) => new SearchableInfo (componentName);
 	}

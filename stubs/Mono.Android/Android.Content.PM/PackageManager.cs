@@ -8,14 +8,9 @@ using Android.Runtime;
 
 namespace Android.Content.PM {
 
-	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5, FullSensor = 10, Locked = 14 }
+	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
 
 	public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
-
-	[Flags]
-	public enum ConfigChanges { Mcc = 1, Mnc = 2, Locale = 4, Touchscreen = 8, Keyboard = 16, KeyboardHidden = 32, Navigation = 64, Orientation = 128, ScreenLayout = 256, UiMode = 512, ScreenSize = 1024, SmallestScreenSize = 2048, LayoutDirection = 8192, FontScale = 1073741824 }
-
-	public enum Permission { Denied = -1, Granted = 0 }
 
 	[Flags]
 	public enum PackageInfoFlags { Activities = 1, MetaData = 128 }

@@ -23,7 +23,6 @@ namespace Android.Content.Res {
 		internal Resources () { }
 
 		public DisplayMetrics DisplayMetrics => DisplayMetrics.Device;
-		public Configuration Configuration { get; } = new Configuration ();
 
 		// Android's own values for the framework ids the app names.
 		static readonly Dictionary<int, string> frameworkStrings = new Dictionary<int, string> {
@@ -100,8 +99,6 @@ namespace Android.Content.Res {
 			return Text (Resolve (Value (id, "string").Value, "string"));
 		}
 
-		public string GetString (int id, params Java.Lang.Object [] formatArgs) => Java.Lang.JavaFormat.Format (GetString (id), formatArgs);
-		public Java.Lang.ICharSequence GetText (int id) => new Java.Lang.String (GetString (id));
 		public string [] GetStringArray (int id) => Value (id, "array").Elements ("item").Select (e => Text (Resolve (e.Value, "string"))).ToArray ();
 
 		public Color GetColor (int id) => GetColor (id, null);
@@ -115,9 +112,6 @@ namespace Android.Content.Res {
 
 		public float GetDimension (int id) => TypedValue.ParseDimension (Resolve (Value (id, "dimen").Value.Trim (), "dimen"));
 		public int GetDimensionPixelSize (int id) { var d = GetDimension (id); return d == 0 ? 0 : Math.Max (1, (int) (d + 0.5f)); }
-		public int GetDimensionPixelOffset (int id) => (int) GetDimension (id);
-		public int GetInteger (int id) => int.Parse (Resolve (Value (id, "integer").Value.Trim (), "integer"), CultureInfo.InvariantCulture);
-		public bool GetBoolean (int id) => Resolve (Value (id, "bool").Value.Trim (), "bool") == "true";
 
 		public Drawable GetDrawable (int id) => Drawable.FromResource (id);
 		public Drawable GetDrawable (int id, Theme theme) => Drawable.FromResource (id);
@@ -128,10 +122,6 @@ namespace Android.Content.Res {
 			var (_, kind, n) = AppResources.Split (name.StartsWith ("@", StringComparison.Ordinal) ? name : "@" + (defType ?? "") + "/" + name);
 			return kind == null ? 0 : AppResources.Id (kind, n);
 		}
-
-		public string GetResourceEntryName (int resid) => NameOf (resid).Name;
-		public string GetResourceTypeName (int resid) => NameOf (resid).Kind;
-		public string GetResourceName (int resid) => global::Android.OS.DeviceRoot.PackageName + ":" + NameOf (resid).Kind + "/" + NameOf (resid).Name;
 
 		[Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]
 		public partial class NotFoundException : Java.Lang.RuntimeException {
@@ -145,13 +135,6 @@ namespace Android.Content.Res {
 		}
 	}
 
-	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
-	public partial class Configuration : Java.Lang.Object {
-		public Android.Content.PM.ScreenOrientation Orientation { get; set; } = Android.Content.PM.ScreenOrientation.Portrait;
-		public float FontScale { get; set; } = 1f;
-		public Java.Util.Locale Locale { get; set; } = Java.Util.Locale.Default;
-	}
-
 	// The attributes of a layout element, as a view asks for them through its styleable (an int[] of attribute ids).
 	[Register ("android/content/res/TypedArray", DoNotGenerateAcw = true)]
 	public partial class TypedArray : Java.Lang.Object {
@@ -161,7 +144,6 @@ namespace Android.Content.Res {
 
 		internal TypedArray (Context context, IAttributeSet set, int [] attrs) { this.context = context; this.set = set; this.attrs = attrs ?? new int [0]; }
 
-		public int Length () => attrs.Length;
 		// The indices that have a value in the layout.
 		public int IndexCount => Indices.Count;
 		public int GetIndex (int at) => Indices [at];
@@ -173,17 +155,6 @@ namespace Android.Content.Res {
 			var n = AppResources.Name (attrs [index]);
 			return n == null ? null : set.GetAttributeValue (null, n.Value.Name);
 		}
-
-		public bool HasValue (int index) => Raw (index) != null;
-		public string GetString (int index)
-		{
-			var v = Raw (index);
-			var (_, kind, _) = AppResources.Split (v);
-			return kind == "string" ? context.Resources.GetString (set.GetAttributeResourceValue (null, AppResources.Name (attrs [index]).Value.Name, 0)) : v;
-		}
-
-		public bool GetBoolean (int index, bool defValue) => bool.TryParse (Raw (index), out var b) ? b : defValue;
-		public int GetInt (int index, int defValue) => int.TryParse (Raw (index), out var i) ? i : defValue;
 
 		public Color GetColor (int index, int defValue)
 		{
@@ -202,8 +173,6 @@ namespace Android.Content.Res {
 		}
 
 		public int GetDimensionPixelSize (int index, int defValue) => Raw (index) == null ? defValue : (int) (GetDimension (index, defValue) + 0.5f);
-		public int GetDimensionPixelOffset (int index, int defValue) => Raw (index) == null ? defValue : (int) GetDimension (index, defValue);
-		public int GetResourceId (int index, int defValue) => set == null || Raw (index) == null ? defValue : set.GetAttributeResourceValue (null, AppResources.Name (attrs [index]).Value.Name, defValue);
 		public void Recycle () { }
 	}
 
@@ -218,12 +187,6 @@ namespace Android.Content.Res {
 		{
 			var path = Path.Combine (Root, fileName);
 			return File.Exists (path) ? File.OpenRead (path) : throw new Java.IO.FileNotFoundException (fileName);
-		}
-
-		public string [] List (string path)
-		{
-			var dir = Path.Combine (Root, path ?? "");
-			return Directory.Exists (dir) ? Directory.EnumerateFileSystemEntries (dir).Select (Path.GetFileName).OrderBy (n => n, StringComparer.Ordinal).ToArray () : new string [0];
 		}
 	}
 }

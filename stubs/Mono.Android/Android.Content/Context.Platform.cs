@@ -10,7 +10,7 @@ using Android.Util;
 
 namespace Android.Content {
 
-	public enum FileCreationMode { Private = 0, WorldReadable = 1, WorldWriteable = 2, Append = 32768, MultiProcess = 4 }
+	public enum FileCreationMode { Private = 0 }
 
 	public abstract partial class Context {
 		public const string AlarmService = "alarm";
@@ -21,7 +21,6 @@ namespace Android.Content {
 		public const string NotificationService = "notification";
 		public const string SearchService = "search";
 		public const string WindowService = "window";
-		public const string WifiService = "wifi";
 
 		public virtual Context ApplicationContext => Application.Context;
 		public virtual string PackageName => DeviceRoot.PackageName;
@@ -30,23 +29,11 @@ namespace Android.Content {
 		public virtual AssetManager Assets => AssetManager.App;
 		public virtual PackageManager PackageManager => PackageManager.App;
 		public virtual ContentResolver ContentResolver => ContentResolver.Device;
-		public virtual Looper MainLooper => Looper.MainLooper;
 
 		public virtual Java.IO.File FilesDir => new Java.IO.File (DeviceRoot.FilesDir);
-		public virtual Java.IO.File CacheDir => new Java.IO.File (Directory.CreateDirectory (Path.Combine (DeviceRoot.Root, "cache")).FullName);
-		public virtual Java.IO.File GetExternalFilesDir (string type) => new Java.IO.File (Directory.CreateDirectory (Path.Combine (DeviceRoot.ExternalDir, "Android", "data", PackageName, "files", type ?? "")).FullName);
 		public virtual Java.IO.File GetDatabasePath (string name) => new Java.IO.File (Path.Combine (DeviceRoot.DatabasesDir, name));
-		public virtual bool DeleteDatabase (string name)
-		{
-			var path = GetDatabasePath (name).Path;
-			if (!System.IO.File.Exists (path)) return false;
-			System.IO.File.Delete (path);
-			return true;
-		}
 
 		public string GetString (int resId) => Resources.GetString (resId);
-		public string GetString (int resId, params Java.Lang.Object [] formatArgs) => Resources.GetString (resId, formatArgs);
-		public Java.Lang.ICharSequence GetText (int resId) => new Java.Lang.String (Resources.GetString (resId));
 
 		public Android.Content.Res.TypedArray ObtainStyledAttributes (IAttributeSet set, int [] attrs) => new TypedArray (this, set, attrs);
 
@@ -67,24 +54,16 @@ namespace Android.Content {
 
 		// Starting another screen: the device reads the request and runs the activity (or reports an intent to another app).
 		public virtual void StartActivity (Intent intent) => DeviceState.Start (this, intent, -1, null);
-		public virtual void StartActivity (Intent intent, Bundle options) => DeviceState.Start (this, intent, -1, options);
-		public void StartActivity (Type type) => StartActivity (new Intent (this, type));
 
-		public virtual ComponentName StartService (Intent service) => DeviceState.StartService (this, service);
-		public virtual bool StopService (Intent service) => DeviceState.StopService (service);
-		public virtual void SendBroadcast (Intent intent) => DeviceState.Broadcast (this, intent);
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter) { DeviceState.Register (this, receiver, filter); return null; }
 		public virtual void UnregisterReceiver (BroadcastReceiver receiver) => DeviceState.Unregister (receiver);
 		public virtual void GrantUriPermission (string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags) { }
-		public virtual Permission CheckSelfPermission (string permission) => Permission.Granted;
 	}
 
 	[Android.Runtime.Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
 	public partial class ContextWrapper : Context {
-		public ContextWrapper (Context @base) { BaseContext = @base; }
 		protected ContextWrapper (IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		internal ContextWrapper () { }
 		public Context BaseContext { get; private set; }
-		protected virtual void AttachBaseContext (Context @base) => BaseContext = @base;
 	}
 }

@@ -10,18 +10,15 @@ namespace Android.Content {
 
 	[Flags]
 	public enum ActivityFlags {
-		GrantReadUriPermission = 1, GrantWriteUriPermission = 2, IncludeStoppedPackages = 32,
-		NoHistory = 1073741824, SingleTop = 536870912, NewTask = 268435456, MultipleTask = 134217728,
-		ClearTop = 67108864, ForwardResult = 33554432, PreviousIsTop = 16777216, ExcludeFromRecents = 8388608,
-		BroughtToFront = 4194304, ResetTaskIfNeeded = 2097152, LaunchedFromHistory = 1048576,
-		ClearWhenTaskReset = 524288, NewDocument = 524288, NoUserAction = 262144, ReorderToFront = 131072,
-		NoAnimation = 65536, ClearTask = 32768, TaskOnHome = 16384,
+		GrantReadUriPermission = 1,
+		NoHistory = 1073741824, SingleTop = 536870912, NewTask = 268435456,
+		ClearTop = 67108864, ExcludeFromRecents = 8388608,
+		ClearTask = 32768,
 	}
 
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
 	public sealed partial class ComponentName : Java.Lang.Object, IParcelable {
 		public ComponentName (string pkg, string cls) { PackageName = pkg; ClassName = cls; }
-		public ComponentName (Context pkg, string cls) : this (pkg.PackageName, cls) { }
 		public ComponentName (Context pkg, Type cls) : this (pkg.PackageName, Android.Runtime.JNIEnv.JavaName (cls).Replace ('/', '.')) { Type = cls; }
 		public string PackageName { get; }
 		public string ClassName { get; }
@@ -38,14 +35,7 @@ namespace Android.Content {
 	public partial class Intent : Java.Lang.Object, IParcelable, ICloneable {
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionView = "android.intent.action.VIEW";
-		public const string ActionSend = "android.intent.action.SEND";
-		public const string ActionDial = "android.intent.action.DIAL";
-		public const string ActionSearch = "android.intent.action.SEARCH";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
-		public const string CategoryDefault = "android.intent.category.DEFAULT";
-		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
-		public const string ExtraText = "android.intent.extra.TEXT";
-		public const string ExtraSubject = "android.intent.extra.SUBJECT";
 
 		Bundle extras;
 		readonly List<string> categories = new List<string> ();
@@ -64,54 +54,29 @@ namespace Android.Content {
 
 		public string Action { get; set; }
 		public Android.Net.Uri Data { get; set; }
-		public string DataString => Data?.ToString ();
 		public string Type { get; set; }
 		public ActivityFlags Flags { get; set; }
 		public ComponentName Component { get; set; }
 		public string Package { get; set; }
-		public ICollection<string> Categories => categories.Count == 0 ? null : categories;
 		public Bundle Extras => extras == null ? null : new Bundle (extras);
 
 		public Intent SetAction (string action) { Action = action; return this; }
 		public Intent SetData (Android.Net.Uri data) { Data = data; Type = null; return this; }
-		public Intent SetType (string type) { Type = type; Data = null; return this; }
 		public Intent SetDataAndType (Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
 		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public Intent AddCategory (string category) { if (!categories.Contains (category)) categories.Add (category); return this; }
-		public bool HasCategory (string category) => categories.Contains (category);
 		public Intent SetPackage (string packageName) { Package = packageName; return this; }
-		public Intent SetComponent (ComponentName component) { Component = component; return this; }
-		public Intent SetClass (Context packageContext, Type cls) { Component = new ComponentName (packageContext, cls); return this; }
-		public Intent SetClassName (string packageName, string className) { Component = new ComponentName (packageName, className); return this; }
 
 		Bundle Put => extras ??= new Bundle ();
 		public Intent PutExtra (string name, string value) { Put.PutString (name, value); return this; }
 		public Intent PutExtra (string name, bool value) { Put.PutBoolean (name, value); return this; }
-		public Intent PutExtra (string name, int value) { Put.PutInt (name, value); return this; }
-		public Intent PutExtra (string name, long value) { Put.PutLong (name, value); return this; }
-		public Intent PutExtra (string name, double value) { Put.PutDouble (name, value); return this; }
-		public Intent PutExtra (string name, string [] value) { Put.PutStringArray (name, value); return this; }
 		public Intent PutExtra (string name, Java.IO.ISerializable value) { Put.PutSerializable (name, value); return this; }
-		public Intent PutExtra (string name, IParcelable value) { Put.PutParcelable (name, value); return this; }
-		public Intent PutExtra (string name, Bundle value) { Put.PutBundle (name, value); return this; }
 		public Intent PutExtras (Bundle extras) { Put.PutAll (extras); return this; }
-		public Intent PutExtras (Intent src) { if (src.extras != null) Put.PutAll (src.extras); return this; }
-		public Intent PutStringArrayListExtra (string name, IList<string> value) { Put.PutStringArrayList (name, value); return this; }
-		public void RemoveExtra (string name) => extras?.Remove (name);
 
-		public bool HasExtra (string name) => extras != null && extras.ContainsKey (name);
 		public string GetStringExtra (string name) => extras?.GetString (name);
 		public bool GetBooleanExtra (string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean (name, defaultValue);
-		public int GetIntExtra (string name, int defaultValue) => extras == null ? defaultValue : extras.GetInt (name, defaultValue);
-		public long GetLongExtra (string name, long defaultValue) => extras == null ? defaultValue : extras.GetLong (name, defaultValue);
-		public string [] GetStringArrayExtra (string name) => extras?.GetStringArray (name);
-		public Java.IO.ISerializable GetSerializableExtra (string name) => extras?.GetSerializable (name);
-		public Java.Lang.Object GetParcelableExtra (string name) => extras?.GetParcelable (name);
-		public Bundle GetBundleExtra (string name) => extras?.GetBundle (name);
 		public IList<string> GetStringArrayListExtra (string name) => extras?.GetStringArrayList (name);
-
-		public static Intent CreateChooser (Intent target, string title) => new Intent ("android.intent.action.CHOOSER").PutExtra ("android.intent.extra.INTENT", target).PutExtra ("android.intent.extra.TITLE", title);
 
 		// Same action, data, type, package, component and categories (extras aside), as Android compares pending intents.
 		public bool FilterEquals (Intent other)
@@ -137,13 +102,9 @@ namespace Android.Content {
 	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
 	public partial class IntentFilter : Java.Lang.Object, IParcelable {
 		readonly List<string> actions = new List<string> ();
-		public IntentFilter () { }
 		public IntentFilter (string action) { AddAction (action); }
 		public void AddAction (string action) { if (!actions.Contains (action)) actions.Add (action); }
 		public bool HasAction (string action) => actions.Contains (action);
-		public int CountActions () => actions.Count;
-		public string GetAction (int index) => actions [index];
-		public int Priority { get; set; }
 	}
 
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
@@ -151,7 +112,5 @@ namespace Android.Content {
 		protected BroadcastReceiver () { }
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public abstract void OnReceive (Context context, Intent intent);
-		public bool IsOrderedBroadcast => false;
-		public void AbortBroadcast () { }
 	}
 }

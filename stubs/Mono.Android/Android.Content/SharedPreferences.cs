@@ -11,27 +11,18 @@ using Android.OS;
 namespace Android.Content {
 
 	public partial interface ISharedPreferences {
-		IDictionary<string, object> All { get; }
-		bool Contains (string key);
 		ISharedPreferencesEditor Edit ();
 		bool GetBoolean (string key, bool defValue);
-		float GetFloat (string key, float defValue);
 		int GetInt (string key, int defValue);
-		long GetLong (string key, long defValue);
 		string GetString (string key, string defValue);
-		ICollection<string> GetStringSet (string key, ICollection<string> defValues);
 	}
 
 	public partial interface ISharedPreferencesEditor {
-		ISharedPreferencesEditor Clear ();
 		bool Commit ();
 		void Apply ();
 		ISharedPreferencesEditor PutBoolean (string key, bool value);
-		ISharedPreferencesEditor PutFloat (string key, float value);
 		ISharedPreferencesEditor PutInt (string key, int value);
-		ISharedPreferencesEditor PutLong (string key, long value);
 		ISharedPreferencesEditor PutString (string key, string value);
-		ISharedPreferencesEditor PutStringSet (string key, ICollection<string> values);
 		ISharedPreferencesEditor Remove (string key);
 	}
 
@@ -55,9 +46,6 @@ namespace Android.Content {
 				return p;
 			}
 		}
-
-		// Forgets what was loaded (a new process on the device).
-		internal static void Reset () { lock (open) open.Clear (); }
 
 		static Dictionary<string, object> Read (string path)
 		{
@@ -105,45 +93,33 @@ namespace Android.Content {
 			}
 		}
 
-		public IDictionary<string, object> All { get { lock (map) return new Dictionary<string, object> (map); } }
-		public bool Contains (string key) { lock (map) return map.ContainsKey (key); }
 		public ISharedPreferencesEditor Edit () => new Editor (this);
 		public bool GetBoolean (string key, bool defValue) => Get (key, defValue);
-		public float GetFloat (string key, float defValue) => Get (key, defValue);
 		public int GetInt (string key, int defValue) => Get (key, defValue);
-		public long GetLong (string key, long defValue) => Get (key, defValue);
 		public string GetString (string key, string defValue) => Get (key, defValue);
-		public ICollection<string> GetStringSet (string key, ICollection<string> defValues) => Get<HashSet<string>> (key, null) ?? defValues;
 
 		sealed partial class Editor : Java.Lang.Object, ISharedPreferencesEditor {
 			readonly SharedPreferences prefs;
 			readonly Dictionary<string, object> changes = new Dictionary<string, object> ();
 			readonly object removed = new object ();
-			bool clear;
 
 			public Editor (SharedPreferences prefs) { this.prefs = prefs; }
 
 			ISharedPreferencesEditor Set (string key, object value) { lock (changes) changes [key] = value ?? removed; return this; }
-			public ISharedPreferencesEditor Clear () { clear = true; return this; }
 			public ISharedPreferencesEditor PutBoolean (string key, bool value) => Set (key, value);
-			public ISharedPreferencesEditor PutFloat (string key, float value) => Set (key, value);
 			public ISharedPreferencesEditor PutInt (string key, int value) => Set (key, value);
-			public ISharedPreferencesEditor PutLong (string key, long value) => Set (key, value);
 			public ISharedPreferencesEditor PutString (string key, string value) => Set (key, value);
-			public ISharedPreferencesEditor PutStringSet (string key, ICollection<string> values) => Set (key, values == null ? null : new HashSet<string> (values));
 			public ISharedPreferencesEditor Remove (string key) => Set (key, removed);
 
-			// As Android: clear first, then the edits; the file is written each time.
+			// As Android: the edits go in and the file is written each time.
 			public bool Commit ()
 			{
 				lock (prefs.map) {
-					if (clear) prefs.map.Clear ();
 					lock (changes) {
 						foreach (var c in changes)
 							if (c.Value == removed) prefs.map.Remove (c.Key); else prefs.map [c.Key] = c.Value;
 						changes.Clear ();
 					}
-					clear = false;
 					try {
 						prefs.Write ();
 						return true;

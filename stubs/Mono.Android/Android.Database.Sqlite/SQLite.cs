@@ -13,7 +13,6 @@ namespace Android.Database.Sqlite {
 
 	[Register ("android/database/sqlite/SQLiteException", DoNotGenerateAcw = true)]
 	public partial class SQLiteException : SQLException {
-		public SQLiteException () { }
 		public SQLiteException (string error) : base (error) { }
 	}
 
@@ -23,7 +22,7 @@ namespace Android.Database.Sqlite {
 	}
 
 	[Flags]
-	public enum DatabaseOpenFlags { OpenReadwrite = 0, OpenReadonly = 1, NoLocalizedCollators = 16, CreateIfNecessary = 268435456 }
+	public enum DatabaseOpenFlags { OpenReadonly = 1, CreateIfNecessary = 268435456 }
 
 	[Register ("android/database/sqlite/SQLiteDatabase", DoNotGenerateAcw = true)]
 	public sealed partial class SQLiteDatabase : Java.Lang.Object {
@@ -54,12 +53,9 @@ namespace Android.Database.Sqlite {
 				throw new SQLiteCantOpenDatabaseException ("unknown error (code 14): Could not open database " + path);
 			return new SQLiteDatabase (path, flags.HasFlag (DatabaseOpenFlags.OpenReadonly));
 		}
-		public static SQLiteDatabase OpenOrCreateDatabase (string path, ICursorFactory factory) => OpenDatabase (path, factory, DatabaseOpenFlags.CreateIfNecessary);
-		public static SQLiteDatabase OpenOrCreateDatabase (Java.IO.File file, ICursorFactory factory) => OpenOrCreateDatabase (file.Path, factory);
 
 		public string Path { get; }
 		public bool IsOpen => connection.State == System.Data.ConnectionState.Open;
-		public bool IsReadOnly => connection.ConnectionString.Contains ("ReadOnly");
 		public int Version {
 			get => (int) (long) Scalar ("PRAGMA user_version");
 			set => ExecSQL ("PRAGMA user_version = " + value);
@@ -133,10 +129,8 @@ namespace Android.Database.Sqlite {
 
 		public SQLiteStatement CompileStatement (string sql) => new SQLiteStatement (this, sql);
 		internal object ScalarOf (string sql, IEnumerable<object> args) => Run (() => { using var c = Command (sql, args); return c.ExecuteScalar (); });
-		internal int ExecuteOf (string sql, IEnumerable<object> args) => Execute (sql, args);
 
 		public void ExecSQL (string sql) => Execute (sql, null);
-		public void ExecSQL (string sql, Java.Lang.Object [] bindArgs) => Execute (sql, bindArgs);
 
 		public ICursor RawQuery (string sql, string [] selectionArgs) => Run (() => {
 			using var c = Command (sql, selectionArgs);
@@ -203,7 +197,6 @@ namespace Android.Database.Sqlite {
 			=> Execute ("DELETE FROM " + table + (string.IsNullOrEmpty (whereClause) ? "" : " WHERE " + whereClause), whereArgs);
 
 		// Nested transactions as Android has them: the outermost end commits only if every level was marked successful.
-		public bool InTransaction => depth > 0;
 		public void BeginTransaction ()
 		{
 			if (depth++ == 0) { failed = false; ExecSQL ("BEGIN EXCLUSIVE"); }
@@ -219,27 +212,16 @@ namespace Android.Database.Sqlite {
 		}
 	}
 
-	// A statement run again and again with the arguments bound (1-based, as in Android).
+	// A compiled statement: its query's first column of the first row.
 	[Register ("android/database/sqlite/SQLiteStatement", DoNotGenerateAcw = true)]
 	public sealed partial class SQLiteStatement : Java.Lang.Object {
 		readonly SQLiteDatabase db;
 		readonly string sql;
-		readonly SortedDictionary<int, object> args = new SortedDictionary<int, object> ();
 
 		internal SQLiteStatement (SQLiteDatabase db, string sql) { this.db = db; this.sql = sql; }
 
-		public void BindString (int index, string value) => args [index] = value;
-		public void BindLong (int index, long value) => args [index] = value;
-		public void BindDouble (int index, double value) => args [index] = value;
-		public void BindNull (int index) => args [index] = null;
-		public void ClearBindings () => args.Clear ();
-
-		object Scalar () => db.ScalarOf (sql, args.Values) ?? throw new SQLiteDoneException ("no rows");
+		object Scalar () => db.ScalarOf (sql, null) ?? throw new SQLiteDoneException ("no rows");
 		public long SimpleQueryForLong () => Convert.ToInt64 (Scalar (), System.Globalization.CultureInfo.InvariantCulture);
-		public string SimpleQueryForString () => Convert.ToString (Scalar (), System.Globalization.CultureInfo.InvariantCulture);
-		public void Execute () => db.ExecuteOf (sql, args.Values);
-		public int ExecuteUpdateDelete () => db.ExecuteOf (sql, args.Values);
-		public void Close () { }
 	}
 
 	[Register ("android/database/sqlite/SQLiteDoneException", DoNotGenerateAcw = true)]
@@ -270,7 +252,6 @@ namespace Android.Database.Sqlite {
 		}
 		protected SQLiteOpenHelper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string DatabaseName => name;
 		public abstract void OnCreate (SQLiteDatabase db);
 		public abstract void OnUpgrade (SQLiteDatabase db, int oldVersion, int newVersion);
 		public virtual void OnDowngrade (SQLiteDatabase db, int oldVersion, int newVersion)
@@ -304,14 +285,6 @@ namespace Android.Database.Sqlite {
 				}
 				OnOpen (db);
 				return database = db;
-			}
-		}
-
-		public void Close ()
-		{
-			lock (this) {
-				database?.Close ();
-				database = null;
 			}
 		}
 	}

@@ -10,42 +10,24 @@ namespace Android.Database {
 	[Register ("android/database/Cursor", "", "Android.Database.ICursorInvoker")]
 	public partial interface ICursor : IJavaObject {
 		int Count { get; }
-		int Position { get; }
-		int ColumnCount { get; }
-		string [] GetColumnNames ();
 		bool IsClosed { get; }
-		bool IsAfterLast { get; }
-		bool IsBeforeFirst { get; }
-		bool IsFirst { get; }
-		bool IsLast { get; }
 		bool MoveToFirst ();
-		bool MoveToLast ();
 		bool MoveToNext ();
-		bool MoveToPrevious ();
 		bool MoveToPosition (int position);
-		bool Move (int offset);
 		int GetColumnIndex (string columnName);
-		int GetColumnIndexOrThrow (string columnName);
-		string GetColumnName (int columnIndex);
 		string GetString (int columnIndex);
 		int GetInt (int columnIndex);
 		long GetLong (int columnIndex);
-		short GetShort (int columnIndex);
-		float GetFloat (int columnIndex);
 		double GetDouble (int columnIndex);
-		byte [] GetBlob (int columnIndex);
-		bool IsNull (int columnIndex);
 		void Close ();
 	}
 
 	[Register ("android/database/DatabaseErrorHandler", "", "Android.Database.IDatabaseErrorHandlerInvoker")]
 	public partial interface IDatabaseErrorHandler : IJavaObject {
-		void OnCorruption (Android.Database.Sqlite.SQLiteDatabase dbObj);
 	}
 
 	[Register ("android/database/SQLException", DoNotGenerateAcw = true)]
 	public partial class SQLException : Java.Lang.RuntimeException {
-		public SQLException () { }
 		public SQLException (string error) : base (error) { }
 	}
 
@@ -58,25 +40,15 @@ namespace Android.Database {
 		internal RowCursor (string [] columns, List<object []> rows) { this.columns = columns; this.rows = rows; }
 
 		public int Count => rows.Count;
-		public int Position => position;
-		public int ColumnCount => columns.Length;
-		public string [] GetColumnNames () => (string []) columns.Clone ();
 		public bool IsClosed { get; private set; }
-		public bool IsAfterLast => rows.Count == 0 || position == rows.Count;
-		public bool IsBeforeFirst => rows.Count == 0 || position == -1;
-		public bool IsFirst => position == 0 && rows.Count != 0;
-		public bool IsLast => rows.Count != 0 && position == rows.Count - 1;
 
 		public bool MoveToPosition (int p)
 		{
 			position = Math.Clamp (p, -1, rows.Count);
 			return p >= 0 && p < rows.Count;
 		}
-		public bool Move (int offset) => MoveToPosition (position + offset);
 		public bool MoveToFirst () => MoveToPosition (0);
-		public bool MoveToLast () => MoveToPosition (rows.Count - 1);
 		public bool MoveToNext () => MoveToPosition (position + 1);
-		public bool MoveToPrevious () => MoveToPosition (position - 1);
 
 		// As Android: "table.column" names match on the column part, without regard to case.
 		public int GetColumnIndex (string columnName)
@@ -85,12 +57,6 @@ namespace Android.Database {
 			if (dot >= 0) columnName = columnName.Substring (dot + 1);
 			return Array.FindIndex (columns, c => string.Equals (c, columnName, StringComparison.OrdinalIgnoreCase));
 		}
-		public int GetColumnIndexOrThrow (string columnName)
-		{
-			int i = GetColumnIndex (columnName);
-			return i >= 0 ? i : throw new Java.Lang.IllegalArgumentException ("column '" + columnName + "' does not exist");
-		}
-		public string GetColumnName (int columnIndex) => columns [columnIndex];
 
 		object Value (int column)
 		{
@@ -116,11 +82,7 @@ namespace Android.Database {
 		static string JavaDouble (double d) { var t = d.ToString ("R", CultureInfo.InvariantCulture); return t.IndexOfAny (new [] { '.', 'E', 'N', 'I' }) < 0 ? t + ".0" : t; }
 		public long GetLong (int columnIndex) => Value (columnIndex) is long l ? l : (long) Number (Value (columnIndex));
 		public int GetInt (int columnIndex) => (int) GetLong (columnIndex);
-		public short GetShort (int columnIndex) => (short) GetLong (columnIndex);
 		public double GetDouble (int columnIndex) => Number (Value (columnIndex));
-		public float GetFloat (int columnIndex) => (float) GetDouble (columnIndex);
-		public byte [] GetBlob (int columnIndex) => Value (columnIndex) switch { null => null, byte [] b => b, var v => System.Text.Encoding.UTF8.GetBytes (GetString (columnIndex)) };
-		public bool IsNull (int columnIndex) => Value (columnIndex) == null;
 		public void Close () => IsClosed = true;
 	}
 

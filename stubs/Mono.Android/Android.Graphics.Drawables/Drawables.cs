@@ -7,7 +7,7 @@ using Android.Util;
 
 namespace Android.Graphics.Drawables {
 
-	public enum ShapeType { Rectangle = 0, Oval = 1, Line = 2, Ring = 3 }
+	public enum ShapeType { Rectangle = 0 }
 
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
 	public abstract partial class Drawable : Java.Lang.Object {
@@ -55,7 +55,6 @@ namespace Android.Graphics.Drawables {
 	public partial class LayerDrawable : Drawable {
 		readonly Drawable [] layers;
 		public LayerDrawable (Drawable [] layers) { this.layers = (Drawable []) layers.Clone (); }
-		public Drawable GetDrawable (int index) => layers [index];
 	}
 
 	[Register ("android/graphics/drawable/StateListDrawable", DoNotGenerateAcw = true)]

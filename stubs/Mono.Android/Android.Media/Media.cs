@@ -4,10 +4,10 @@ using Android.Runtime;
 
 namespace Android.Media {
 
-	public enum Stream { VoiceCall = 0, System = 1, Ring = 2, Music = 3, Alarm = 4, Notification = 5 }
+	public enum Stream { Music = 3 }
 	public enum AudioFocus { None = 0, Gain = 1, GainTransient = 2, GainTransientMayDuck = 3, GainTransientExclusive = 4, Loss = -1, LossTransient = -2, LossTransientCanDuck = -3 }
 	public enum AudioFocusRequest { Failed = 0, Granted = 1, Delayed = 2 }
-	public enum RingtoneType { Ringtone = 1, Notification = 2, Alarm = 4, All = 7 }
+	public enum RingtoneType { Notification = 2, Alarm = 4 }
 
 	[Register ("android/media/AudioManager", DoNotGenerateAcw = true)]
 	public partial class AudioManager : Java.Lang.Object {

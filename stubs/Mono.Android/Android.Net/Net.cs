@@ -8,23 +8,16 @@ namespace Android.Net {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public abstract partial class Uri : Java.Lang.Object {
 		readonly string text;
-		protected Uri () { }
 		Uri (string text) { this.text = text; }
 		sealed partial class Parsed : Uri { public Parsed (string text) : base (text) { } }
 
 		public static Uri Parse (string uriString) => new Parsed (uriString ?? throw new Java.Lang.NullPointerException ("uriString"));
-		public static Uri FromFile (Java.IO.File file) => Parse ("file://" + file.AbsolutePath);
 
 		// scheme:[//authority]path[?query][#fragment], the parts decoded as Android gives them.
 		int SchemeEnd { get { int i = text.IndexOfAny (new [] { ':', '/', '?', '#' }); return i > 0 && text [i] == ':' ? i : -1; } }
 		string Rest => text.Substring (SchemeEnd + 1);
 		string HierPart { get { var r = Rest; int i = r.IndexOfAny (new [] { '?', '#' }); return i < 0 ? r : r.Substring (0, i); } }
-		public string Scheme => SchemeEnd < 0 ? null : text.Substring (0, SchemeEnd);
-		public string Authority { get { var h = HierPart; if (!h.StartsWith ("//", StringComparison.Ordinal)) return null; int i = h.IndexOf ('/', 2); return Decode (i < 0 ? h.Substring (2) : h.Substring (2, i - 2)); } }
-		public string Host { get { var a = Authority; if (a == null) return null; a = a.Substring (a.IndexOf ('@') + 1); int c = a.LastIndexOf (':'); return c < 0 ? a : a.Substring (0, c); } }
 		public string Path { get { var h = HierPart; if (h.StartsWith ("//", StringComparison.Ordinal)) { int i = h.IndexOf ('/', 2); return i < 0 ? "" : Decode (h.Substring (i)); } return SchemeEnd < 0 || h.StartsWith ("/", StringComparison.Ordinal) ? Decode (h) : null; } }
-		public string Query { get { var r = Rest; int q = r.IndexOf ('?'), f = r.IndexOf ('#'); return q < 0 || (f >= 0 && f < q) ? null : Decode (f < 0 ? r.Substring (q + 1) : r.Substring (q + 1, f - q - 1)); } }
-		public string LastPathSegment { get { var p = Path?.TrimEnd ('/'); return string.IsNullOrEmpty (p) ? null : p.Substring (p.LastIndexOf ('/') + 1); } }
 		static string Decode (string s) => global::System.Uri.UnescapeDataString (s);
 
 		public override string ToString () => text;
@@ -46,10 +39,6 @@ namespace Android.Net {
 		readonly bool connected;
 		internal NetworkInfo (ConnectivityType type, bool connected) { Type = type; this.connected = connected; }
 		public ConnectivityType Type { get; }
-		public string TypeName => Type == ConnectivityType.Wifi ? "WIFI" : "MOBILE";
-		public bool IsConnected => connected;
-		public bool IsConnectedOrConnecting => connected;
-		public bool IsAvailable => true;
 		public State GetState () => connected ? State.Connected : State.Disconnected;
 	}
 
@@ -60,7 +49,6 @@ namespace Android.Net {
 		internal static bool Online = true;
 		ConnectivityManager () { }
 
-		public NetworkInfo ActiveNetworkInfo => Online ? new NetworkInfo (ConnectivityType.Wifi, true) : null;
 		public NetworkInfo [] GetAllNetworkInfo () => new [] { new NetworkInfo (ConnectivityType.Mobile, false), new NetworkInfo (ConnectivityType.Wifi, Online) };
 	}
 }

@@ -23,7 +23,6 @@ namespace Android.OS {
 		internal static string FilesDir => Directory.CreateDirectory (Path.Combine (Root, "files")).FullName;
 		internal static string DatabasesDir => Path.Combine (Root, "databases");
 		internal static string SharedPrefsDir => Path.Combine (Root, "shared_prefs");
-		internal static string ExternalDir => Path.Combine (Root, "sdcard");
 
 		internal static void SetRoot (string dir)
 		{

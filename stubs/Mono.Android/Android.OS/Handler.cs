@@ -10,34 +10,25 @@ namespace Android.OS {
 		Looper () { }
 		static readonly Looper main = new Looper ();
 		public static Looper MainLooper => main;
-		public static Looper MyLooper () => main;
 	}
 
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object {
-		readonly Action<Message> handle;
 		public Handler () { }
 		public Handler (Looper looper) { }
-		public Handler (Action<Message> handler) { handle = handler; }
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public Looper Looper => Looper.MainLooper;
-		public virtual void HandleMessage (Message msg) => handle?.Invoke (msg);
+		public virtual void HandleMessage (Message msg) { }
 		public void DispatchMessage (Message msg) => HandleMessage (msg);
 
 		// Each post carries (handler, callback) so it can be taken back.
 		public bool Post (Action action) { MainLoop.Post (action, 0, (this, action)); return true; }
-		public bool Post (Java.Lang.IRunnable r) { MainLoop.Post (r.Run, 0, (this, r)); return true; }
 		public bool PostDelayed (Action action, long delayMillis) { MainLoop.Post (action, delayMillis, (this, action)); return true; }
 		public bool PostDelayed (Java.Lang.IRunnable r, long delayMillis) { MainLoop.Post (r.Run, delayMillis, (this, r)); return true; }
 		public void RemoveCallbacks (Action action) => MainLoop.Remove (t => t is ValueTuple<Handler, Action> p && p.Item1 == this && p.Item2 == action);
-		public void RemoveCallbacks (Java.Lang.IRunnable r) => MainLoop.Remove (t => t is ValueTuple<Handler, Java.Lang.IRunnable> p && p.Item1 == this && p.Item2 == r);
 		public void RemoveCallbacksAndMessages (Java.Lang.Object token) => MainLoop.Remove (t => t is ITuple p && p [0] == this || t == this);
 
-		public Message ObtainMessage () => new Message { Target = this };
-		public Message ObtainMessage (int what) => new Message { What = what, Target = this };
 		public bool SendMessage (Message msg) => SendMessageDelayed (msg, 0);
-		public bool SendEmptyMessage (int what) => SendMessage (ObtainMessage (what));
 		public bool SendMessageDelayed (Message msg, long delayMillis)
 		{
 			msg.Target = this;
@@ -51,15 +42,8 @@ namespace Android.OS {
 		Bundle data;
 		public Message () { }
 		public static Message Obtain () => new Message ();
-		public static Message Obtain (Handler h, int what) => new Message { Target = h, What = what };
-		public int What { get; set; }
-		public int Arg1 { get; set; }
-		public int Arg2 { get; set; }
-		public Java.Lang.Object Obj { get; set; }
-		public Messenger ReplyTo { get; set; }
 		public Handler Target { get; set; }
 		public Bundle Data { get => data ??= new Bundle (); set => data = value; }
-		public void SendToTarget () => Target?.SendMessage (this);
 	}
 
 	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]

@@ -1,4 +1,4 @@
-// Stand-in for android.preference.PreferenceManager (Xamarin.Android shape): the app's default preferences file.
+// Stand-in for android.preference.PreferenceManager (Xamarin.Android shape): named only.
 using Android.Content;
 using Android.Runtime;
 
@@ -7,6 +7,5 @@ namespace Android.Preferences {
 	[Register ("android/preference/PreferenceManager", DoNotGenerateAcw = true)]
 	public partial class PreferenceManager : Java.Lang.Object {
 		PreferenceManager () { }
-		public static ISharedPreferences GetDefaultSharedPreferences (Context context) => context.GetSharedPreferences (context.PackageName + "_preferences", FileCreationMode.Private);
 	}
 }

@@ -40,7 +40,6 @@ namespace Android.Runtime {
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public partial class JavaList<T> : JavaList, IList<T> {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public JavaList () { }
 		public JavaList (IEnumerable<T> items) : base (items) { }
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
@@ -48,14 +47,6 @@ namespace Android.Runtime {
 
 		public static IntPtr ToLocalJniHandle (IList<T> items)
 			=> items == null ? IntPtr.Zero : (items as JavaList<T> ?? new JavaList<T> (items)).Handle;
-
-		public static void WriteLocalRef (IntPtr handle, IList<T> items)
-		{
-			if (JNIEnv.ValueOf (handle) is List<object> list && items != null) {
-				list.Clear ();
-				foreach (var i in items) list.Add (i);
-			}
-		}
 
 		public new T this [int index] { get => (T) Items [index]; set => Items [index] = value; }
 		public void Add (T item) => Items.Add (item);

@@ -46,15 +46,9 @@ namespace Android.Runtime {
 		internal readonly double d;
 		internal readonly bool isFloat;
 
-		public static JValue Zero = new JValue (IntPtr.Zero);
-
 		public JValue (bool value) : this () { j = value ? 1 : 0; }
-		public JValue (sbyte value) : this () { j = value; }
-		public JValue (char value) : this () { j = value; }
-		public JValue (short value) : this () { j = value; }
 		public JValue (int value) : this () { j = value; }
 		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { d = value; isFloat = true; }
 		public JValue (double value) : this () { d = value; isFloat = true; }
 		public JValue (IntPtr value) : this () { j = (long) value; }
 		public JValue (IJavaObject value) : this () { j = value == null ? 0 : (long) value.Handle; }

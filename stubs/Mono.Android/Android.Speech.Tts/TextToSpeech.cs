@@ -10,7 +10,7 @@ using Java.Util;
 namespace Android.Speech.Tts {
 
 	public enum OperationResult { Success = 0, Error = -1, Stopped = -2 }
-	public enum QueueMode { Flush = 0, Add = 1 }
+	public enum QueueMode { Flush = 0 }
 	public enum LanguageAvailableResult { MissingData = -1, NotSupported = -2, Available = 0, CountryAvailable = 1, CountryVarAvailable = 2 }
 
 	[Register ("android/speech/tts/Voice", DoNotGenerateAcw = true)]
@@ -54,10 +54,8 @@ namespace Android.Speech.Tts {
 
 		public Voice Voice => english;
 		public Locale Language => english.Locale;
-		public bool IsSpeaking => speaking != null;
 		public LanguageAvailableResult IsLanguageAvailable (Locale loc)
 			=> loc?.Language != "en" ? LanguageAvailableResult.NotSupported : loc.Country == "US" ? LanguageAvailableResult.CountryAvailable : LanguageAvailableResult.Available;
-		public LanguageAvailableResult SetLanguage (Locale loc) => IsLanguageAvailable (loc);
 
 		public OperationResult SetOnUtteranceProgressListener (UtteranceProgressListener listener) { this.listener = listener; return OperationResult.Success; }
 

@@ -10,7 +10,7 @@ using Java.Lang;
 
 namespace Android.Text {
 
-	public enum SpanTypes { InclusiveExclusive = 17, InclusiveInclusive = 18, ExclusiveExclusive = 33, ExclusiveInclusive = 34, Paragraph = 51 }
+	public enum SpanTypes { ExclusiveExclusive = 33 }
 
 	[Register ("android/text/Spanned", "", "Android.Text.ISpannedInvoker")]
 	public partial interface ISpanned : ICharSequence {
@@ -24,7 +24,6 @@ namespace Android.Text {
 	[Register ("android/text/Editable", "", "Android.Text.IEditableInvoker")]
 	public partial interface IEditable : ISpannable {
 		IEditable Append (string text);
-		IEditable Append (ICharSequence text);
 		IEditable Insert (int where, string text);
 	}
 
@@ -53,7 +52,6 @@ namespace Android.Text {
 		}
 
 		public IEditable Append (string value) => Replace (text.Length, text.Length, value);
-		public IEditable Append (ICharSequence value) => Append (value?.ToString ());
 		public IEditable Insert (int where, string value) => Replace (where, where, value);
 
 		// Spans after the changed range move with the text, as Android's do.
@@ -73,13 +71,11 @@ namespace Android.Text {
 	[Register ("android/text/SpannableString", DoNotGenerateAcw = true)]
 	public partial class SpannableString : SpannableStringBuilder {
 		public SpannableString (string source) : base (source) { }
-		public SpannableString (ICharSequence source) : base (source) { }
 	}
 
 	[Register ("android/text/Spannable$Factory", DoNotGenerateAcw = true)]
 	public partial class SpannableFactory : Java.Lang.Object {
 		public static SpannableFactory Instance { get; } = new SpannableFactory ();
-		public virtual ISpannable NewSpannable (ICharSequence source) => new SpannableString (source);
 		public ISpannable NewSpannable (string source) => new SpannableString (source);
 	}
 
@@ -89,7 +85,6 @@ namespace Android.Text {
 
 	public static partial class TextUtils {
 		public static bool IsEmpty (string str) => string.IsNullOrEmpty (str);
-		public static bool IsEmpty (ICharSequence str) => str == null || str.Length () == 0;
 	}
 
 	[Register ("android/text/TextWatcher", "", "Android.Text.ITextWatcherInvoker")]
@@ -119,7 +114,6 @@ namespace Android.Text {
 
 		[Register ("android/text/Html$ImageGetter", "", "Android.Text.Html/IImageGetterInvoker")]
 		public partial interface IImageGetter : IJavaObject {
-			Android.Graphics.Drawables.Drawable GetDrawable (string source);
 		}
 
 		static readonly HashSet<string> inline = new HashSet<string> { "b", "strong", "i", "em", "cite", "dfn", "u", "ins", "a", "font", "span", "big", "small", "sub", "sup", "tt", "strike", "s", "del", "html", "body", "head" };

@@ -10,7 +10,7 @@ using Android.Util;
 
 namespace Android.Views.Animations {
 
-	public enum Dimension { Absolute = 0, RelativeToSelf = 1, RelativeToParent = 2 }
+	public enum Dimension { RelativeToSelf = 1 }
 
 	[Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
 	public abstract partial class Animation : Java.Lang.Object {

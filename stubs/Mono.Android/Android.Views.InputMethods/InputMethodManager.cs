@@ -7,7 +7,7 @@ using Android.Views;
 namespace Android.Views.InputMethods {
 
 	[Flags]
-	public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
+	public enum HideSoftInputFlags { None = 0 }
 
 	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
 	public sealed partial class InputMethodManager : Java.Lang.Object {

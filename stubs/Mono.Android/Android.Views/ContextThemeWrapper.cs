@@ -9,7 +9,5 @@ namespace Android.Views {
 	public partial class ContextThemeWrapper : ContextWrapper {
 		public ContextThemeWrapper () { }
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual void SetTheme (int resid) => ThemeResId = resid;
-		internal int ThemeResId { get; private set; }
 	}
 }

@@ -16,9 +16,6 @@ namespace Android.Views {
 	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
 	public partial interface IMenu : IJavaObject {
 		IMenuItem FindItem (int id);
-		IMenuItem GetItem (int index);
-		int Size ();
-		void Clear ();
 		IMenuItem Add (int groupId, int itemId, int order, string title);
 	}
 
@@ -36,10 +33,7 @@ namespace Android.Views {
 		Drawable Icon { get; }
 		View ActionView { get; }
 		IMenuItem SetVisible (bool visible);
-		IMenuItem SetTitle (string title);
-		IMenuItem SetTitle (int title);
 		IMenuItem SetIcon (int iconRes);
-		IMenuItem SetIcon (Drawable icon);
 		IMenuItem SetActionView (View view);
 		IMenuItem SetActionView (int resId);
 		void SetShowAsAction ([GeneratedEnum] ShowAsAction actionEnum);
@@ -56,9 +50,6 @@ namespace Android.Views {
 		internal MenuImpl (Context context) { this.context = context; }
 
 		public IMenuItem FindItem (int id) => Items.FirstOrDefault (i => i.ItemId == id);
-		public IMenuItem GetItem (int index) => Items [index];
-		public int Size () => Items.Count;
-		public void Clear () => Items.Clear ();
 
 		public IMenuItem Add (int groupId, int itemId, int order, string title)
 		{
@@ -83,10 +74,7 @@ namespace Android.Views {
 		public View ActionView { get; private set; }
 
 		public IMenuItem SetVisible (bool visible) { IsVisible = visible; return this; }
-		public IMenuItem SetTitle (string title) { Title = title; return this; }
-		public IMenuItem SetTitle (int title) { Title = context.Resources.GetString (title); return this; }
 		public IMenuItem SetIcon (int iconRes) { Icon = iconRes == 0 ? null : Drawable.FromResource (iconRes); return this; }
-		public IMenuItem SetIcon (Drawable icon) { Icon = icon; return this; }
 		public IMenuItem SetActionView (View view) { ActionView = view; return this; }
 		public IMenuItem SetActionView (int resId) { ActionView = LayoutInflater.From (context).Inflate (resId, null); return this; }
 		public void SetShowAsAction (ShowAsAction actionEnum) => ShowAsAction = actionEnum;

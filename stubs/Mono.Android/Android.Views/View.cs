@@ -22,9 +22,6 @@ namespace Android.Views {
 		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
 		public partial interface IOnClickListener : IJavaObject { void OnClick (View v); }
 
-		[Register ("android/view/View$OnLongClickListener", "", "Android.Views.View/IOnLongClickListenerInvoker")]
-		public partial interface IOnLongClickListener : IJavaObject { bool OnLongClick (View v); }
-
 		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]
 		public partial interface IOnTouchListener : IJavaObject { bool OnTouch (View v, MotionEvent e); }
 
@@ -46,25 +43,12 @@ namespace Android.Views {
 			public MotionEvent Event { get; }
 		}
 
-		public partial class LongClickEventArgs : EventArgs {
-			public LongClickEventArgs (bool handled) { Handled = handled; }
-			public bool Handled { get; set; }
-		}
-
-		public partial class KeyEventArgs : EventArgs {
-			public KeyEventArgs (bool handled, Keycode keyCode, KeyEvent e) { Handled = handled; KeyCode = keyCode; Event = e; }
-			public bool Handled { get; set; }
-			public Keycode KeyCode { get; }
-			public KeyEvent Event { get; }
-		}
-
 		// Where Post/PostDelayed go: the device's loop sets Poster (action, delay in ms); until then posts wait in Pending.
 		internal static Action<Action, long> Poster;
 		internal static readonly List<(Action Action, long Delay)> Pending = new List<(Action, long)> ();
 
 		Context context;
 		IOnClickListener onClick;
-		IOnLongClickListener onLongClick;
 		IOnTouchListener onTouch;
 		IOnKeyListener onKey;
 		ViewTreeObserver observer;
@@ -74,7 +58,6 @@ namespace Android.Views {
 		public View (Context context) { this.context = context; }
 		public View (Context context, IAttributeSet attrs) : this (context) { ReadAttributes (attrs); }
 		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context, attrs) { }
-		public View (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : this (context, attrs) { }
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		// The android: attributes of a layout element (each view type reads its own, as on Android).
@@ -155,7 +138,6 @@ namespace Android.Views {
 
 		public int Left => (LayoutParameters as ViewGroup.MarginLayoutParams)?.LeftMargin ?? 0;
 		public int Top => (LayoutParameters as ViewGroup.MarginLayoutParams)?.TopMargin ?? 0;
-		public virtual float GetX () => Left + TranslationX;
 		public virtual float GetY () => Top;
 		public int PaddingLeft { get; private set; }
 		public int PaddingTop { get; private set; }
@@ -201,9 +183,7 @@ namespace Android.Views {
 		internal virtual View FindViewTraversal (int id) => id == Id ? this : null;
 
 		public bool Post (Action action) { Enqueue (action, 0); return true; }
-		public bool Post (Java.Lang.IRunnable action) => Post (action.Run);
 		public bool PostDelayed (Action action, long delayMillis) { Enqueue (action, delayMillis); return true; }
-		public bool PostDelayed (Java.Lang.IRunnable action, long delayMillis) => PostDelayed (action.Run, delayMillis);
 
 		internal static void Enqueue (Action action, long delay)
 		{
@@ -216,12 +196,9 @@ namespace Android.Views {
 
 		// Listeners and their events: a tap from the device reaches both.
 		public event EventHandler Click;
-		public event EventHandler<LongClickEventArgs> LongClick;
 		public event EventHandler<TouchEventArgs> Touch;
-		public event EventHandler<KeyEventArgs> KeyPress;
 
 		public virtual void SetOnClickListener (IOnClickListener l) { onClick = l; if (l != null) Clickable = true; }
-		public virtual void SetOnLongClickListener (IOnLongClickListener l) => onLongClick = l;
 		public void SetOnTouchListener (IOnTouchListener l) => onTouch = l;
 		public void SetOnKeyListener (IOnKeyListener l) => onKey = l;
 		public void SetOnScrollChangeListener (IOnScrollChangeListener l) => onScrollChange = l;
@@ -239,17 +216,6 @@ namespace Android.Views {
 			return onClick != null || Click != null;
 		}
 
-		public virtual bool PerformLongClick ()
-		{
-			var handled = onLongClick?.OnLongClick (this) ?? false;
-			if (LongClick != null) {
-				var e = new LongClickEventArgs (true);
-				LongClick (this, e);
-				handled |= e.Handled;
-			}
-			return handled;
-		}
-
 		public virtual bool DispatchTouchEvent (MotionEvent e)
 		{
 			if (onTouch != null && onTouch.OnTouch (this, e))
@@ -264,18 +230,6 @@ namespace Android.Views {
 		}
 
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
-
-		public virtual bool DispatchKeyEvent (KeyEvent e)
-		{
-			if (onKey != null && onKey.OnKey (this, e.KeyCode, e))
-				return true;
-			if (KeyPress != null) {
-				var args = new KeyEventArgs (true, e.KeyCode, e);
-				KeyPress (this, args);
-				return args.Handled;
-			}
-			return false;
-		}
 
 		public virtual void ScrollTo (int x, int y)
 		{

@@ -24,9 +24,7 @@ namespace Android.Views {
 		public LayoutTransition LayoutTransition { get; set; }
 
 		public virtual void AddView (View child) => AddView (child, -1, child.LayoutParameters);
-		public virtual void AddView (View child, int index) => AddView (child, index, child.LayoutParameters);
 		public virtual void AddView (View child, LayoutParams @params) => AddView (child, -1, @params);
-		public virtual void AddView (View child, int width, int height) => AddView (child, -1, new LayoutParams (width, height));
 
 		public virtual void AddView (View child, int index, LayoutParams @params)
 		{

@@ -10,9 +10,7 @@ namespace Android.Webkit {
 
 	[Register ("android/webkit/WebView", DoNotGenerateAcw = true)]
 	public partial class WebView : AbsoluteLayout {
-		public WebView (Context context) : base (context) { }
 		public WebView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public WebView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected WebView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public WebSettings Settings { get; } = new WebSettings ();
@@ -58,9 +56,7 @@ namespace Android.Webkit {
 namespace Android.Widget {
 	[Register ("android/widget/AbsoluteLayout", DoNotGenerateAcw = true)]
 	public partial class AbsoluteLayout : ViewGroup {
-		public AbsoluteLayout (Context context) : base (context) { }
 		public AbsoluteLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public AbsoluteLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected AbsoluteLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

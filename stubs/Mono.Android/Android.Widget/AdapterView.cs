@@ -12,11 +12,6 @@ namespace Android.Widget {
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
 	public abstract partial class AdapterView : ViewGroup {
 
-		[Register ("android/widget/AdapterView$OnItemClickListener", "", "Android.Widget.AdapterView/IOnItemClickListenerInvoker")]
-		public partial interface IOnItemClickListener : IJavaObject {
-			void OnItemClick (AdapterView parent, View view, int position, long id);
-		}
-
 		public partial class ItemClickEventArgs : EventArgs {
 			public ItemClickEventArgs (AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
 			public AdapterView Parent { get; }
@@ -28,7 +23,6 @@ namespace Android.Widget {
 		// At most this many rows are made (a screen's worth and more).
 		internal const int MaxRows = 100;
 
-		IOnItemClickListener onItemClick;
 		View emptyView;
 		bool rebuildPending;
 
@@ -40,7 +34,6 @@ namespace Android.Widget {
 		protected abstract Java.Lang.Object RawAdapter { get; set; }
 
 		public event EventHandler<ItemClickEventArgs> ItemClick;
-		public void SetOnItemClickListener (IOnItemClickListener listener) => onItemClick = listener;
 
 		public virtual int Count => (RawAdapter as IAdapter)?.Count ?? 0;
 		public int SelectedItemPosition { get; private set; } = -1;
@@ -66,12 +59,11 @@ namespace Android.Widget {
 			Visibility = empty ? ViewStates.Gone : ViewStates.Visible;
 		}
 
-		// A tap on row `position`: the listener, then the ItemClick event; true when someone heard it.
+		// A tap on row `position`: the ItemClick event; true when someone heard it.
 		public virtual bool PerformItemClick (View view, int position, long id)
 		{
-			onItemClick?.OnItemClick (this, view, position, id);
 			ItemClick?.Invoke (this, new ItemClickEventArgs (this, view, position, id));
-			return onItemClick != null || ItemClick != null;
+			return ItemClick != null;
 		}
 
 		// The adapter changed: its rows are made again on the loop (as Android lays them out after the change).
@@ -265,9 +257,7 @@ namespace Android.Widget {
 	public abstract partial class AbsSpinner : AdapterView<ISpinnerAdapter> {
 		ISpinnerAdapter adapter;
 
-		protected AbsSpinner (Context context) : base (context) { }
 		protected AbsSpinner (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		protected AbsSpinner (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected AbsSpinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		// A new adapter selects its first row, as Android does.
@@ -286,9 +276,7 @@ namespace Android.Widget {
 
 	[Register ("android/widget/Spinner", DoNotGenerateAcw = true)]
 	public partial class Spinner : AbsSpinner {
-		public Spinner (Context context) : base (context) { }
 		public Spinner (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public Spinner (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected Spinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -24,7 +24,6 @@ namespace Android.Widget {
 
 	[Register ("android/widget/SpinnerAdapter", "", "Android.Widget.ISpinnerAdapterInvoker")]
 	public partial interface ISpinnerAdapter : IAdapter {
-		View GetDropDownView (int position, View convertView, ViewGroup parent);
 	}
 
 	// An adapter tells the views showing it when its data changes (they rebuild their rows on the loop).
@@ -41,7 +40,6 @@ namespace Android.Widget {
 		public abstract Java.Lang.Object GetItem (int position);
 		public abstract long GetItemId (int position);
 		public abstract View GetView (int position, View convertView, ViewGroup parent);
-		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
 
 		event Action changed;
 		event Action INotifyingAdapter.DataSetChanged { add => changed += value; remove => changed -= value; }
@@ -77,7 +75,6 @@ namespace Android.Widget {
 		public void SetDropDownViewResource (int resource) => dropDownResource = resource;
 
 		public override View GetView (int position, View convertView, ViewGroup parent) => Row (resource, position, convertView, parent);
-		public override View GetDropDownView (int position, View convertView, ViewGroup parent) => Row (dropDownResource, position, convertView, parent);
 
 		View Row (int layout, int position, View convertView, ViewGroup parent)
 		{
@@ -94,7 +91,6 @@ namespace Android.Widget {
 	[Register ("android/widget/ArrayAdapter", DoNotGenerateAcw = true)]
 	public partial class ArrayAdapter<T> : ArrayAdapter {
 		public ArrayAdapter (Context context, int textViewResourceId, IList<T> objects) : base (context, textViewResourceId, (System.Collections.IList) objects.ToList ()) { }
-		public ArrayAdapter (Context context, int textViewResourceId, T [] objects) : base (context, textViewResourceId, objects) { }
 	}
 
 	[Register ("android/widget/ExpandableListAdapter", "", "Android.Widget.IExpandableListAdapterInvoker")]
@@ -114,7 +110,7 @@ namespace Android.Widget {
 	}
 
 	[Register ("android/widget/BaseExpandableListAdapter", DoNotGenerateAcw = true)]
-	public abstract partial class BaseExpandableListAdapter : Java.Lang.Object, IExpandableListAdapter, INotifyingAdapter {
+	public abstract partial class BaseExpandableListAdapter : Java.Lang.Object, IExpandableListAdapter {
 		protected BaseExpandableListAdapter () { }
 		protected BaseExpandableListAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -130,10 +126,6 @@ namespace Android.Widget {
 		public abstract bool IsChildSelectable (int groupPosition, int childPosition);
 		public virtual void OnGroupExpanded (int groupPosition) { }
 		public virtual void OnGroupCollapsed (int groupPosition) { }
-
-		event Action changed;
-		event Action INotifyingAdapter.DataSetChanged { add => changed += value; remove => changed -= value; }
-		public virtual void NotifyDataSetChanged () => changed?.Invoke ();
 	}
 
 	[Register ("android/widget/Filterable", "", "Android.Widget.IFilterableInvoker")]

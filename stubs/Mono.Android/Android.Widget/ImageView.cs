@@ -23,8 +23,6 @@ namespace Android.Widget {
 
 		public ImageView (Context context) : base (context) { }
 		public ImageView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public ImageView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
-		public ImageView (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
 		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		internal override void ReadAttributes (IAttributeSet attrs)
@@ -67,7 +65,6 @@ namespace Android.Widget {
 	public partial class ImageButton : ImageView {
 		public ImageButton (Context context) : base (context) { Clickable = Focusable = true; }
 		public ImageButton (Context context, IAttributeSet attrs) : base (context, attrs) { Clickable = Focusable = true; }
-		public ImageButton (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { Clickable = Focusable = true; }
 		protected ImageButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -15,7 +15,6 @@ namespace Android.Widget {
 	public partial class LinearLayout : ViewGroup {
 		public LinearLayout (Context context) : base (context) { }
 		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public LinearLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Orientation Orientation { get; set; }
@@ -62,9 +61,7 @@ namespace Android.Widget {
 
 	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
 	public partial class RelativeLayout : ViewGroup {
-		public RelativeLayout (Context context) : base (context) { }
 		public RelativeLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public RelativeLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public override ViewGroup.LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new LayoutParams (Context, attrs);
@@ -110,7 +107,6 @@ namespace Android.Widget {
 	// The framework toolbar (the app names it only as a field type; its screens use the support one).
 	[Register ("android/widget/Toolbar", DoNotGenerateAcw = true)]
 	public partial class Toolbar : ViewGroup {
-		public Toolbar (Context context) : base (context) { }
 		public Toolbar (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		protected Toolbar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

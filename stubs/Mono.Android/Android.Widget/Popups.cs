@@ -76,8 +76,6 @@ namespace Android.Widget {
 		public ToastLength Duration { get; set; }
 
 		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (context) { Text = text, Duration = duration };
-		public static Toast MakeText (Context context, Java.Lang.ICharSequence text, ToastLength duration) => MakeText (context, text?.ToString (), duration);
-		public static Toast MakeText (Context context, int resId, ToastLength duration) => MakeText (context, context.Resources.GetString (resId), duration);
 
 		public virtual void Show ()
 		{
@@ -89,9 +87,7 @@ namespace Android.Widget {
 
 	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
 	public partial class ProgressBar : View {
-		public ProgressBar (Context context) : base (context) { }
 		public ProgressBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public ProgressBar (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		int progress;

@@ -22,7 +22,6 @@ namespace Android.Widget {
 			BufferType () { }
 			public static BufferType Normal { get; } = new BufferType ();
 			public static BufferType Spannable { get; } = new BufferType ();
-			public static BufferType Editable { get; } = new BufferType ();
 		}
 
 		ICharSequence text = new SpannableStringBuilder ();
@@ -31,7 +30,6 @@ namespace Android.Widget {
 		public TextView (Context context) : base (context) { }
 		public TextView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public TextView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
-		public TextView (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		internal override void ReadAttributes (IAttributeSet attrs)
@@ -46,7 +44,6 @@ namespace Android.Widget {
 		}
 
 		public string Text { get => text.ToString (); set => SetText (value); }
-		public ICharSequence TextFormatted { get => text; set => SetText (value, BufferType.Normal); }
 		public string Hint { get; set; }
 		public virtual string Error { get; set; }
 		public GravityFlags Gravity { get; set; } = GravityFlags.Top | GravityFlags.Start;
@@ -97,9 +94,7 @@ namespace Android.Widget {
 
 	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
 	public partial class EditText : TextView {
-		public EditText (Context context) : base (context) { Focusable = true; }
 		public EditText (Context context, IAttributeSet attrs) : base (context, attrs) { Focusable = true; }
-		public EditText (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { Focusable = true; }
 		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 	}
@@ -108,8 +103,6 @@ namespace Android.Widget {
 	public partial class Button : TextView {
 		public Button (Context context) : base (context) { Clickable = Focusable = true; }
 		public Button (Context context, IAttributeSet attrs) : base (context, attrs) { Clickable = Focusable = true; }
-		public Button (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { Clickable = Focusable = true; }
-		public Button (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { Clickable = Focusable = true; }
 		protected Button (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -129,9 +122,7 @@ namespace Android.Widget {
 		bool isChecked;
 		IOnCheckedChangeListener onCheckedChange;
 
-		protected CompoundButton (Context context) : base (context) { }
 		protected CompoundButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		protected CompoundButton (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		// A change reaches the listener and the CheckedChange event (setting the same value again tells nobody).
@@ -170,17 +161,13 @@ namespace Android.Widget {
 
 	[Register ("android/widget/CheckBox", DoNotGenerateAcw = true)]
 	public partial class CheckBox : CompoundButton {
-		public CheckBox (Context context) : base (context) { }
 		public CheckBox (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public CheckBox (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected CheckBox (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/RadioButton", DoNotGenerateAcw = true)]
 	public partial class RadioButton : CompoundButton {
-		public RadioButton (Context context) : base (context) { }
 		public RadioButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public RadioButton (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected RadioButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		// A radio button is only turned on by a tap.

@@ -28,7 +28,6 @@ namespace Android {
 
 		public sealed partial class Integer {
 			Integer () { }
-			public const int ConfigShortAnimTime = 17694720;
 		}
 
 		public sealed partial class Layout {

@@ -18,32 +18,18 @@ namespace Java.IO {
 		public string CanonicalPath => AbsolutePath;
 		public string Name => System.IO.Path.GetFileName (Path.TrimEnd ('/'));
 		public string Parent => System.IO.Path.GetDirectoryName (Path);
-		public File ParentFile => Parent == null ? null : new File (Parent);
-		public File AbsoluteFile => new File (AbsolutePath);
 		public bool IsDirectory => Directory.Exists (Path);
 		public bool IsFile => System.IO.File.Exists (Path);
 		public bool Exists () => IsFile || IsDirectory;
 		public long Length () => IsFile ? new FileInfo (Path).Length : 0;
-		public long LastModified () => Exists () ? new DateTimeOffset (System.IO.File.GetLastWriteTimeUtc (Path)).ToUnixTimeMilliseconds () : 0;
 		public bool Mkdir () { if (Exists ()) return false; Directory.CreateDirectory (Path); return true; }
 		public bool Mkdirs () => Mkdir ();
-		public bool CreateNewFile () { if (Exists ()) return false; System.IO.File.WriteAllBytes (Path, new byte [0]); return true; }
 
 		public bool Delete ()
 		{
 			if (IsFile) { System.IO.File.Delete (Path); return true; }
 			if (IsDirectory && !Directory.EnumerateFileSystemEntries (Path).Any ()) { Directory.Delete (Path); return true; }
 			return false;
-		}
-
-		public bool RenameTo (File dest)
-		{
-			try {
-				if (IsDirectory) Directory.Move (Path, dest.Path); else System.IO.File.Move (Path, dest.Path, true);
-				return true;
-			} catch (IOException) {
-				return false;
-			}
 		}
 
 		public string [] List () => IsDirectory ? Directory.GetFileSystemEntries (Path).Select (System.IO.Path.GetFileName).OrderBy (n => n, StringComparer.Ordinal).ToArray () : null;

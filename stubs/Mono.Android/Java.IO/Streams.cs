@@ -16,7 +16,6 @@ namespace Java.IO {
 
 	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
 	public partial class IOException : Java.Lang.Exception {
-		public IOException () { }
 		public IOException (string message) : base (message) { }
 		public IOException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -33,11 +32,6 @@ namespace Java.IO {
 		protected InputStream () { }
 		internal InputStream (Stream stream) { Base = stream; }
 
-		public virtual int Read ()
-		{
-			var b = new byte [1];
-			return Read (b, 0, 1) <= 0 ? -1 : b [0];
-		}
 		public virtual int Read (byte [] b) => Read (b, 0, b.Length);
 		public virtual int Read (byte [] b, int off, int len)
 		{
@@ -46,7 +40,6 @@ namespace Java.IO {
 			return n == 0 ? -1 : n;
 		}
 		public virtual int Available () => Io (() => Base.CanSeek ? (int) Math.Min (int.MaxValue, Base.Length - Base.Position) : 0);
-		public virtual long Skip (long n) => Io (() => { long before = Base.Position; Base.Position = Math.Min (Base.Length, before + n); return Base.Position - before; });
 		public virtual void Close () => Base?.Dispose ();
 		protected override void Dispose (bool disposing) { if (disposing) Close (); }
 
@@ -59,13 +52,9 @@ namespace Java.IO {
 	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
 	public abstract partial class OutputStream : Java.Lang.Object, ICloseable {
 		internal Stream Base;
-		protected OutputStream () { }
 		internal OutputStream (Stream stream) { Base = stream; }
 
-		public virtual void Write (int b) => Write (new [] { (byte) b }, 0, 1);
-		public virtual void Write (byte [] b) => Write (b, 0, b.Length);
 		public virtual void Write (byte [] b, int off, int len) => InputStream.Io (() => { Base.Write (b, off, len); return 0; });
-		public virtual void Flush () => InputStream.Io (() => { Base.Flush (); return 0; });
 		public virtual void Close () => Base?.Dispose ();
 		protected override void Dispose (bool disposing) { if (disposing) Close (); }
 	}
@@ -89,8 +78,6 @@ namespace Java.IO {
 	public partial class FileOutputStream : OutputStream {
 		public FileOutputStream (string name) : this (name, false) { }
 		public FileOutputStream (string name, bool append) : base (Open (name, append)) { }
-		public FileOutputStream (File file) : this (file.Path, false) { }
-		public FileOutputStream (File file, bool append) : this (file.Path, append) { }
 
 		static Stream Open (string name, bool append)
 		{

@@ -10,13 +10,6 @@ namespace Java.Interop {
 		public string [] TypeParameters { get; }
 	}
 
-	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
-	public sealed class ExportAttribute : Attribute {
-		public ExportAttribute () { }
-		public ExportAttribute (string name) { Name = name; }
-		public string Name { get; }
-	}
-
 	public static class JavaObjectExtensions {
 		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
 			=> instance == null ? null : instance as TResult ?? Java.Lang.Object.GetObject<TResult> (instance.Handle, JniHandleOwnership.DoNotTransfer);

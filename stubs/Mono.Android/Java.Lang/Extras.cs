@@ -12,37 +12,18 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
 	public partial class Thread : Object, IRunnable {
-		readonly Action run;
-		System.Threading.Thread thread;
-		public Thread () { }
-		public Thread (Action runnable) { run = runnable; }
-		public Thread (IRunnable runnable) { run = runnable.Run; }
 		// The device's clock skips the wait (as it skips to the next due post when idle): time passes for the loop and for dates.
 		public static void Sleep (long millis) => System.Threading.Interlocked.Add (ref Android.OS.MainLoop.Offset, millis);
-		public virtual void Run () => run?.Invoke ();
-		public void Start ()
-		{
-			thread = new System.Threading.Thread (Run) { IsBackground = true };
-			thread.Start ();
-		}
-		public void Join () => thread?.Join ();
-		public void Interrupt () => thread?.Interrupt ();
+		public virtual void Run () { }
 	}
 
 	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
 	public sealed partial class Character : Object {
-		public static bool IsDigit (char c) => char.IsDigit (c);
-		public static bool IsLetter (char c) => char.IsLetter (c);
-		public static bool IsLetterOrDigit (char c) => char.IsLetterOrDigit (c);
-		public static bool IsWhitespace (char c) => char.IsWhiteSpace (c);
-		public static bool IsUpperCase (char c) => char.IsUpper (c);
-		public static char ToUpperCase (char c) => char.ToUpperInvariant (c);
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
 	public sealed partial class Float : Number {
 		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Float (float value) : base ("java/lang/Float", value) { }
 		public static float ParseFloat (string s)
 			=> float.TryParse (s?.Trim (), NumberStyles.Float, CultureInfo.InvariantCulture, out var f) ? f : throw new NumberFormatException ("For input string: \"" + s + "\"");
 	}
@@ -50,8 +31,6 @@ namespace Java.Lang {
 	public sealed partial class Integer {
 		public static int ParseInt (string s)
 			=> int.TryParse (s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out var i) ? i : throw new NumberFormatException ("For input string: \"" + s + "\"");
-		public static int ParseInt (string s, int radix)
-			=> radix == 10 ? ParseInt (s) : Convert.ToInt32 (s, radix);
 		public static Integer ValueOf (string s) => new Integer (ParseInt (s));
 		public static string ToString (int i) => i.ToString (CultureInfo.InvariantCulture);
 	}
@@ -59,7 +38,6 @@ namespace Java.Lang {
 	public sealed partial class String {
 		public static string Format (string format, params Object [] args) => JavaFormat.Format (format, args);
 		public byte [] GetBytes (Java.Nio.Charset.Charset charset) => charset.Encoding.GetBytes (ToString ());
-		public byte [] GetBytes () => System.Text.Encoding.UTF8.GetBytes (ToString ());
 	}
 
 	// Java's format strings (%s, %d, %1$s, %.2f, %n, %%) over .NET formatting.
@@ -93,20 +71,13 @@ namespace Java.Lang {
 		}
 	}
 
-	[Register ("java/lang/System", DoNotGenerateAcw = true)]
-	public sealed partial class JavaSystem : Object {
-		public static long CurrentTimeMillis () => Java.Util.Date.NowMillis;
-	}
-
 	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
 	public partial class IllegalStateException : RuntimeException {
-		public IllegalStateException () { }
 		public IllegalStateException (string message) : base (message) { }
 	}
 
 	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
 	public partial class IllegalArgumentException : RuntimeException {
-		public IllegalArgumentException () { }
 		public IllegalArgumentException (string message) : base (message) { }
 	}
 
@@ -128,10 +99,5 @@ namespace Java.Lang {
 	[Register ("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]
 	public partial class IndexOutOfBoundsException : RuntimeException {
 		public IndexOutOfBoundsException (string message) : base (message) { }
-	}
-
-	[Register ("java/lang/InterruptedException", DoNotGenerateAcw = true)]
-	public partial class InterruptedException : Exception {
-		public InterruptedException (string message) : base (message) { }
 	}
 }

@@ -48,9 +48,6 @@ namespace Java.Lang {
 		protected Number (string cls, object value) : base (JNIEnv.NewObject (cls, value), JniHandleOwnership.TransferLocalRef) { }
 		internal object Value => JNIEnv.ValueOf (Handle);
 		public int IntValue () => Convert.ToInt32 (Value);
-		public long LongValue () => Convert.ToInt64 (Value);
-		public double DoubleValue () => Convert.ToDouble (Value);
-		public float FloatValue () => Convert.ToSingle (Value);
 		public override string ToString () => Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture);
 		public override bool Equals (object obj) => obj is Number n && Equals (n.Value, Value);
 		public override int GetHashCode () => Value?.GetHashCode () ?? 0;
@@ -60,23 +57,18 @@ namespace Java.Lang {
 	public sealed partial class Integer : Number {
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Integer (int value) : base ("java/lang/Integer", value) { }
-		public static Integer ValueOf (int value) => new Integer (value);
-		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed partial class Long : Number {
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Long (long value) : base ("java/lang/Long", value) { }
-		public static Long ValueOf (long value) => new Long (value);
-		public static explicit operator long (Long value) => value.LongValue ();
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
 	public sealed partial class Double : Number {
 		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Double (double value) : base ("java/lang/Double", value) { }
-		public static explicit operator double (Double value) => value.DoubleValue ();
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
@@ -84,7 +76,6 @@ namespace Java.Lang {
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Boolean (bool value) : base (JNIEnv.NewObject ("java/lang/Boolean", value), JniHandleOwnership.TransferLocalRef) { }
 		public bool BooleanValue () => JNIEnv.ValueOf (Handle) is bool b && b;
-		public static explicit operator bool (Boolean value) => value.BooleanValue ();
 		public override string ToString () => BooleanValue () ? "true" : "false";
 	}
 
@@ -94,7 +85,6 @@ namespace Java.Lang {
 		Class (string name) : base (JNIEnv.NewObject ("java/lang/Class", name), JniHandleOwnership.TransferLocalRef) { }
 		public static Class ForName (string className) => new Class (className);
 		public string Name => (string) JNIEnv.ValueOf (Handle);
-		public string SimpleName => Name.Substring (Name.LastIndexOf ('.') + 1);
 		public override string ToString () => "class " + Name;
 	}
 
@@ -125,19 +115,15 @@ namespace Java.Lang {
 		public IntPtr Handle => handle;
 		protected virtual IntPtr ThresholdClass => JNIEnv.GetObjectClass (handle);
 		protected virtual Type ThresholdType => typeof (Throwable);
-		public virtual string LocalizedMessage => Message;
-		public virtual Throwable Cause => InnerException as Throwable;
 		public void PrintStackTrace () => Console.Error.WriteLine (this);
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; JNIEnv.SetPeer (value, this); }
 		public void Dispose () => Dispose (true);
 		protected virtual void Dispose (bool disposing) { }
-		public static Throwable FromException (System.Exception e) => e as Throwable ?? new Throwable (e.Message);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable {
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Exception () { }
 		public Exception (string message) : base (message) { }
 		public Exception (string message, Throwable cause) : base (message, cause) { }
 	}
@@ -145,7 +131,6 @@ namespace Java.Lang {
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public partial class RuntimeException : Exception {
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
 	}
 }

@@ -9,16 +9,11 @@ namespace Java.Lang {
 		// The boxed value of a java.lang.String/Integer/… (a C# value such as an int or a string).
 		static object Boxed (Object value) => value == null ? throw new NullPointerException ("value") : JNIEnv.ValueOf (value.Handle) ?? value.ToString ();
 
-		public static explicit operator bool (Object value) => Convert.ToBoolean (Boxed (value), CultureInfo.InvariantCulture);
 		public static explicit operator int (Object value) => Convert.ToInt32 (Boxed (value), CultureInfo.InvariantCulture);
-		public static explicit operator long (Object value) => Convert.ToInt64 (Boxed (value), CultureInfo.InvariantCulture);
-		public static explicit operator float (Object value) => Convert.ToSingle (Boxed (value), CultureInfo.InvariantCulture);
-		public static explicit operator double (Object value) => Convert.ToDouble (Boxed (value), CultureInfo.InvariantCulture);
 		public static explicit operator string (Object value) => value?.ToString ();
 
 		public static implicit operator Object (Object [] value) => value == null ? null : new JavaObjectArray (value);
 		public static Object FromArray<T> (T [] value) where T : Object => value == null ? null : new JavaObjectArray (value);
-		public T [] ToArray<T> () => this is JavaObjectArray a ? Array.ConvertAll (a.Items, i => (T) (object) i) : throw new InvalidCastException (GetType () + " is not an array");
 	}
 
 	// A Java Object[] handed around as one object.

@@ -1,5 +1,5 @@
-// Stand-in for java.net's URL, URLConnection and HttpURLConnection (Xamarin.Android shapes) over HttpClient: the request
-// goes out when the response is first asked for, with the headers and body written before.
+// Stand-in for java.net's URL and URLConnection (Xamarin.Android shapes): a connection keeps the headers and body
+// written to it.
 using System;
 using System.IO;
 using System.Net.Http;
@@ -15,10 +15,6 @@ namespace Java.Net {
 			if (!Uri.TryCreate (spec, UriKind.Absolute, out uri))
 				throw new MalformedURLException ("no protocol: " + spec);
 		}
-		public string Protocol => uri.Scheme;
-		public string Host => uri.Host;
-		public string Path => uri.AbsolutePath;
-		public URLConnection OpenConnection () => new HttpURLConnection (this);
 		public override string ToString () => uri.OriginalString;
 	}
 
@@ -39,9 +35,6 @@ namespace Java.Net {
 
 		public URL Url { get; }
 		public bool DoOutput { get; set; }
-		public bool DoInput { get; set; } = true;
-		public int ConnectTimeout { get; set; }
-		public int ReadTimeout { get; set; }
 
 		public void SetRequestProperty (string key, string value)
 		{
@@ -58,10 +51,6 @@ namespace Java.Net {
 				return body ??= new KeptStream ();
 			}
 		}
-		internal byte [] Body => body?.ToArray ();
-
-		public abstract void Connect ();
-		public abstract Stream InputStream { get; }
 
 		sealed partial class KeptStream : MemoryStream {
 			protected override void Dispose (bool disposing) { }
@@ -71,42 +60,5 @@ namespace Java.Net {
 	[Register ("java/net/ProtocolException", DoNotGenerateAcw = true)]
 	public partial class ProtocolException : Java.IO.IOException {
 		public ProtocolException (string message) : base (message) { }
-	}
-
-	[Register ("java/net/HttpURLConnection", DoNotGenerateAcw = true)]
-	public partial class HttpURLConnection : URLConnection {
-		static readonly HttpClient client = new HttpClient ();
-		HttpResponseMessage response;
-
-		internal HttpURLConnection (URL url) : base (url) { }
-
-		public string RequestMethod { get; set; } = "GET";
-
-		public override void Connect ()
-		{
-			if (response != null) return;
-			Request.Method = new HttpMethod (DoOutput && RequestMethod == "GET" ? "POST" : RequestMethod);
-			if (Body != null) {
-				Request.Content = new ByteArrayContent (Body);
-				foreach (var h in Headers) Request.Content.Headers.TryAddWithoutValidation (h.Key, h.Value);
-			}
-			try {
-				response = client.Send (Request);
-			} catch (HttpRequestException e) {
-				throw new Java.IO.IOException (e.Message);
-			}
-		}
-
-		public int ResponseCode { get { Connect (); return (int) response.StatusCode; } }
-		public string ResponseMessage { get { Connect (); return response.ReasonPhrase; } }
-		public override Stream InputStream {
-			get {
-				Connect ();
-				if ((int) response.StatusCode >= 400) throw new Java.IO.FileNotFoundException (Url.ToString ());
-				return response.Content.ReadAsStream ();
-			}
-		}
-		public Stream ErrorStream => response != null && (int) response.StatusCode >= 400 ? response.Content.ReadAsStream () : null;
-		public void Disconnect () => response?.Dispose ();
 	}
 }

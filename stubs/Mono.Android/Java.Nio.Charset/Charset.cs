@@ -8,7 +8,6 @@ namespace Java.Nio.Charset {
 	public abstract partial class Charset : Java.Lang.Object {
 		internal abstract Encoding Encoding { get; }
 		public static Charset ForName (string charsetName) => new Named (Encoding.GetEncoding (charsetName));
-		public string Name () => Encoding.WebName.ToUpperInvariant ();
 
 		sealed partial class Named : Charset {
 			readonly Encoding encoding;

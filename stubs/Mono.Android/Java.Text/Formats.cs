@@ -30,10 +30,7 @@ namespace Java.Text {
 		readonly string pattern;
 		readonly CultureInfo culture;
 
-		public SimpleDateFormat (string pattern) : this (pattern, Locale.Default) { }
 		public SimpleDateFormat (string pattern, Locale locale) { this.pattern = pattern; culture = locale.Culture; }
-
-		public string ToPattern () => pattern;
 
 		DateTime ToZone (long millis) => TimeZoneInfo.ConvertTime (DateTimeOffset.FromUnixTimeMilliseconds (millis), TimeZone.Info).DateTime;
 
@@ -103,9 +100,6 @@ namespace Java.Text {
 		public int MinimumFractionDigits { get; set; }
 		public int MinimumIntegerDigits { get; set; } = 1;
 		public bool GroupingUsed { get; set; } = true;
-
-		public static NumberFormat Instance => new DecimalFormat ();
-		public static NumberFormat GetInstance (Locale locale) => new DecimalFormat ();
 
 		// Java rounds half to even.
 		public string Format (double number)

@@ -5,6 +5,5 @@ namespace Java.Util.Concurrent {
 
 	[Register ("java/util/concurrent/Executor", "", "Java.Util.Concurrent.IExecutorInvoker")]
 	public partial interface IExecutor : IJavaObject {
-		void Execute (Java.Lang.IRunnable command);
 	}
 }

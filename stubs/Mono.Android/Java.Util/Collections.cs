@@ -9,25 +9,18 @@ namespace Java.Util {
 	[Register ("java/util/List", "", "Java.Util.IListInvoker")]
 	public partial interface IList : IJavaObject {
 		int Size ();
-		Java.Lang.Object Get (int location);
 		int IndexOf (Java.Lang.Object @object);
 	}
 
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public partial class ArrayList : Java.Lang.Object, IList, IEnumerable {
 		readonly List<Java.Lang.Object> items = new List<Java.Lang.Object> ();
-		public ArrayList () { }
 		public ArrayList (ICollection c) { foreach (var o in c) items.Add (o as Java.Lang.Object ?? Wrap (o)); }
 
 		static Java.Lang.Object Wrap (object o) => o switch { string s => s, int i => i, long l => l, bool b => b, double d => d, _ => null };
 
 		public int Size () => items.Count;
-		public Java.Lang.Object Get (int location) => items [location];
-		public bool Add (Java.Lang.Object @object) { items.Add (@object); return true; }
-		public bool Contains (Java.Lang.Object @object) => IndexOf (@object) >= 0;
 		public int IndexOf (Java.Lang.Object @object) => items.FindIndex (i => Equals (i, @object));
-		public bool IsEmpty => items.Count == 0;
-		public void Clear () => items.Clear ();
 		public IEnumerator GetEnumerator () => items.GetEnumerator ();
 	}
 
@@ -39,6 +32,5 @@ namespace Java.Util {
 	[Register ("java/util/Timer", DoNotGenerateAcw = true)]
 	public partial class Timer : Java.Lang.Object {
 		public Timer () { }
-		public void Cancel () { }
 	}
 }

@@ -14,10 +14,7 @@ namespace Java.Util {
 		public Date (long date) { Time = date; }
 		public long Time { get; set; }
 
-		internal DateTime Local => DateTimeOffset.FromUnixTimeMilliseconds (Time).ToLocalTime ().DateTime;
 		public bool Before (Date when) => Time < when.Time;
-		public bool After (Date when) => Time > when.Time;
-		public int CompareTo (Date other) => Time.CompareTo (other.Time);
 		public override bool Equals (object obj) => obj is Date d && d.Time == Time;
 		public override int GetHashCode () => Time.GetHashCode ();
 		public override string ToString () => new Java.Text.SimpleDateFormat ("EEE MMM dd HH:mm:ss zzz yyyy", Locale.Us).Format (this);
@@ -33,7 +30,6 @@ namespace Java.Util {
 	public partial class Calendar : Java.Lang.Object, Java.IO.ISerializable {
 		protected Calendar () { }
 		public static Calendar Instance => new Calendar { TimeInMillis = Date.NowMillis };
-		public static Calendar GetInstance (Locale locale) => Instance;
 
 		public long TimeInMillis { get; set; }
 		public Date Time { get => new Date (TimeInMillis); set => TimeInMillis = value.Time; }
@@ -74,13 +70,6 @@ namespace Java.Util {
 			Local = new DateTime (year, 1, 1, d.Hour, d.Minute, d.Second, d.Millisecond).AddMonths (month).AddDays (date - 1);
 		}
 
-		public void Set (int year, int month, int date, int hourOfDay, int minute)
-		{
-			Set (year, month, date);
-			Set (CalendarField.HourOfDay, hourOfDay);
-			Set (CalendarField.Minute, minute);
-		}
-
 		public void Add (CalendarField field, int amount)
 		{
 			var d = Local;
@@ -97,9 +86,6 @@ namespace Java.Util {
 				_ => d,
 			};
 		}
-
-		public bool Before (Java.Lang.Object when) => when is Calendar c && TimeInMillis < c.TimeInMillis;
-		public bool After (Java.Lang.Object when) => when is Calendar c && TimeInMillis > c.TimeInMillis;
 	}
 
 	[Register ("java/util/TimeZone", DoNotGenerateAcw = true)]
@@ -107,15 +93,11 @@ namespace Java.Util {
 		internal readonly TimeZoneInfo Info;
 		TimeZone (TimeZoneInfo info) { Info = info; }
 		public static TimeZone Default => new TimeZone (TimeZoneInfo.Local);
-		public static TimeZone GetTimeZone (string id)
-			=> new TimeZone (id == "UTC" || id == "GMT" ? TimeZoneInfo.Utc : TimeZoneInfo.TryFindSystemTimeZoneById (id, out var tz) ? tz : TimeZoneInfo.Utc);
-		public string ID => Info.Id;
 	}
 
 	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
 	public sealed partial class Locale : Java.Lang.Object, Java.IO.ISerializable {
 		internal readonly CultureInfo Culture;
-		public Locale (string language) : this (language, "") { }
 		public Locale (string language, string country)
 		{
 			Language = language?.ToLowerInvariant () ?? "";
@@ -123,13 +105,8 @@ namespace Java.Util {
 			try { Culture = CultureInfo.GetCultureInfo (Country == "" ? Language : Language + "-" + Country); } catch (CultureNotFoundException) { Culture = CultureInfo.InvariantCulture; }
 		}
 		public static Locale Us { get; } = new Locale ("en", "US");
-		public static Locale English { get; } = new Locale ("en");
-		public static Locale Uk { get; } = new Locale ("en", "GB");
-		public static Locale Default => Us;
-		public static Locale GetDefault () => Default;
 		public string Language { get; }
 		public string Country { get; }
-		public string DisplayName => Culture.EnglishName;
 		public override string ToString () => Country == "" ? Language : Language + "_" + Country;
 		public override bool Equals (object obj) => obj is Locale l && l.ToString () == ToString ();
 		public override int GetHashCode () => ToString ().GetHashCode ();
