@@ -6,7 +6,8 @@ using AndroidDevice;
 using Xunit;
 
 namespace AlviVex.Tests {
-	// The app's first start on the device (issue 7): the licence, what Decline and Accept lead to, and what the next start shows.
+	// The app's first start on the device (issue 7): the licence, what Decline and Accept lead to, and what the next start shows;
+	// on a rooted device, the blocking dialog.
 	// Tests that run the device share one collection: it reads the process's environment.
 	[Collection ("device")]
 	public class DeviceStartTests : IDisposable {
@@ -45,6 +46,15 @@ namespace AlviVex.Tests {
 			Assert.DoesNotContain ("checkBox1", next);
 			Assert.Contains ("RecyclerView #selectVINRecyclerView", next);
 			Assert.Contains ("[Retry] (positive)", next);
+		}
+
+		[Fact]
+		public void ARootedDeviceGetsTheBlockingDialogAndOkClosesTheApp () {
+			Directory.CreateDirectory (Path.Combine (data, "system", "xbin"));
+			File.WriteAllText (Path.Combine (data, "system", "xbin", "su"), "");
+			var device = new Device (data);
+			Assert.Contains ("dialog \"Information\": For security, your phone is set to block installation of apps obtained from unknown sources.", device.Start ());
+			Assert.StartsWith ("(the app closed)", device.Run ("dialog OK"));
 		}
 	}
 }

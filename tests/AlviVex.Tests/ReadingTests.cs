@@ -102,6 +102,7 @@ namespace AlviVex.Tests {
 			string tips = app.Run ("tap fab_button");
 			foreach (var tip in Read ("Tips", "useful_tips.json").GetProperty ("UsefulTips").EnumerateArray ().SelectMany (c => c.GetProperty ("Tips").EnumerateArray ()))
 				Assert.Contains ("[speak] " + tip.GetProperty ("Tip").GetString (), tips);
+			Assert.DoesNotMatch ("(?m)^!", tips);
 
 			app.Run ("back");
 			app.Run ("tap rl_warning_indicator");

@@ -46,7 +46,7 @@ namespace AlviVex.Tests {
 		public void J25_ContactUsShowsItsText ()
 		{
 			using var app = Home ();
-			Assert.Contains ("#tvContactUs \"Contact your dealer or the customer care centre", FromDrawer (app, "Contact Us"));
+			Assert.Contains ("TextView \"Contact your dealer or the customer care centre", FromDrawer (app, "Contact Us"));
 		}
 
 		[Fact]

@@ -92,37 +92,48 @@ namespace AlviVex.Tests {
 		[Fact]
 		public void J7_RaisedVersionIsFoundAtStartAndTheRowsIconDownloadsAndAppliesIt ()
 		{
-			using var app = AppOnDevice.Home ("Pico", out _);
 			string data = Path.Combine (Path.GetTempPath (), "data-" + Guid.NewGuid ().ToString ("N"));
 			try {
-				// Version 2 of Pico adds a page.
 				foreach (var file in Directory.GetFiles (AppOnDevice.Server.Data, "*", SearchOption.AllDirectories)) {
 					string copy = Path.Combine (data, Path.GetRelativePath (AppOnDevice.Server.Data, file));
 					Directory.CreateDirectory (Path.GetDirectoryName (copy));
 					File.Copy (file, copy);
 				}
-				string pico = Path.GetDirectoryName (Path.GetDirectoryName (AppOnDevice.Server.Assets ("Pico")));
-				string page = Path.Combine (data, Path.GetRelativePath (AppOnDevice.Server.Data, pico), "2", "assets", "json", "Vehicle_Manual", "roof_rails.json");
-				Directory.CreateDirectory (Path.GetDirectoryName (page));
-				File.WriteAllText (page, "{\"ContentID\": \"105\", \"PrimaryContentCategory\": \"Vehicle Manual\", \"Feature\": \"Roof Rails\"}");
-
+				// Version 2 of Pico adds a page; version 2 of Terra (two infotainment types, the wizard after the download) renames one.
+				string Page (string vehicle, string name)
+				{
+					string page = Path.Combine (data, Path.GetRelativePath (AppOnDevice.Server.Data, AppOnDevice.Server.Assets (vehicle)), "..", "..", "2", "assets", "json", "Vehicle_Manual", name);
+					Directory.CreateDirectory (Path.GetDirectoryName (page));
+					return page;
+				}
+				File.WriteAllText (Page ("Pico", "roof_rails.json"), "{\"ContentID\": \"105\", \"PrimaryContentCategory\": \"Vehicle Manual\", \"Feature\": \"Roof Rails\"}");
+				File.WriteAllText (Page ("Terra", "terrain_modes.json"), File.ReadAllText (Path.Combine (AppOnDevice.Server.Assets ("Terra"), "json", "Vehicle_Manual", "terrain_modes.json"))
+					.Replace ("\"Terrain Modes\"", "\"Drive Modes\""));
 				using var server = new OwnServer (data);
-				Environment.SetEnvironmentVariable ("ALVIVEX_BASE_URL", server.Url);
-				Assert.Contains ("toast: Update Available for Active vehicle. Download it from side menu", app.Restart ());
-				Assert.Matches ("#vehicleText \"Pico\"[^\\n]*\\n\\s*ImageView #updateVehicleIcon", Drawer (app));
-				Assert.Contains ("Update Available for  Pico manual. Download now?", app.Run ("tap updateVehicleIcon"));
-				Assert.StartsWith ("KYCHomeActivity \"Pico\"", app.Run ("dialog positive"));
 
-				string drawer = Drawer (app);
-				Assert.DoesNotContain ("#updateVehicleIcon", drawer);
-				Assert.Equal (Pages ("Pico", "Audio5").Append ("Roof Rails").OrderBy (h => h, StringComparer.Ordinal), Texts (app.Run ("tap \"Quick Guide\""), "child_tv"));
+				foreach (var (vehicle, pages) in new [] { ("Pico", Pages ("Pico", "Audio5").Append ("Roof Rails")),
+					("Terra", Pages ("Terra", "Audio7").Select (h => h == "Terrain Modes" ? "Drive Modes" : h)) }) {
+					using var app = AppOnDevice.Home (vehicle, out _);
+					Environment.SetEnvironmentVariable ("ALVIVEX_BASE_URL", server.Url);
+					Assert.Contains ("toast: Update Available for Active vehicle. Download it from side menu", app.Restart ());
+					Assert.Matches ("#vehicleText \"" + vehicle + "\"[^\\n]*\\n\\s*ImageView #updateVehicleIcon", Drawer (app));
+					Assert.Contains ("Update Available for  " + vehicle + " manual. Download now?", app.Run ("tap updateVehicleIcon"));
+					string updated = app.Run ("dialog positive");
+					if (updated.Contains ("#IviFolderListView"))
+						updated = app.Run ("tap Confirm");
+					Assert.StartsWith ("KYCHomeActivity \"" + vehicle + "\"", updated);
+
+					Assert.DoesNotContain ("#updateVehicleIcon", Drawer (app));
+					Assert.Equal (pages.OrderBy (h => h, StringComparer.Ordinal), Texts (app.Run ("tap \"Quick Guide\""), "child_tv"));
+					Assert.DoesNotContain ("Update Available", app.Restart ());
+				}
 			} finally {
 				Directory.Delete (data, true);
 			}
 		}
 
 		[Fact]
-		public void J8_CheckForUpdatesSwitchesTheInfotainmentTypeTheSameOneIsAlreadySelected ()
+		public void J8_CheckForUpdatesSwitchesTheInfotainmentTypeBothWays ()
 		{
 			using var app = AppOnDevice.Home ("Terra", out _);
 			Drawer (app);
@@ -133,9 +144,14 @@ namespace AlviVex.Tests {
 			Drawer (app);
 			Assert.Equal (Pages ("Terra", "Touch10"), Texts (app.Run ("tap \"Quick Guide\""), "child_tv"));
 
+			// And back to Audio 7, the type in use ticked first by mistake.
 			Drawer (app);
-			Assert.Matches ("RadioButton #rbIVI \\[checked\\]\\n.*\\n\\s*TextView #tvInfoTitle \"Touch 10\"", app.Run ("tap \"Check for Updates\""));
-			Assert.Contains ("toast: This infotainment type is already selected.", app.Run ("tap Confirm"));
+			app.Run ("tap \"Check for Updates\"");
+			app.Run ("item IviFolderListView 1 rbIVI");
+			app.Run ("item IviFolderListView 0 rbIVI");
+			Assert.StartsWith ("KYCHomeActivity \"Terra\"", app.Run ("tap Confirm"));
+			Drawer (app);
+			Assert.Equal (Pages ("Terra", "Audio7"), Texts (app.Run ("tap \"Quick Guide\""), "child_tv"));
 		}
 
 		[Fact]

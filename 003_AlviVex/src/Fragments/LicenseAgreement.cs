@@ -40,7 +40,7 @@ namespace AlviVex.Fragments
             btnDeclineButton = view.FindViewById<Button>(Resource.Id.btnDeclineButton);
             btnAcceptButton = view.FindViewById<Button>(Resource.Id.btnAcceptButton);
             rentelioSetupFrameLayout = Activity.FindViewById<Android.Widget.FrameLayout>(Resource.Id.rentelioSetupFrameLayout);
-            iviSelectionCard = Activity.FindViewById<CardView>(Resource.Id.iviSelectionCard);
+            iviSelectionCard = Activity.FindViewById<CardView>(Resource.Id.fragmentIviSelectionCard);
             checkBox = view.FindViewById<CheckBox>(Resource.Id.checkBox1);
 
 
@@ -62,7 +62,7 @@ namespace AlviVex.Fragments
                 FrameworkPreferencesUtility.getApplicationSharedPreferences(Activity).Edit().PutBoolean(Constants.KYC_RENTELIO_FIRST_TIME_ACCESS, false).Apply();
                 rentelioSetupFrameLayout.Visibility = Android.Views.ViewStates.Gone;
                 iviSelectionCard.Visibility = Android.Views.ViewStates.Visible;
-                Activity.SupportFragmentManager.BeginTransaction().Replace(Resource.Id.iviSelectionCard, VehiclePickerFragment.newInstance(false, null)).Commit();
+                Activity.SupportFragmentManager.BeginTransaction().Replace(Resource.Id.fragmentIviSelectionCard, VehiclePickerFragment.newInstance(false, null)).Commit();
             }
             else
             {

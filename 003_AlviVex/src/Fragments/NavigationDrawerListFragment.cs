@@ -725,7 +725,7 @@ namespace AlviVex.Fragments {
 					aBundle.PutString("IMAGEPATH", path);
 					aBundle.PutBoolean(SettingsActivity.KEY_FRAGMENT_ISINFO, isInfoClick);
 					versionDtoS = versionDto;
-					Activity.GetSharedPreferences("", FileCreationMode.Private).Edit().Remove(Constants.IVI_VERSION_SELECTED).Commit(); //First time IVI File is not cleared which was cleared initially from the back end zip.
+					FrameworkPreferencesUtility.getActiveVehicleSharedPreferences(Activity).Edit().Remove(Constants.IVI_VERSION_SELECTED).Commit(); //First time IVI File is not cleared which was cleared initially from the back end zip.
 					clearBackStack();
 					this.Activity.SupportFragmentManager.BeginTransaction().Replace(Resource.Id.content, VersionWizardFragment.newInstance(Activity, versionDtoS, path), "VersionWizard").CommitAllowingStateLoss();
 					mOnNavigationItemClickListener.onItemClick();

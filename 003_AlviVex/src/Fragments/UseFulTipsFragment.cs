@@ -316,7 +316,6 @@ namespace AlviVex.Fragments
             if (childPosition == totalChildCount - 1)
             {
                 childPosition = 0;
-                alertDialogClose();
             }
             childPosition++;
             readAloud();

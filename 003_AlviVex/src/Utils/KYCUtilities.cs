@@ -77,10 +77,10 @@ namespace AlviVex.Utils
             return GlobalClass.internetConnectionCheck(context);
         }
 
-        /** True when the device has more free space than the given size in bytes. **/
-        public static bool getAvailableSpaceInGB(long requiredBytes)
+        /** True when the device has more free space than the given size in KB (the server's FileSize). **/
+        public static bool getAvailableSpaceInGB(long requiredKB)
         {
-            return new DriveInfo(FrameworkConstants.Document_Path).AvailableFreeSpace > requiredBytes;
+            return new DriveInfo(FrameworkConstants.Document_Path).AvailableFreeSpace / 1024 > requiredKB;
         }
 
         public static string convertDataTimeBaseFormat(Java.Util.Date date)
