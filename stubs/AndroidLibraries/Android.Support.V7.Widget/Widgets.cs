@@ -39,7 +39,6 @@ namespace Android.Support.V7.Widget {
 		}
 
 		IOnQueryTextListener queryListener;
-		IOnCloseListener closeListener;
 
 		public SearchView (Context context) : base (context) { }
 		public SearchView (Context context, IAttributeSet attrs) : base (context, attrs) { }
@@ -49,7 +48,7 @@ namespace Android.Support.V7.Widget {
 
 		public void SetSearchableInfo (SearchableInfo searchable) { }
 		public void SetOnQueryTextListener (IOnQueryTextListener listener) => queryListener = listener;
-		public void SetOnCloseListener (IOnCloseListener listener) => closeListener = listener;
+		public void SetOnCloseListener (IOnCloseListener listener) { }
 
 		// The text changes (the listener hears of it); with submit the query is submitted too.
 		public void SetQuery (string query, bool submit)

@@ -46,9 +46,7 @@ namespace Clans.Fab {
 
 		public bool IsOpened => opened;
 		public bool IsMenuHidden => Visibility == ViewStates.Invisible;
-		bool closedOnTouchOutside;
-
-		public void SetClosedOnTouchOutside (bool close) => closedOnTouchOutside = close;
+		public void SetClosedOnTouchOutside (bool close) { }
 		public void ShowMenu (bool animate) => Visibility = ViewStates.Visible;
 		public void HideMenu (bool animate) { Close (animate); Visibility = ViewStates.Invisible; }
 		public void Close (bool animate) => SetOpened (false);

@@ -53,8 +53,7 @@ namespace Android.Graphics.Drawables {
 
 	[Register ("android/graphics/drawable/LayerDrawable", DoNotGenerateAcw = true)]
 	public partial class LayerDrawable : Drawable {
-		readonly Drawable [] layers;
-		public LayerDrawable (Drawable [] layers) { this.layers = (Drawable []) layers.Clone (); }
+		public LayerDrawable (Drawable [] layers) { }
 	}
 
 	[Register ("android/graphics/drawable/StateListDrawable", DoNotGenerateAcw = true)]

@@ -50,7 +50,6 @@ namespace Android.Views {
 		Context context;
 		IOnClickListener onClick;
 		IOnTouchListener onTouch;
-		IOnKeyListener onKey;
 		ViewTreeObserver observer;
 		ViewGroup.LayoutParams layoutParams;
 		bool enabled = true;
@@ -200,7 +199,7 @@ namespace Android.Views {
 
 		public virtual void SetOnClickListener (IOnClickListener l) { onClick = l; if (l != null) Clickable = true; }
 		public void SetOnTouchListener (IOnTouchListener l) => onTouch = l;
-		public void SetOnKeyListener (IOnKeyListener l) => onKey = l;
+		public void SetOnKeyListener (IOnKeyListener l) { }
 		public void SetOnScrollChangeListener (IOnScrollChangeListener l) => onScrollChange = l;
 		IOnScrollChangeListener onScrollChange;
 		public void AddOnAttachStateChangeListener (IOnAttachStateChangeListener l) => (attachListeners ??= new List<IOnAttachStateChangeListener> ()).Add (l);

@@ -58,21 +58,20 @@ namespace Android.Widget {
 	public partial class ArrayAdapter : BaseAdapter {
 		readonly Context context;
 		readonly int resource;
-		int dropDownResource;
 		readonly List<object> items;
 
 		public ArrayAdapter (Context context, int textViewResourceId, System.Collections.IList objects) : this (context, textViewResourceId, objects.Cast<object> ().ToList ()) { }
 		ArrayAdapter (Context context, int resource, List<object> items)
 		{
 			this.context = context;
-			this.resource = dropDownResource = resource;
+			this.resource = resource;
 			this.items = items;
 		}
 
 		public override int Count => items.Count;
 		public override Java.Lang.Object GetItem (int position) => items [position] as Java.Lang.Object ?? new Java.Lang.String (items [position]?.ToString ());
 		public override long GetItemId (int position) => position;
-		public void SetDropDownViewResource (int resource) => dropDownResource = resource;
+		public void SetDropDownViewResource (int resource) { }
 
 		public override View GetView (int position, View convertView, ViewGroup parent) => Row (resource, position, convertView, parent);
 
