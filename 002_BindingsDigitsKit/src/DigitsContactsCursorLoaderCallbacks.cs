@@ -46,9 +46,8 @@ namespace Bindings.DigitsKit {
 
 			if (id_ctor_Landroid_content_Context_Lcom_digits_sdk_android_DigitsCursorAdapter_ == IntPtr.Zero)
 				id_ctor_Landroid_content_Context_Lcom_digits_sdk_android_DigitsCursorAdapter_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Lcom/digits/sdk/android/DigitsCursorAdapter;)V");
-			SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lcom/digits/sdk/android/DigitsCursorAdapter;)V", new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_ctor_Landroid_content_Context_Lcom_digits_sdk_android_DigitsCursorAdapter_, new JValue (p0), new JValue (p1));
-			JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lcom/digits/sdk/android/DigitsCursorAdapter;)V", new JValue (p0), new JValue (p1));
+			SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_digits_sdk_android_DigitsCursorAdapter_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_digits_sdk_android_DigitsCursorAdapter_, new JValue (p0), new JValue (p1));
 		}
 		
 		static Delegate cb_onCreateLoader_ILandroid_os_Bundle_;
