@@ -142,6 +142,9 @@ namespace Bindings.DigitsKit.Internal {
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public ColorPrimaryImageView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
+			if (Handle != IntPtr.Zero)
+				return;
+
 			const string __id = "(Landroid/content/Context;Landroid/util/AttributeSet;)V";
 			// Subclass path: create a Java object of the subclass's Java type, take its reference,
 			// then construct it with both arguments.
