@@ -70,6 +70,7 @@ namespace AlviVex.Activity
 
         private AlarmReceiver myreceiver;
         private Android.Content.IntentFilter intentfilter;
+        private ConnectivityChangeBroadcastReceiver connectivityChangeBroadcastReceiver;
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
@@ -85,7 +86,7 @@ namespace AlviVex.Activity
 
             infotainmentText = FindViewById<TextView>(Resource.Id.infotainmentTxtView);
 
-            ConnectivityChangeBroadcastReceiver connectivityChangeBroadcastReceiver = new ConnectivityChangeBroadcastReceiver();
+            connectivityChangeBroadcastReceiver = new ConnectivityChangeBroadcastReceiver();
             Application.Context.RegisterReceiver(connectivityChangeBroadcastReceiver, new IntentFilter("android.net.conn.CONNECTIVITY_CHANGE"));
             GAService.GetGASInstance().Initialize(this);
             mVehicleDataManagerBL = VehicleDataManagerBL.getDefaultInstance(this);
@@ -193,6 +194,15 @@ namespace AlviVex.Activity
 
             this.UnregisterReceiver(myreceiver);
 
+        }
+        protected override void OnDestroy()
+        {
+            if (connectivityChangeBroadcastReceiver != null)
+            {
+                Application.Context.UnregisterReceiver(connectivityChangeBroadcastReceiver);
+                connectivityChangeBroadcastReceiver = null;
+            }
+            base.OnDestroy();
         }
 
 
