@@ -31,7 +31,7 @@ namespace AlviVex.Activity
 
             _imgExteriorView = FindViewById<WebView>(Resource.Id.imgExteriorView);
             _imgExteriorView.Settings.JavaScriptEnabled = true;
-            _imgExteriorView.Settings.AllowUniversalAccessFromFileURLs = true;
+            _imgExteriorView.Settings.AllowUniversalAccessFromFileURLs = false;
             string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + FrameworkConstants.Package_PATH + FrameworkConstants.EXTERIOR_WEBVIEW;
 
             System.GC.Collect();
