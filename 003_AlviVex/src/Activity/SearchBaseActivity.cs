@@ -66,6 +66,7 @@ namespace AlviVex.Activity
         private SearchSuggestionsAdapter searchSuggestionsAdapter;
         private File mPDFDownloadFolder;
         private File mPDFFile;
+        private Dictionary<bool, EventHandler> pdfLinkClickHandlers = new Dictionary<bool, EventHandler>();
 
         private SearchSuggestionsListener searchListener;
         public SearchBL searchBL;
@@ -211,7 +212,7 @@ namespace AlviVex.Activity
             string str = FrameworkPreferencesUtility.getActiveVehicleSharedPreferences(this).GetString(Constants.INFOTAINMENT_PDF_FILENAME, Constants.DEFAULT_INFOTAINMENT_PDF_FILENAME);
             setPdfLink(noresult_infotainment_link, FrameworkConstants.PDFS_FILES_PATH + File.Separator + str, false);
             inputMethodManager = (InputMethodManager)GetSystemService(Context.InputMethodService);
-            if (inputMethodManager.IsActive)
+            if (inputMethodManager.IsActive && CurrentFocus != null)
             {
                 inputMethodManager.HideSoftInputFromWindow(CurrentFocus.WindowToken, 0);
             }
@@ -245,7 +246,7 @@ namespace AlviVex.Activity
             }
             catch (SQLiteException e)
             {
-                // Ignore
+                Toast.MakeText(this, e.Message, ToastLength.Short).Show();
             }
             return true;
         }
@@ -382,16 +383,16 @@ namespace AlviVex.Activity
         {
             if (isOwnerManual)
             {
-                txtView.Text = Html.FromHtml("<u><i>" + Resources.GetString(Resource.String.search_base_ownermanual) + "</i></u> " + Resources.GetString(Resource.String.search_base_hint)).ToString();
+                txtView.TextFormatted = Html.FromHtml("<u><i>" + Resources.GetString(Resource.String.search_base_ownermanual) + "</i></u> " + Resources.GetString(Resource.String.search_base_hint));
             }
             else
             {
-                txtView.Text = Html.FromHtml("<u><i>" + Resources.GetString(Resource.String.search_base_infotainment) + "</i></u> " + Resources.GetString(Resource.String.search_base_hint)).ToString();
+                txtView.TextFormatted = Html.FromHtml("<u><i>" + Resources.GetString(Resource.String.search_base_infotainment) + "</i></u> " + Resources.GetString(Resource.String.search_base_hint));
             }
             txtView.Clickable = true;
             txtView.MovementMethod = LinkMovementMethod.Instance;
-            KiteUtilities.setPdfTextColor(txtView, mPDFFile, this);
-            txtView.Click += (o, args) =>
+            KiteUtilities.setPdfTextColor(txtView, new File(((File)FilesDir).AbsolutePath + File.Separator + manual_pdf_path), this);
+            EventHandler pdfLinkClick = (o, args) =>
             {
                 File parent = (File)FilesDir;
                 mPDFDownloadFolder = new File(parent.ToString());
@@ -409,12 +410,18 @@ namespace AlviVex.Activity
                     }
                     catch (Exception e)
                     {
-                        // Ignore
+                        Toast.MakeText(this, e.Message, ToastLength.Short).Show();
                     }
                 }
 
 
             };
+            if (pdfLinkClickHandlers.TryGetValue(isOwnerManual, out EventHandler oldPdfLinkClick))
+            {
+                txtView.Click -= oldPdfLinkClick;
+            }
+            pdfLinkClickHandlers[isOwnerManual] = pdfLinkClick;
+            txtView.Click += pdfLinkClick;
         }
 
         public bool OnClose()

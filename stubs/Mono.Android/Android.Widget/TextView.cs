@@ -44,6 +44,7 @@ namespace Android.Widget {
 		}
 
 		public string Text { get => text.ToString (); set => SetText (value); }
+		public ICharSequence TextFormatted { get => text; set => SetText (value, BufferType.Normal); }
 		public string Hint { get; set; }
 		public virtual string Error { get; set; }
 		public GravityFlags Gravity { get; set; } = GravityFlags.Top | GravityFlags.Start;
