@@ -90,6 +90,7 @@ using Toolbar = Android.Support.V7.Widget.Toolbar;
             private Context mContext;
             public AsyncResponse asyncObj;
             private ProgressDialog mProgressDialog;
+            private bool mNetworkError;
 
             public GetVersionCode()
             {
@@ -140,25 +141,7 @@ using Toolbar = Android.Support.V7.Widget.Toolbar;
                 }
                 catch (System.Exception e)
                 {
-                    if (mProgressDialog != null)
-                    {
-                        mProgressDialog.Dismiss();
-
-                        Android.Support.V7.App.AlertDialog.Builder builder = new Android.Support.V7.App.AlertDialog.Builder(mContext);
-                        builder.SetTitle("Alert");
-                        builder.SetMessage("Network Interrupted");
-                        builder.SetPositiveButton("Cancel", (senderAlert, args) =>
-                        {
-                        });
-                        Dialog dialog1 = builder.Create();
-                        dialog1.SetCanceledOnTouchOutside(false);
-                        dialog1.Show();
-
-                    }
-                    else
-                    {
-                        mProgressDialog.Dismiss();
-                    }
+                    mNetworkError = true;
                 }
                 return newVersion;
             }
@@ -166,6 +149,24 @@ using Toolbar = Android.Support.V7.Widget.Toolbar;
             protected override void OnPostExecute(string onlineVersion)
             {
                 base.OnPostExecute(onlineVersion);
+                if (mProgressDialog != null && mProgressDialog.IsShowing)
+                {
+                    mProgressDialog.Dismiss();
+                }
+                if (mNetworkError)
+                {
+                    Android.Support.V7.App.AlertDialog.Builder builder = new Android.Support.V7.App.AlertDialog.Builder(mContext);
+                    builder.SetTitle("Alert");
+                    builder.SetMessage("Network Interrupted");
+                    builder.SetPositiveButton("Cancel", (senderAlert, args) =>
+                    {
+                        asyncObj.processFinish(onlineVersion);
+                    });
+                    Dialog dialog1 = builder.Create();
+                    dialog1.SetCanceledOnTouchOutside(false);
+                    dialog1.Show();
+                    return;
+                }
                 asyncObj.processFinish(onlineVersion);
             }
         }
@@ -181,7 +182,7 @@ using Toolbar = Android.Support.V7.Widget.Toolbar;
             }
             if (onlineVersion != null  && !onlineVersion.Equals("" ))
             {
-                if (Java.Lang.Float.ParseFloat(currentVersion) < Java.Lang.Float.ParseFloat(onlineVersion))
+                if (compareVersionNames(currentVersion, onlineVersion) < 0)
                 {
                     Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder(this);
                     builder.SetTitle("Alert");
@@ -209,6 +210,20 @@ using Toolbar = Android.Support.V7.Widget.Toolbar;
                 Finish();
             }
 
+        }
+
+        private static int compareVersionNames(string first, string second)
+        {
+            string[] a = (first ?? "").Split('.');
+            string[] b = (second ?? "").Split('.');
+            for (int i = 0; i < System.Math.Max(a.Length, b.Length); i++)
+            {
+                int x = 0, y = 0;
+                if (i < a.Length) int.TryParse(a[i].Trim(), out x);
+                if (i < b.Length) int.TryParse(b[i].Trim(), out y);
+                if (x != y) return x < y ? -1 : 1;
+            }
+            return 0;
         }
 
             public interface AsyncResponse
