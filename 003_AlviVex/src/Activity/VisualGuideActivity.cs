@@ -72,7 +72,7 @@ namespace AlviVex.Activity
                         }
                     }
                 }
-                this.tabLayout.TabGravity = (int)GravityFlags.Center;
+                this.tabLayout.TabGravity = TabLayout.GravityCenter;
                 this.tabLayout.SetupWithViewPager(viewPager);
                 this.viewPager.Adapter = adapter;
                 this.viewPager.AddOnPageChangeListener(this);
@@ -80,6 +80,7 @@ namespace AlviVex.Activity
             }
             catch (JSONException e)
             {
+                Log.Error("error", e.ToString());
             }
             catch (System.Exception e)
             {

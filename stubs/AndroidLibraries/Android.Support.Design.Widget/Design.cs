@@ -38,6 +38,8 @@ namespace Android.Support.Design.Widget {
 		public event EventHandler<TabSelectedEventArgs> TabSelected;
 		public event EventHandler<TabUnselectedEventArgs> TabUnselected;
 
+		public const int GravityCenter = 1;
+
 		public int TabGravity { get; set; }
 		public int TabCount => tabs.Count;
 		public int SelectedTabPosition => selected?.Position ?? -1;
