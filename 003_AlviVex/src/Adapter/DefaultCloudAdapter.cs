@@ -144,7 +144,7 @@ namespace AlviVex.Adapter
                 if (ServerConstants.isLiveApp == true)
                 {
                      aVehicleInformation = getVehicleResponse(activityContext, ServerConstants.GET_DATA_DOWNLOAD_URL
-                     + aVehicleInformationDTO.mModelID + "/" + aVehicleInformationDTO.mDataVersion + " /" + GlobalClass.getDeviceId(context) + ServerConstants.GET_CODE);
+                     + aVehicleInformationDTO.mModelID + "/" + aVehicleInformationDTO.mDataVersion + "/" + GlobalClass.getDeviceId(context) + ServerConstants.GET_CODE);
                 }
 
                 else
@@ -237,7 +237,7 @@ namespace AlviVex.Adapter
             {
                 je.PrintStackTrace();
             }
-            return vehicleInformationDTOs;
+            return null;
         }
 
         public override void getVehicleDetailsForUDIDsAsync(List<string> aDataIdentifiers, VehicleListDownloadListener aVehicleListDownloadListener)
@@ -316,6 +316,11 @@ namespace AlviVex.Adapter
 
                     alert.SetPositiveButton("Retry", (senderAlert, args) =>
                     {
+                        if (aUrl != ServerConstants.GET_VEHICLE_LIST_URL && aUrl != ServerConstants.GET_CMS_VEHICLE_LIST_URL && aUrl != ServerConstants.GET_UAT_VEHICLE_LIST_URL)
+                        {
+                            checkForUpdate(GlobalClass.mDownloadingVehicleInformationDTO);
+                            return;
+                        }
                         if (ServerConstants.isLiveApp == true && ServerConstants.isCMSApp == false)
                         {
                               aVehicleInformation = ListOfVehicle(context, ServerConstants.GET_VEHICLE_LIST_URL);
@@ -350,6 +355,11 @@ namespace AlviVex.Adapter
 
                     alert.SetPositiveButton("Retry", (senderAlert, args) =>
                     {
+                        if (aUrl != ServerConstants.GET_VEHICLE_LIST_URL && aUrl != ServerConstants.GET_CMS_VEHICLE_LIST_URL && aUrl != ServerConstants.GET_UAT_VEHICLE_LIST_URL)
+                        {
+                            checkForUpdate(GlobalClass.mDownloadingVehicleInformationDTO);
+                            return;
+                        }
                         if (ServerConstants.isLiveApp == true && ServerConstants.isCMSApp == false)
                         {
                               aVehicleInformation = ListOfVehicle(context, ServerConstants.GET_VEHICLE_LIST_URL);
@@ -520,7 +530,7 @@ namespace AlviVex.Adapter
             byte[] bytes = null;
             GlobalClass.downloadTask.onDownloadStart();
             webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(WebClient_DownloadProgressChanged);
-            webClient.DownloadFileCompleted += WebClient_DownloadFileCompleted;
+            webClient.DownloadDataCompleted += WebClient_DownloadFileCompleted;
             try
             {
                 bytes = await webClient.DownloadDataTaskAsync(uri);
@@ -572,7 +582,7 @@ namespace AlviVex.Adapter
                 {
                     Toast.MakeText(mContext, "Download Canceledss!", ToastLength.Long).Show();
                 }
-                else if(VehiclePickerFragment.mSelectProgressDialog != null)
+                else if(context is RENTELIOSetupActivity && VehiclePickerFragment.mSelectProgressDialog != null)
                 {
                    VehiclePickerFragment.mSelectProgressDialog.Dismiss();
                     AlertDialog.Builder alert = new AlertDialog.Builder(context);
@@ -599,16 +609,21 @@ namespace AlviVex.Adapter
             }
             catch (System.Exception e)
             {
+                if (context is RENTELIOSetupActivity)
+                {
+                    VehiclePickerFragment.mSelectProgressDialog?.Dismiss();
+                }
+                else
+                {
+                    GlobalClass.downloadTask.onDownloadError();
+                }
             }
 
         }
 
         private void WebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if(e.Cancelled)
-            {
-                webClient.Dispose();
-            }
+            ((WebClient)sender).Dispose();
            
         }
 
@@ -703,6 +718,7 @@ namespace AlviVex.Adapter
                     }
                 }
             }
+            mProgressDialog.Dismiss();
         }
 
             private bool checkJSON(string updatedurl)
