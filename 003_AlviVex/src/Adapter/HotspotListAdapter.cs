@@ -57,6 +57,10 @@ namespace AlviVex.Adapter
             {
                 icon.Visibility = ViewStates.Gone;
             }
+            else
+            {
+                icon.Visibility = ViewStates.Visible;
+            }
 
             return view;
         }
