@@ -63,6 +63,7 @@ namespace AlviVex.Adapter
             public ImageView mIvIVIbg;
             public LinearLayout mLinLayoutBg;
             public TextView mTvInfoTitle;
+            public EventHandler mClickHandler;
 
             public ViewHolderInfotainment(View itemView) : base(itemView)
             {
@@ -105,20 +106,21 @@ namespace AlviVex.Adapter
 
             
 
-            mViewHolder.mIvIVIbg.Click += (s, e) =>{
-                this.iviVersionItemDTO = this.mDataSet[position];
-                NotifyDataSetChanged();
-            };
+            if (mViewHolder.mClickHandler != null)
+            {
+                mViewHolder.mIvIVIbg.Click -= mViewHolder.mClickHandler;
+                mViewHolder.mLinLayoutBg.Click -= mViewHolder.mClickHandler;
+                mViewHolder.mRbIvi.Click -= mViewHolder.mClickHandler;
+            }
 
-            mViewHolder.mLinLayoutBg.Click += (s, e) =>{
-                this.iviVersionItemDTO = this.mDataSet[position];
-                NotifyDataSetChanged();
-            };
-
-            mViewHolder.mRbIvi.Click += (s, e) =>{
+            mViewHolder.mClickHandler = (s, e) =>{
                 this.iviVersionItemDTO = this.mDataSet[position];
                 this.NotifyDataSetChanged();
             };
+
+            mViewHolder.mIvIVIbg.Click += mViewHolder.mClickHandler;
+            mViewHolder.mLinLayoutBg.Click += mViewHolder.mClickHandler;
+            mViewHolder.mRbIvi.Click += mViewHolder.mClickHandler;
         }
     }
 }
