@@ -179,6 +179,7 @@ namespace AlviVex.Adapter
         public int mDownloadPercent;
         private int mActiveDownloadItemPosition = -1;
         VehicleListItemViewHolder vehicleViewHolder;
+        VehicleListItemViewHolder mDownloadViewHolder;
 
         public NavigationDrawerListAdapter(List<DrawerListItem> aDrawerListItems, DrawerListItemClickEventsListener aDrawerListItemClickEventsListener, Context aContext)
         {
@@ -240,6 +241,7 @@ namespace AlviVex.Adapter
                 if (vDownloadingDataIdentifier != null && vDownloadingDataIdentifier.Equals(vVehicleInformationDTO.mDataIdentifier))
                 {
                     mActiveDownloadItemPosition = holder.AdapterPosition;
+                    mDownloadViewHolder = vehicleViewHolder;
 
                     if (mVehicleDataManagerBL.isVehicleActive(vVehicleInformationDTO))
                     {
@@ -258,6 +260,10 @@ namespace AlviVex.Adapter
                 }
                 else
                 {
+                    if (mDownloadViewHolder == vehicleViewHolder)
+                    {
+                        mDownloadViewHolder = null;
+                    }
                     vehicleViewHolder.progressText.Visibility = ViewStates.Gone;
                     vehicleViewHolder.downloadingVehicleDataPB.Visibility = ViewStates.Gone;
                     vehicleViewHolder.cancelDownloadIcon.Visibility = ViewStates.Gone;
@@ -267,6 +273,7 @@ namespace AlviVex.Adapter
                         vehicleViewHolder.deleteIcon.Visibility = ViewStates.Visible;
                         vehicleViewHolder.deleteIcon.Enabled = !mVehicleDataManagerBL.isDownloadActive();
 
+                        vehicleViewHolder.updateIcon.Visibility = ViewStates.Gone;
                         vehicleViewHolder.updateIcon.Alpha = mVehicleDataManagerBL.isDownloadActive() ? 0.6f : 1f;
                     }
                     else
@@ -398,7 +405,7 @@ namespace AlviVex.Adapter
         {
             lock (lockListItems)
             {
-                mDrawerListItems.Add(aDrawerListItem);
+                mDrawerListItems.Insert(aIndex, aDrawerListItem);
                 NotifyItemInserted(aIndex);
             }
         }
@@ -406,14 +413,14 @@ namespace AlviVex.Adapter
         public void onNavigationComplete(long bytes, int percent)
         {
 
-            if (null != vehicleViewHolder)
+            if (null != mDownloadViewHolder)
             {
-                vehicleViewHolder.downloadingVehicleDataPB.Indeterminate = false;
-                vehicleViewHolder.downloadingVehicleDataPB.Progress = percent;
-                vehicleViewHolder.cancelDownloadIcon.Visibility = ViewStates.Visible;
-                vehicleViewHolder.progressText.Visibility = ViewStates.Visible;
-                vehicleViewHolder.progressText.Text = GlobalClass.bytes2String(bytes) + "/" + GlobalClass.bytes2String(GlobalClass.totalBytesToReceive);
-                vehicleViewHolder.deleteIcon.Visibility = ViewStates.Gone;
+                mDownloadViewHolder.downloadingVehicleDataPB.Indeterminate = false;
+                mDownloadViewHolder.downloadingVehicleDataPB.Progress = percent;
+                mDownloadViewHolder.cancelDownloadIcon.Visibility = ViewStates.Visible;
+                mDownloadViewHolder.progressText.Visibility = ViewStates.Visible;
+                mDownloadViewHolder.progressText.Text = GlobalClass.bytes2String(bytes) + "/" + GlobalClass.bytes2String(GlobalClass.totalBytesToReceive);
+                mDownloadViewHolder.deleteIcon.Visibility = ViewStates.Gone;
             }
         }
     }
