@@ -105,6 +105,7 @@ namespace AlviVex.Adapter
 
             protected override void PublishResults(Java.Lang.ICharSequence constraint, FilterResults results)
             {
+                _adapter.searchSuggestionDTOList = getFilteredResults(constraint);
                 _adapter.NotifyDataSetChanged();
             }
 
