@@ -40,6 +40,25 @@ namespace AlviVex.Adapter
             }           
         }
 
+        private class ImageLoadCallback : Java.Lang.Object, ICallback
+        {
+            private readonly ViewHolderVEHICLE holder;
+
+            public ImageLoadCallback(ViewHolderVEHICLE holder)
+            {
+                this.holder = holder;
+            }
+
+            public void OnError()
+            {
+            }
+
+            public void OnSuccess()
+            {
+                holder.imageProgress.Visibility = ViewStates.Gone;
+            }
+        }
+
         private int[] v;
         Context mcontext;
         ViewHolderVEHICLE mActiveTTSViewHolder;
@@ -70,7 +89,7 @@ namespace AlviVex.Adapter
         public override void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
         {
             mActiveTTSViewHolder = holder as ViewHolderVEHICLE;
-            Picasso.With(mcontext).Load(aVehicleInformationDTOs[position].mPageImageURL).Placeholder(Resource.Drawable.PLaceholder_vechicle_big).Into(mActiveTTSViewHolder.ivMainImage);
+            Picasso.With(mcontext).Load(aVehicleInformationDTOs[position].mPageImageURL).Placeholder(Resource.Drawable.PLaceholder_vechicle_big).Into(mActiveTTSViewHolder.ivMainImage, new ImageLoadCallback(mActiveTTSViewHolder));
         }
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup viewGroup, int viewType)
         {

@@ -51,7 +51,10 @@ namespace Square.Picasso {
 
 		public RequestCreator Placeholder (int placeholderResId) { placeholder = placeholderResId; return this; }
 
-		public void Into (ImageView target)
+		public void Into (ImageView target) => Into (target, null);
+
+		// The callback hears whether the image loaded, once it has (a URL's fetch ends on the main loop).
+		public void Into (ImageView target, ICallback callback)
 		{
 			if (target == null)
 				throw new Java.Lang.IllegalArgumentException ("Target must not be null.");
@@ -65,16 +68,20 @@ namespace Square.Picasso {
 				var bitmap = BitmapFactory.DecodeFile (Uri.UnescapeDataString (uri.Substring (7)));
 				if (bitmap != null)
 					target.SetImageDrawable (new BitmapDrawable (picasso.context.Resources, bitmap));
+				if (bitmap != null) callback?.OnSuccess (); else callback?.OnError ();
 			} else if (uri.StartsWith ("http://", StringComparison.OrdinalIgnoreCase) || uri.StartsWith ("https://", StringComparison.OrdinalIgnoreCase))
-				new Fetch (uri, target).Execute ();
+				new Fetch (uri, target, callback).Execute ();
+			else
+				callback?.OnError ();
 		}
 
 		// A URL is fetched on a worker; on success the view's image is the one at that URL (named by it).
 		sealed class Fetch : AsyncTask {
 			readonly string url;
 			readonly ImageView target;
+			readonly ICallback callback;
 
-			public Fetch (string url, ImageView target) { this.url = url; this.target = target; }
+			public Fetch (string url, ImageView target, ICallback callback) { this.url = url; this.target = target; this.callback = callback; }
 
 			protected override Java.Lang.Object DoInBackground (params Java.Lang.Object [] @params)
 			{
@@ -88,8 +95,11 @@ namespace Square.Picasso {
 
 			protected override void OnPostExecute (Java.Lang.Object result)
 			{
-				if (result is Java.Lang.Boolean ok && ok.BooleanValue ())
+				if (result is Java.Lang.Boolean ok && ok.BooleanValue ()) {
 					target.SetImageURI (Android.Net.Uri.Parse (url));
+					callback?.OnSuccess ();
+				} else
+					callback?.OnError ();
 			}
 		}
 	}
