@@ -60,6 +60,7 @@ namespace AlviVex.Adapter
         public void addVGFeatureFragment(string featureTitle, Fragment featureFragment)
         {
             mFragmentListVisual.Add((VisualGuideFeatureFragment)featureFragment);
+            mFragmentList.Add(featureFragment);
             mFragmentTitleList.Add(featureTitle);
         }
 
