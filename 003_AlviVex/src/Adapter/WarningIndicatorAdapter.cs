@@ -258,11 +258,25 @@ namespace AlviVex.Adapter
 
 
         /// <summary>
-        /// Stores the activity state and forwards it to the holder bound last.
+        /// Stores the activity state, pauses or resumes the adapter's reading, and forwards the
+        /// state to the holder bound last.
         /// </summary>
         internal void setActivityResumed(bool activityResumed)
         {
             mActivityResumed = activityResumed;
+            if (mTTSUtility != null && mReading)
+            {
+                if (activityResumed)
+                {
+                    mTTSUtility.resumeTTS(mContext, true);
+                    mTTSPaused = false;
+                }
+                else if (!mTTSPaused)
+                {
+                    mTTSUtility.pauseTTS(false);
+                    mTTSPaused = true;
+                }
+            }
             if (mActiveTTSViewHolder != null)
             {
                 mActiveTTSViewHolder.activityResumed(activityResumed);
@@ -441,7 +455,7 @@ namespace AlviVex.Adapter
                 }
             };
 
-            mActiveTTSViewHolder.webview.SetBackgroundColor(Color.Transparent);
+            mainWebView.SetBackgroundColor(Color.Transparent);
             audioClick = false;
             viewToRead.PostDelayed(myaction, 1000);
             
@@ -461,6 +475,10 @@ namespace AlviVex.Adapter
 
             myaction = () =>
             {
+                if (!mReading)
+                {
+                    return;
+                }
                 // This first assignment drops the spans; the SetText call below with
                 // BufferType.Spannable sets the text again with the spans kept.
                 this.viewToRead.Text = spanText + "";
@@ -552,7 +570,7 @@ namespace AlviVex.Adapter
                     viewToRead.Text = textToRead;
                 };
 
-                mActiveTTSViewHolder.webview.SetBackgroundColor(Color.Transparent);
+                mainWebView.SetBackgroundColor(Color.Transparent);
                 viewToRead.PostDelayed(myaction,100);
 
             };
@@ -629,6 +647,8 @@ namespace AlviVex.Adapter
             {
 
                 progressDialog.Dismiss();
+                audioClick = false;
+                mainWebView.SetBackgroundColor(Color.Transparent);
             }
 
         }
@@ -664,7 +684,8 @@ namespace AlviVex.Adapter
 
         /// <summary>
         /// Engine init callback: on success it marks reading started and passes the view's whole
-        /// current text to startReadAloudText; on failure it only closes the loading dialog.
+        /// current text to startReadAloudText; on failure it closes the loading dialog, clears the
+        /// highlight and resets audioClick.
         /// </summary>
         public void OnInit([GeneratedEnum] OperationResult status)
         {
@@ -679,6 +700,8 @@ namespace AlviVex.Adapter
             } else
             {
                 progressDialog.Dismiss();
+                audioClick = false;
+                mainWebView.SetBackgroundColor(Color.Transparent);
             }
         }
 
