@@ -56,6 +56,7 @@ namespace AlviVex.DAO.Data
                 }
             }
             while (cursor.MoveToNext());
+            cursor.Close();
             this.closeDataBase();
             return contentCategories;
         }
