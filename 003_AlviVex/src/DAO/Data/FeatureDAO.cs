@@ -60,6 +60,7 @@ namespace AlviVex.DAO.Data
                 }
             }
             while (cursor.MoveToNext());
+            cursor.Close();
             this.closeDataBase();
             return featureDTOs;
         }
@@ -76,6 +77,7 @@ namespace AlviVex.DAO.Data
             {
                 featureDTO = mapCurserToDTO(cursor);
             }
+            cursor.Close();
             this.closeDataBase();
 
             return featureDTO;
