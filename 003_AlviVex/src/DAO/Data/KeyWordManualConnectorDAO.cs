@@ -62,6 +62,7 @@ namespace AlviVex.DAO.Data
             {
                 keyWordContentMappingDTOresult = cursorToKeyWordContentMapping(cursor);
             }
+            cursor.Close();
             this.closeDataBase();
 
             return keyWordContentMappingDTOresult;
