@@ -55,6 +55,7 @@ namespace AlviVex.DAO.Data
             {
                 searchDetails = mapCurserToDTO(cursor);
             }
+            cursor.Close();
             this.closeDataBase();
 
             return searchDetails;
@@ -112,6 +113,7 @@ namespace AlviVex.DAO.Data
             }
             while (cursor.MoveToNext());
 
+            cursor.Close();
             this.closeDataBase();
             return mRecentDatas;
         }
