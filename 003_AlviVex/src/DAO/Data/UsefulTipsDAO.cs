@@ -62,6 +62,7 @@ namespace AlviVex.DAO.Data
             }
             while (cursor.MoveToNext());
 
+            cursor.Close();
             this.closeDataBase();
             return mData;
         }
