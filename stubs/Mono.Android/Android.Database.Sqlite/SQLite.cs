@@ -222,6 +222,8 @@ namespace Android.Database.Sqlite {
 
 		object Scalar () => db.ScalarOf (sql, null) ?? throw new SQLiteDoneException ("no rows");
 		public long SimpleQueryForLong () => Convert.ToInt64 (Scalar (), System.Globalization.CultureInfo.InvariantCulture);
+		// The statement holds no native resources here; closing releases nothing.
+		public void Close () { }
 	}
 
 	[Register ("android/database/sqlite/SQLiteDoneException", DoNotGenerateAcw = true)]

@@ -188,6 +188,7 @@ namespace AlviVex.DAO.Data
 			Android.Database.Sqlite.SQLiteStatement s = mSqLiteDatabase.CompileStatement (selectQuery);
 
 			long count = s.SimpleQueryForLong();
+			s.Close();
 
 			closeDataBase();
 
