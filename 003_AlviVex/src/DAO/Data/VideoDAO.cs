@@ -96,6 +96,7 @@ namespace AlviVex.DAO.Data
 			if (videoCursor.MoveToFirst ()) {
 				videoDTO = cursorToVideoDetails(videoCursor);
 			}
+			videoCursor.Close ();
 
 
 			closeDataBase ();
@@ -131,6 +132,7 @@ namespace AlviVex.DAO.Data
 				}
 
 			} while (videoCursor.MoveToNext ());
+			videoCursor.Close ();
 
 			closeDataBase ();
 
@@ -158,6 +160,7 @@ namespace AlviVex.DAO.Data
 			if (videoCursor.MoveToFirst ()) {
 				videoIdList.Add(cursorToVideoDetails (videoCursor));
 			}
+			videoCursor.Close ();
 
 
 			closeDataBase ();
@@ -169,9 +172,10 @@ namespace AlviVex.DAO.Data
 
 		private VideoDTO cursorToVideoDetails (ICursor cursor)
 		{
-			// video_id is not copied into the DTO. Only the manual id, name, URL and thumbnail
-			// are.
+			// The video id, manual id, name, URL and thumbnail are copied into the DTO.
 			VideoDTO detailManualDTO = new VideoDTO ();
+
+			detailManualDTO.videoId = cursor.GetInt (cursor.GetColumnIndex (COLUMN_VIDEO_ID));
 
 			detailManualDTO.manualId = cursor.GetInt (cursor.GetColumnIndex (COLUMN_MANUAL_ID));
 			detailManualDTO.videoName = cursor.GetString (cursor.GetColumnIndex (COLUMN_VIDEO_NAME));
