@@ -180,6 +180,7 @@ namespace AlviVex.Tests {
 			app.Run ("tap bookmarkFAB");
 
 			app.Restart ();
+			Assert.Contains ("#search_result_content_description_textview \"Checking and adjusting the tyre pressure.\"", app.Run ("submit action_search tyre"));      // bookmarking kept the page's short description
 			app.Run ("menu action_bookmark");
 			string bookmarks = app.Run ("tap searchUILayout");
 			Assert.StartsWith ("KYCHomeActivity \"Bookmarks\"", bookmarks);

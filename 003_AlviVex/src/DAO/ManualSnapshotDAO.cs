@@ -122,6 +122,7 @@ namespace AlviVex.DAO
             mDetailManualDTO.contentXML_Path = mCursor.GetString(mCursor.GetColumnIndex(COLUMN_XML_PATH));
             mDetailManualDTO.contentCategory_Id = mCursor.GetInt(mCursor.GetColumnIndex(COLUMN_CONTENT_TYPE));
             mDetailManualDTO.contentHeading = mCursor.GetString(mCursor.GetColumnIndex(COLUMN_CONTENT_HEADING));
+            mDetailManualDTO.contentShortDescription = mCursor.GetString(mCursor.GetColumnIndex(COLUMN_CONTENT_SHORT_DESCRIPTION));
 
             if (categoryIncluded)
             {
