@@ -27,8 +27,9 @@ namespace AlviVex.DTO
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Android.Util.Log.Warn(nameof(ColorListDTO), "Could not parse color list: " + e);
             }
         }
 
