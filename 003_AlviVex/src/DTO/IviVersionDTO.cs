@@ -39,7 +39,7 @@ namespace AlviVex.DTO
             {
                 return mIviVersionList[Java.Lang.Integer.ParseInt(mDefIviVersionIndex)];
             }
-            catch (Java.Lang.IndexOutOfBoundsException)
+            catch (System.ArgumentOutOfRangeException)
             {
                 return mIviVersionList[0];
             }
