@@ -70,7 +70,7 @@ namespace AlviVex.Fragments
             tvColorName = view.FindViewById<TextView>(Resource.Id.tvColorName);
             ivSwipe = view.FindViewById<ImageView>(Resource.Id.ivSwipe);
             tvMain = view.FindViewById<TextView>(Resource.Id.tvMainColor);
-            if (colorListDTO.getTelltaleItems().Count > 0)
+            if (colorListDTO != null && colorListDTO.getTelltaleItems().Count > 0)
             {
                 selectedColor = 0;
                 inflateColorImages(mLayoutInflater);
@@ -81,12 +81,12 @@ namespace AlviVex.Fragments
             {
                 selectedColor = 1;
                 inflateImages(mLayoutInflater);
-                anim = new ColorRotate(mContext, _imgExteriorView, int.Parse(colorListDTO.getTelltaleItems()[0].mColorCode), ivSwipe, 5);
+                anim = new ColorRotate(mContext, _imgExteriorView, selectedColor, ivSwipe, 5);
             }
             anim.SetMinSwipeDistance(60);
             anim.SkipImages(0);
 
-            if (colorListDTO != null)
+            if (colorListDTO != null && colorListDTO.getTelltaleItems().Count > 0)
             {
                 tvColorName.Text = colorListDTO.getTelltaleItems()[0].mColorName;
             }
@@ -119,7 +119,7 @@ namespace AlviVex.Fragments
                 rlColorBorder.SetBackgroundResource(imageResourceInt);
                 var maintab = Resources.GetIdentifier("color_" + i.ToString() + "_b", "drawable", Context.PackageName);
 
-                tvMain.Text = "SELLANEX " + mVehicleDataManagerBL.getVehicleActiveName() + " is available in " + maintab.ToString() + " unique colors";
+                tvMain.Text = "SELLANEX " + mVehicleDataManagerBL.getVehicleActiveName() + " is available in 5 unique colors";
                 if (i == selectedColor)
                 {
                     checkImageView.Visibility = ViewStates.Visible;
@@ -138,7 +138,7 @@ namespace AlviVex.Fragments
 
         public void OnClick(View v)
         {
-            if (colorListDTO.getTelltaleItems().Count > 0)
+            if (colorListDTO != null && colorListDTO.getTelltaleItems().Count > 0)
             {
                 selectedColor = v.Id;
 
@@ -151,12 +151,11 @@ namespace AlviVex.Fragments
             else
             {
                 selectedColor = v.Id;
-                anim = new ColorRotate(mContext, _imgExteriorView, int.Parse(colorListDTO.getTelltaleItems()[selectedColor].mColorCode), ivSwipe, 5);
+                anim = new ColorRotate(mContext, _imgExteriorView, selectedColor, ivSwipe, 5);
                 anim.SetMinSwipeDistance(80);
                 anim.SkipImages(0);
-                tvColorName.Text = colorListDTO.getTelltaleItems()[selectedColor].mColorName;
             }
-            if (colorListDTO.getTelltaleItems().Count > 0)
+            if (colorListDTO != null && colorListDTO.getTelltaleItems().Count > 0)
             {
                 inflateColorImages(mLayoutInflater);
             }
