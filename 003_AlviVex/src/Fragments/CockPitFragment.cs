@@ -132,7 +132,6 @@ namespace AlviVex.Fragments
         private void IbZoomOut_Click(object sender, EventArgs e)
         {
             zoomSection(ZoomType.ZOOM_OUT, mZoomedSection);
-            loadJsonFile();
 
         }
 
@@ -305,10 +304,12 @@ namespace AlviVex.Fragments
             if (mSections.Count > 0)
             {
                 mSectionTapButtons = new List<ImageButton>();
+                mSectionString.Clear();
+                mSectionImages.Clear();
+                mHotSpotSection.Clear();
                 for (int j = 0; j < mSections.Count; j++)
                 {
                     
-                    mSectionTapButtons.Clear();
                     VisualGuideSectionDTO section = mSections[j];
                     ImageView newView = new ImageView(Activity);
                     newView.Visibility = ViewStates.Invisible;
@@ -574,8 +575,8 @@ namespace AlviVex.Fragments
         private void setTapButtonsVisibility(int visibility) {
 		if (mSectionTapButtons != null) {
 			foreach (ImageButton button in mSectionTapButtons) {
-                    VisualGuideSectionDTO currSection = mSections[(int)button.Tag];
-                     button.Visibility =ViewStates.Visible;
+                    VisualGuideSectionDTO currSection = mSections[mSectionTapButtons.IndexOf(button)];
+                     button.Visibility =(ViewStates)visibility;
 				if (currSection != null) {
 					animateTapBtnBackground(button, currSection.getTone());
 				}
@@ -826,6 +827,7 @@ namespace AlviVex.Fragments
             ivPlay.SetImageDrawable(ResourceCompat.GetDrawable(mContext, Resource.Drawable.read));
             mCurrentTTSIndex = 0;
             mTTSTextViews = null;
+            clickAudio = false;
         }
 
         public override void OnResume()
@@ -1014,7 +1016,7 @@ namespace AlviVex.Fragments
 
         public void OnAnimationUpdate(ValueAnimator animation)
         {
-            Android.Graphics.Color newColor = new Android.Graphics.Color((byte)animation.AnimatedFraction * 230, 230, 230);
+            Android.Graphics.Color newColor = new Android.Graphics.Color((int)(animation.AnimatedFraction * 230), 230, 230);
             sectionImageButtonGlobal.SetBackgroundColor(newColor);
         }
 
