@@ -131,7 +131,6 @@ namespace AlviVex.Fragments
         private void IbZoomOut_Click(object sender, EventArgs e)
         {
             zoomSection(ZoomType.ZOOM_OUT, mZoomedSection);
-            loadJsonFile();
         }
 
         public override void OnHiddenChanged(bool hidden)
@@ -286,9 +285,12 @@ namespace AlviVex.Fragments
             if (mSections.Count != 0)
             {
                 mSectionTapButtons = new List<ImageButton>();
+                mSectionTapButtons.Clear();
+                mSectionString.Clear();
+                mSectionImages.Clear();
+                mHotSpotSection.Clear();
                 for (int i = 0; i < mSections.Count; i++)
                 {
-                    mSectionTapButtons.Clear();
 
                     VisualGuideSectionDTO section = mSections[i];
 
@@ -319,6 +321,7 @@ namespace AlviVex.Fragments
                     tapbutton.SetBackgroundResource(AlviVex.Resource.Drawable.curved_blue_button_background);
                     tapbutton.SetPadding(0, 0, 0, 0);
                     tapbutton.SetTag(imageView.Id, section.mTag);
+                    tapbutton.Tag = i;
                     mHotSpotSection.Add(tapbutton);
                     tapbutton.Click += (object sender, EventArgs args) =>
                     {
@@ -532,7 +535,7 @@ namespace AlviVex.Fragments
                 foreach (ImageButton tapBtn in mSectionTapButtons)
                 {
                     VisualGuideSectionDTO section = mSections[(int)tapBtn.Tag];
-                    tapBtn.Visibility = ViewStates.Visible;
+                    tapBtn.Visibility = (ViewStates)visibility;
                     if (section != null)
                     {
                         animateTapBtnBackground(tapBtn, section.getTone());
@@ -819,6 +822,7 @@ namespace AlviVex.Fragments
             ivPlay.SetImageDrawable(ResourceCompat.GetDrawable(mContext, Resource.Drawable.loudspeaker));
             mCurrentTTSIndex = 0;
             mTTSTextViews = null;
+            clickAudio = false;
         }
         public void onInit(int status)
         {
@@ -933,7 +937,7 @@ namespace AlviVex.Fragments
 
         public void OnAnimationUpdate(ValueAnimator animation)
         {
-            Color color=new Color((byte)animation.AnimatedFraction*230,230,230);
+            Color color=new Color((int)(animation.AnimatedFraction*230),230,230);
             sectionImageButtonGlobal.SetBackgroundColor(color);
         }
         public void OnCancel(IDialogInterface dialog)
