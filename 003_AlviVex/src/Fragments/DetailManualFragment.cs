@@ -694,11 +694,11 @@ namespace AlviVex.Fragments
             textViewPDF.Gravity = GravityFlags.CenterVertical;
             if (jsonPath.StartsWith("json/IVI_Manual"))
             {
-                textViewPDF.Text = Android.Text.Html.FromHtml("<u><i>" + Resources.GetString(AlviVex.Resource.String.tts_complete_manual_download) + "</i></u> " + Resources.GetString(AlviVex.Resource.String.tts_complete_manual_register)).ToString();
+                textViewPDF.SetText(Android.Text.Html.FromHtml("<u><i>" + Resources.GetString(AlviVex.Resource.String.tts_complete_manual_download) + "</i></u> " + Resources.GetString(AlviVex.Resource.String.tts_complete_manual_register)), TextView.BufferType.Spannable);
             }
             else
             {
-                textViewPDF.Text = Android.Text.Html.FromHtml("<u><i>" + Resources.GetString(Resource.String.product_guide) + "</i></u> " + Resources.GetString(AlviVex.Resource.String.tts_complete_manual_register)).ToString();
+                textViewPDF.SetText(Android.Text.Html.FromHtml("<u><i>" + Resources.GetString(Resource.String.product_guide) + "</i></u> " + Resources.GetString(AlviVex.Resource.String.tts_complete_manual_register)), TextView.BufferType.Spannable);
             }
             textViewPDF.Clickable = true;
             textViewPDF.MovementMethod = Android.Text.Method.LinkMovementMethod.Instance;
@@ -746,7 +746,7 @@ namespace AlviVex.Fragments
                     }
                     catch (Exception)
                     {
-
+                        Android.Widget.Toast.MakeText(Activity, "Unable to open the manual.", Android.Widget.ToastLength.Long).Show();
                     }
                 }
             };
