@@ -37,7 +37,7 @@ namespace AlviVex.Fragments
                 }
                 catch (Exception)
                 {
-
+                    Android.Widget.Toast.MakeText(this.Activity, "Unable to open the manual.", Android.Widget.ToastLength.Long).Show();
                 }
             }
 
