@@ -473,6 +473,11 @@ namespace AlviVex.Fragments
         {
             base.OnResume();
             mContextActivity.getmToolbar().Title = mVehicleDataManagerBL.getVehicleActiveName();
+            if (handler != null && myaction != null)
+            {
+                handler.RemoveCallbacks(myaction);
+                handler.PostDelayed(myaction, 3000);
+            }
         }
 
         public override void OnPause()
