@@ -117,8 +117,6 @@ namespace AlviVex.Fragments
         private void IbZoomOut_Click(object sender, EventArgs e)
         {
             View currentImageView = zoomSection(ZoomType.ZOOM_OUT, mZoomedSection);
-
-            loadJsonFile();
         }
 
         private View zoomSection(ZoomType zoomType, string zoomSection)
@@ -268,9 +266,11 @@ namespace AlviVex.Fragments
             if (mSections.Count != 0)
             {
                 mSectionTapButtons = new List<ImageButton>();
+                mSectionString.Clear();
+                mSectionImages.Clear();
+                mHotSpotSection.Clear();
                 for (int i = 0; i < mSections.Count; i++)
                 {
-                    mSectionTapButtons.Clear();
                     var section = mSections[i];
 
                     var imageViewZoomIn = new ImageView(Activity);
@@ -298,6 +298,7 @@ namespace AlviVex.Fragments
                     imageViewTapBtn.SetAlpha(1);
                     imageViewTapBtn.SetPadding(0, 0, 0, 0);
                     imageViewTapBtn.SetTag(imageViewZoomIn.Id, section.mTag);
+                    imageViewTapBtn.Tag = i;
                     mHotSpotSection.Add(imageViewTapBtn);
                     imageViewTapBtn.Click += (s, args) =>
                     {
@@ -512,7 +513,7 @@ namespace AlviVex.Fragments
                 {
                     int sectionIndex = (int)tapButton.Tag;
                     VisualGuideSectionDTO section = mSections[sectionIndex];
-                    tapButton.Visibility = ViewStates.Visible;
+                    tapButton.Visibility = (ViewStates)visibility;
                     if (section != null)
                     {
                         animateTapBtnBackground(tapButton, section.getTone());
@@ -635,8 +636,6 @@ namespace AlviVex.Fragments
 
             TextView tvDesc = alertLayout.FindViewById<TextView>(Resource.Id.tv_description);
             tvDesc.SetText(Html.FromHtml(msgToDiaplay), TextView.BufferType.Spannable);
-
-            tvDesc.Text = msgToDiaplay;
 
 
             ImageView imageView = alertLayout.FindViewById<ImageView>(Resource.Id.iv_mainImage);
@@ -840,10 +839,12 @@ namespace AlviVex.Fragments
                     tvDesc1.SetText(Html.FromHtml(hotspotReferences[i].getShortDescription()), TextView.BufferType.Spannable);
                     tvDesc1.Visibility = ViewStates.Visible;
 
-                    ivPlay = itemViewWarning.FindViewById<ImageView>(Resource.Id.ivPlay);
+                    ImageView itemPlay = itemViewWarning.FindViewById<ImageView>(Resource.Id.ivPlay);
+                    ivPlay = itemPlay;
                     TextView expandTxt1 = itemViewWarning.FindViewById<TextView>(Resource.Id.tv_expandTxt);
                     ivPlay.Tag = TAG_TTS_START;
-                    if (!hotspotReferenceDTO.getDetailManualID().Equals(""))
+                    var itemReference = hotspotReferences[i];
+                    if (!itemReference.getDetailManualID().Equals(""))
                     {
                         expandTxt1.Visibility = ViewStates.Visible;
                     }
@@ -864,13 +865,17 @@ namespace AlviVex.Fragments
                          openAlert = false;
                          clickAudio = false;
                          builder.Cancel();
-                         DetailManualFragment detailManualFragment = new DetailManualFragment().newInstance(Java.Lang.Integer.ParseInt(hotspotReferenceDTO.getDetailManualID()), "");
+                         DetailManualFragment detailManualFragment = new DetailManualFragment().newInstance(Java.Lang.Integer.ParseInt(itemReference.getDetailManualID()), "");
                          Activity.SupportFragmentManager.BeginTransaction().Add(Resource.Id.container1, detailManualFragment)
                                  .Hide(this).AddToBackStack("warningIndicator").Commit();
                      };
 
                     ivPlay.Click += (s, args) =>
                     {
+                        if (!clickAudio)
+                        {
+                            ivPlay = itemPlay;
+                        }
                         btnTag = ivPlay.Tag.ToString();
                         openAlert = false;
                         if (!clickAudio)
@@ -944,6 +949,7 @@ namespace AlviVex.Fragments
 
             mCurrentTTSIndex = 0;
             mTTSTextViews = null;
+            clickAudio = false;
 
         }
 
