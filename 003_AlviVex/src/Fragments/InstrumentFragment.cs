@@ -126,7 +126,6 @@ namespace AlviVex.Fragments
         private void IbZoomOut_Click(object sender, EventArgs e)
         {
             zoomSection(ZoomType.ZOOM_OUT, mZoomedSection);
-            loadJsonFile();
         }
 
         private View zoomSection(ZoomType zoomType, string zoomSection)
@@ -256,9 +255,11 @@ namespace AlviVex.Fragments
             if (mSections.Count != 0)
             {
                 mSectionTapButtons = new List<ImageButton>();
+                mSectionString.Clear();
+                mSectionImages.Clear();
+                mHotSpotSection.Clear();
                 for (int i = 0; i < mSections.Count; i++)
                 {
-                    mSectionTapButtons.Clear();
                     VisualGuideSectionDTO section = mSections[i];
                     ImageView sectionImg = new ImageView(Activity);
                     sectionImg.Visibility = ViewStates.Invisible;
@@ -291,6 +292,7 @@ namespace AlviVex.Fragments
                     }
                     sectionViewTapBtn.SetPadding(0, 0, 0, 0);
                     sectionViewTapBtn.SetTag(sectionImg.Id, section.mTag);
+                    sectionViewTapBtn.Tag = i;
                     mHotSpotSection.Add(sectionViewTapBtn);
                     sectionViewTapBtn.Click += (b, c) =>
                     {
@@ -540,7 +542,7 @@ namespace AlviVex.Fragments
                 foreach (ImageButton btn in mSectionTapButtons)
                 {
                     VisualGuideSectionDTO sectionDTO = mSections[(int)(btn.Tag)];
-                    btn.Visibility = ViewStates.Visible;
+                    btn.Visibility = (ViewStates)visibility;
                     if (sectionDTO != null)
                     {
                         animateTapBtnBackground(btn, sectionDTO.getTone());
@@ -764,6 +766,7 @@ namespace AlviVex.Fragments
             ivPlay.SetImageDrawable(ResourceCompat.GetDrawable(mContext, Resource.Drawable.dw_tts_play));
             mCurrentTTSIndex = 0;
             mTTSTextViews = null;
+            clickAudio = false;
             try
             {
                 webDesc.SetBackgroundColor(Color.Transparent);
@@ -977,7 +980,7 @@ namespace AlviVex.Fragments
         }
         public void OnAnimationUpdate(ValueAnimator animation)
         {
-            Color color = new Color((byte)animation.AnimatedFraction * 230, 230, 230);
+            Color color = new Color((int)(animation.AnimatedFraction * 230), 230, 230);
             sectionImageButtonGlobal.SetBackgroundColor(color);
         }
 
