@@ -176,7 +176,9 @@ namespace AlviVex.Fragments {
 					try {
 						KiteUtilities.showPdf(mPDFFile, Activity);
 					}
-					catch (Exception) { }
+					catch (Exception) {
+						Toast.MakeText(Activity, "Unable to open the owner's manual.", ToastLength.Long).Show();
+					}
 				}
 
 			}
@@ -322,6 +324,7 @@ namespace AlviVex.Fragments {
 
 		public void unpackVehicleData(VehicleInformationDTO aVehicleInformationDTO) {
 			//Selection is Confirmed. Start Configuration
+			isFromSlideMenu = false;
 
 			mSelectProgressDialog = new ProgressDialog(Activity);
 			mSelectProgressDialog.SetTitle(aVehicleInformationDTO.getModelName());
@@ -489,16 +492,16 @@ namespace AlviVex.Fragments {
 			if (!kycdatafile) {
 				string updatedurl = ""; ;
 				if (ServerConstants.isLiveApp && !ServerConstants.isCMSApp) {
-					updatedurl = ListOfVehicle(ServerConstants.GET_DATA_DOWNLOAD_URL + GlobalClass.mDownloadingVehicleInformationDTO.mDataIdentifier + "/" + GlobalClass.mDownloadingVehicleInformationDTO.mDataVersion.ToString()
-						+ "/?code=FUNCTION_KEY_PLACEHOLDER");
+					updatedurl = await Task.Run(() => ListOfVehicle(ServerConstants.GET_DATA_DOWNLOAD_URL + vehicleInformationDTO.mDataIdentifier + "/" + vehicleInformationDTO.mDataVersion.ToString()
+						+ "/?code=FUNCTION_KEY_PLACEHOLDER"));
 				}
 				else if (ServerConstants.isLiveApp && ServerConstants.isCMSApp) {
-					updatedurl = ListOfVehicle(ServerConstants.GET_DATA_DOWNLOAD_URL + vehicleInformationDTO.mDataIdentifier + "/" + vehicleInformationDTO.mDataVersion.ToString()
-						+ "/" + GlobalClass.getDeviceId(Activity) + "?code=FUNCTION_KEY_PLACEHOLDER");
+					updatedurl = await Task.Run(() => ListOfVehicle(ServerConstants.GET_DATA_DOWNLOAD_URL + vehicleInformationDTO.mDataIdentifier + "/" + vehicleInformationDTO.mDataVersion.ToString()
+						+ "/" + GlobalClass.getDeviceId(Activity) + "?code=FUNCTION_KEY_PLACEHOLDER"));
 				}
 				else if(!ServerConstants.isLiveApp){
-					updatedurl = ListOfVehicle(ServerConstants.GET_UAT_DATA_DOWNLOAD_URL + vehicleInformationDTO.mDataIdentifier + "/" + vehicleInformationDTO.mDataVersion.ToString()
-						+ "/" + GlobalClass.getDeviceId(Activity) + "?code=FUNCTION_KEY_PLACEHOLDER");
+					updatedurl = await Task.Run(() => ListOfVehicle(ServerConstants.GET_UAT_DATA_DOWNLOAD_URL + vehicleInformationDTO.mDataIdentifier + "/" + vehicleInformationDTO.mDataVersion.ToString()
+						+ "/" + GlobalClass.getDeviceId(Activity) + "?code=FUNCTION_KEY_PLACEHOLDER"));
 				}
 
 				try {
@@ -533,6 +536,9 @@ namespace AlviVex.Fragments {
 					mProgressDialog.Dismiss();
 				}
 			}
+			else {
+				mProgressDialog.Dismiss();
+			}
 		}
 		public async void checkForUpdate(VehicleInformationDTO mDownloadingVehicleInformationDTO) {
 			mProgressDialog = new ProgressDialog(Activity);
@@ -547,12 +553,12 @@ namespace AlviVex.Fragments {
 			if (!kycdatafile) {
 				string updatedurl = "";
 				if (ServerConstants.isLiveApp) {
-					updatedurl = ListOfVehicle(ServerConstants.GET_DATA_DOWNLOAD_URL + mDownloadingVehicleInformationDTO.mDataIdentifier + "/" + mDownloadingVehicleInformationDTO.mDataVersion.ToString() 
-					                           + "/" + GlobalClass.getDeviceId (Activity) + "?code=FUNCTION_KEY_PLACEHOLDER");
+					updatedurl = await Task.Run(() => ListOfVehicle(ServerConstants.GET_DATA_DOWNLOAD_URL + mDownloadingVehicleInformationDTO.mDataIdentifier + "/" + mDownloadingVehicleInformationDTO.mDataVersion.ToString() 
+					                           + "/" + GlobalClass.getDeviceId (Activity) + "?code=FUNCTION_KEY_PLACEHOLDER"));
 				}
 				else {
-					updatedurl = ListOfVehicle(ServerConstants.GET_UAT_DATA_DOWNLOAD_URL + mDownloadingVehicleInformationDTO.mDataIdentifier + "/" + mDownloadingVehicleInformationDTO.mDataVersion.ToString()
-						+ "/" + GlobalClass.getDeviceId(Activity) + "?code=FUNCTION_KEY_PLACEHOLDER");
+					updatedurl = await Task.Run(() => ListOfVehicle(ServerConstants.GET_UAT_DATA_DOWNLOAD_URL + mDownloadingVehicleInformationDTO.mDataIdentifier + "/" + mDownloadingVehicleInformationDTO.mDataVersion.ToString()
+						+ "/" + GlobalClass.getDeviceId(Activity) + "?code=FUNCTION_KEY_PLACEHOLDER"));
 				}
 
 				if (!string.IsNullOrEmpty(updatedurl)) {
@@ -570,6 +576,9 @@ namespace AlviVex.Fragments {
 					mProgressDialog.Dismiss();
 					parseIVIVersionInfoFile();
 				}
+			}
+			else {
+				mProgressDialog.Dismiss();
 			}
 
 
@@ -617,15 +626,17 @@ namespace AlviVex.Fragments {
 				}
 			}
 			catch (WebException) {
-				var alert = new Android.Support.V7.App.AlertDialog.Builder(Activity);
-				alert.SetTitle("Alert");
-				alert.SetMessage("Network Interrupted");
-				alert.SetPositiveButton("Cancel", (senderAlert, args) => {
+				Activity.RunOnUiThread(() => {
+					var alert = new Android.Support.V7.App.AlertDialog.Builder(Activity);
+					alert.SetTitle("Alert");
+					alert.SetMessage("Network Interrupted");
+					alert.SetPositiveButton("Cancel", (senderAlert, args) => {
 
+					});
+					Dialog dialog = alert.Create();
+					dialog.SetCanceledOnTouchOutside(false);
+					dialog.Show();
 				});
-				Dialog dialog = alert.Create();
-				dialog.SetCanceledOnTouchOutside(false);
-				dialog.Show();
 			}
 			return responseBody;
 		}
@@ -634,6 +645,7 @@ namespace AlviVex.Fragments {
 			if (!isFromSlideMenu) {
 				isInfoClick = false;
 			}
+			isFromSlideMenu = false;
 			var objIvi = new IviVersionFileAsyncTask(Activity, this, FrameworkConstants.Document_Path + File.Separator + "temp" + FrameworkConstants.Package_PATH);
 			objIvi.ExecuteOnExecutor(AsyncTask.ThreadPoolExecutor);
 		}
@@ -1048,6 +1060,8 @@ namespace AlviVex.Fragments {
 					}
 				}
 				catch (Exception) {
+					VehicleDataManagerBL.dialog.Dismiss();
+					Android.Widget.Toast.MakeText(context, "Update could not be completed", Android.Widget.ToastLength.Long).Show();
 				}
 
 			}
@@ -1055,7 +1069,7 @@ namespace AlviVex.Fragments {
 			private void WebClient_DownloadProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e) {
 				Console.WriteLine("Percentage value", e.ProgressPercentage.ToString());
 				if (e.ProgressPercentage == 100) {
-					VehicleDataManagerBL.dialog.Hide();
+					VehicleDataManagerBL.dialog.Dismiss();
 				}
 				else {
 					VehicleDataManagerBL.dialog.Progress = e.ProgressPercentage;
