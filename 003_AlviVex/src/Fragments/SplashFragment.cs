@@ -19,6 +19,7 @@ namespace AlviVex.Fragments
 	Android.Views.Animations.Animation.IAnimationListener
 	{
 		private SplashStatusListener mListener;
+		private Handler mSplashTimer = new Handler();
 		
 		protected ImageView mSplashLogo;
 		protected ImageView mSplashCarImage;
@@ -101,7 +102,7 @@ namespace AlviVex.Fragments
 
 		void startSplash()
 		{
-			Handler splashTimer = new Handler();
+			Handler splashTimer = mSplashTimer;
 			Action actionObj = delegate
 			{
 				mSellanexLogoFadeAnimation = new AlphaAnimation(0.0f, 1.0f);
@@ -132,7 +133,7 @@ namespace AlviVex.Fragments
 		public void onSplashCompleted()
 		{
 
-			Handler splashTimer = new Handler();
+			Handler splashTimer = mSplashTimer;
 			Action actionObj = delegate
 			{
 				if (mListener != null)
@@ -152,6 +153,19 @@ namespace AlviVex.Fragments
 			catch (Exception)
 			{
 			}
+		}
+
+		public override void OnDestroyView()
+		{
+			mSplashTimer.RemoveCallbacksAndMessages(null);
+			base.OnDestroyView();
+		}
+
+		public override void OnDetach()
+		{
+			mSplashTimer.RemoveCallbacksAndMessages(null);
+			mListener = null;
+			base.OnDetach();
 		}
 
 		public void OnAnimationEnd(Android.Views.Animations.Animation animation)
