@@ -167,7 +167,6 @@ namespace AlviVex.Fragments
         private void IbZoomOut_Click(object sender, EventArgs e)
 		{
 			zoomSection(ZoomType.ZOOM_OUT, mZoomedSection);
-			loadJsonFile();
 		}
 
 		private View zoomSection(ZoomType zoomType, string zoomSection)
@@ -269,10 +268,12 @@ namespace AlviVex.Fragments
 
 		private void addSections(List<VisualGuideSectionDTO> mSections)
 		{
+			mSectionString.Clear();
+			mSectionImages.Clear();
+			mHotSpotSection.Clear();
 			if(mSections.Count != 0) {
 				mSectionTapButtons = new List<ImageButton>();
 				for(var i = 0; i < mSections.Count; i++) {
-					mSectionTapButtons.Clear();
 
 					var section = mSections[i];
 
@@ -306,6 +307,7 @@ namespace AlviVex.Fragments
 					}
 					sectionBtn.SetPadding(0, 0, 0, 0);
 					sectionBtn.SetTag(mSectionImage.Id, section.mTag);
+					sectionBtn.Tag = i;
 					mHotSpotSection.Add(sectionBtn);
 
 					sectionBtn.Click += (sender, eventArgs) =>
@@ -495,7 +497,7 @@ namespace AlviVex.Fragments
 			if(mSectionTapButtons != null) {
 				foreach(var sectionTapButton in mSectionTapButtons) {
 					var section = mSections[(int)sectionTapButton.Tag];
-					sectionTapButton.Visibility = ViewStates.Visible;
+					sectionTapButton.Visibility = (ViewStates)visibility;
 					if(section != null)
 						animateTapBtnBackground(sectionTapButton, section.getTone());
 				}
@@ -722,6 +724,7 @@ namespace AlviVex.Fragments
 			ivPlay.SetImageDrawable(ResourceCompat.GetDrawable(mContext, Resource.Drawable.button_play));
 			mCurrentTTSIndex = 0;
 			mTTSTextViews = null;
+			clickAudio = false;
 		}
 
 #region LifeCycle
