@@ -211,6 +211,7 @@ namespace AlviVex.Fragments
         {
             if (validateData())
             {
+               bool wasReminderChecked = userProfileDTO != null && userProfileDTO.isCheckInsurancePolicyExpiry();
                saveUserProfile();
 
                 if (mCheckboxReminder.Checked)
@@ -219,7 +220,7 @@ namespace AlviVex.Fragments
                 }
                 else 
                 {
-                    if (userProfileDTO.isCheckInsurancePolicyExpiry())
+                    if (wasReminderChecked)
                     {
                         AlertNotificationUtility.cancelAlarm(mContext, new AlarmDTO(), Resources.GetString(Resource.String.alarm_policy_expiry));
                     }                    
