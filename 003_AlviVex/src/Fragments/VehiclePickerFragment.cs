@@ -387,7 +387,7 @@ namespace AlviVex.Fragments
                     GlobalClass.navigationTask.onNavigationProgress(bytes, percent);
                 }catch (Exception e)
                 {
-                    mSelectProgressDialog.Dismiss();
+                    mSelectProgressDialog?.Dismiss();
                 }
             }
 
