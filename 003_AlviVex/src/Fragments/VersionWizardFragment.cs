@@ -87,7 +87,7 @@ namespace AlviVex.Fragments
                     mIVIVersionRVAdapter = new IVIVersionRVAdapter(mIVIversionDto.getIviVersionItemList(), Activity, getIVIItemDto(true), imagePath);
                 }
             }
-            if (mIVIversionDto.getIviVersionItemList().Count > 1)
+            if (mIVIversionDto.getIviVersionItemList().Count > 0)
             {
                 if (mIVIversionDto.getIviVersionItemList().Count > 1)
                 {
@@ -111,12 +111,18 @@ namespace AlviVex.Fragments
             base.OnAttach(context);
             try
             {
-                mListener = (IVIVersionSelectionListener)mcontext;
+                mListener = (IVIVersionSelectionListener)context;
             }
             catch (Java.Lang.ClassCastException e)
             {
                 throw new Java.Lang.ClassCastException(context.ToString() + " must implement IVIVersionSelectionListener ");
             }
+        }
+
+        public override void OnDestroy()
+        {
+            base.OnDestroy();
+            mcontext = null;
         }
 
         private void MIVIConfirmBtn_Click(object sender, EventArgs e)
