@@ -121,6 +121,9 @@ namespace AlviVex.Tests {
 			Assert.Contains ("toast: Your information has been saved.", home);
 			Assert.Contains ("#rl_quickguide", app.CloseSearch (home));      // the app starts home again
 			Assert.Contains ("notification 5566: Driving licence reminder: Your driving licence expires soon.", app.Run ("clock +2m"));
+			string nextDay = app.Run ("clock +1d");      // each reminder keeps its own alarm
+			Assert.Contains ("Insurance policy reminder", nextDay);
+			Assert.Contains ("Driving licence reminder", nextDay);
 
 			Assert.Contains ("#ownerNameTextView \"Asha Rao\"", app.Run ("menu home"));
 			string vehicle = app.Run ("tap manageProfileImgButton");
@@ -130,6 +133,7 @@ namespace AlviVex.Tests {
 			string user = app.Run ("tab user_profile_tabs 1");
 			Assert.Contains ("#userEmailIdEditText \"asha@example.com\"", user);
 			Assert.Contains ("#userDlNoCheckBox \"Remind me before the licence expires\" [checked]", user);
+
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace AlviVex.Utils
             Calendar calendar = Calendar.Instance;
             calendar.Set(CalendarField.Second, 0);
             calendar.Set(CalendarField.Minute, 0);
-            calendar.Set(CalendarField.Hour, 0);
+            calendar.Set(CalendarField.HourOfDay, 0);
             calendar.Set(CalendarField.Millisecond, 0);
             int alarmID = 0;
 
@@ -73,7 +73,7 @@ namespace AlviVex.Utils
                 pi.Cancel();
             }
             AlarmManager manager = (AlarmManager)Application.Context.GetSystemService(Context.AlarmService);
-            PendingIntent sender = PendingIntent.GetBroadcast(mContextActivity, AlviVex.business.common.Constants.PENDING_INTENT_ID, alarmIntent,
+            PendingIntent sender = PendingIntent.GetBroadcast(mContextActivity, alarmID, alarmIntent,
                     PendingIntentFlags.UpdateCurrent);
             manager.SetInexactRepeating(AlarmType.RtcWakeup, date.Time, AlarmManager.IntervalDay, sender);
         }
@@ -98,7 +98,7 @@ namespace AlviVex.Utils
             }
 
 
-            PendingIntent pi = PendingIntent.GetBroadcast(mContextActivity.ApplicationContext, AlviVex.business.common.Constants.PENDING_INTENT_ID, alarmIntent, PendingIntentFlags.NoCreate);
+            PendingIntent pi = PendingIntent.GetBroadcast(mContextActivity.ApplicationContext, alarmID, alarmIntent, PendingIntentFlags.NoCreate);
 
             if (pi != null)
             {
