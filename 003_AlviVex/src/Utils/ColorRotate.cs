@@ -41,7 +41,8 @@ namespace AlviVex.Utils
 			new_image_pos = current360_frame;
 			SetTouchListner();
 			string str = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-			imageView.SetImageURI(GlobalClass.getBitmapfromAssest(mContext, path + 0 + ".png"));
+			path = str + "/assets/Colors/" + tag + "/color_" + tag;
+			imageView.SetImageURI(GlobalClass.getBitmapfromAssest(mContext, path + "_" + 0 + ".png"));
 		}
 
 		public ColorRotate(Context c, int[] images, ImageView iv_View, int getTag)
