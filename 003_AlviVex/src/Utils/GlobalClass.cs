@@ -190,9 +190,23 @@ namespace AlviVex.Utils
             {
                 return contentURI.Path;
             }
-            cursor.MoveToFirst();
-            int idx = cursor.GetColumnIndex(Android.Provider.MediaStore.Images.ImageColumns.Data);
-            return cursor.GetString(idx);
+            try
+            {
+                if (!cursor.MoveToFirst())
+                {
+                    return contentURI.Path;
+                }
+                int idx = cursor.GetColumnIndex(Android.Provider.MediaStore.Images.ImageColumns.Data);
+                if (idx < 0)
+                {
+                    return contentURI.Path;
+                }
+                return cursor.GetString(idx);
+            }
+            finally
+            {
+                cursor.Close();
+            }
         }
 
     }
