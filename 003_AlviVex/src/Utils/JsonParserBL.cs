@@ -69,6 +69,10 @@ namespace AlviVex.Utils
         {
             JSONObject jsonObj = getJsonFromFile(FrameworkConstants.Document_Path + FrameworkConstants.Package_PATH, fileName);
             List<UsefulTipDTO> usefulTips = new List<UsefulTipDTO>();
+            if (jsonObj == null)
+            {
+                return usefulTips;
+            }
             JSONArray jsonUsefulTips = null;
             jsonUsefulTips = jsonObj.GetJSONArray(FrameworkConstants.JSON_CONTENT_TAG_USEFUL_TIPS);
             if (jsonUsefulTips != null)
@@ -123,6 +127,10 @@ namespace AlviVex.Utils
         {
             File parentDir = new File(FrameworkConstants.Document_Path + FrameworkConstants.Package_PATH + File.Separator + folderName);
             File[] files = parentDir.ListFiles();
+            if (files == null)
+            {
+                return new string[0];
+            }
             string[] fileNames = new string[files.Length];
             for (int i = 0; i < files.Length; i++)
             {
@@ -135,6 +143,10 @@ namespace AlviVex.Utils
         {
             JSONObject jsonObj = getJsonFromFile(FrameworkConstants.Document_Path + FrameworkConstants.Package_PATH, fileName);
             DetailManualDTO detailManualDTO = new DetailManualDTO();
+            if (jsonObj == null)
+            {
+                throw new JSONException("Content_File_Unreadable");
+            }
             try
             {    
                 detailManualDTO.content_Id = TextUtils.IsEmpty(jsonObj.GetString(FrameworkConstants.XML_CONTENT_TAG_CONTENT_ID)) ? 0 : Integer.ParseInt(jsonObj.GetString(FrameworkConstants.XML_CONTENT_TAG_CONTENT_ID).Trim());
@@ -343,6 +355,10 @@ namespace AlviVex.Utils
         public bool getFileGuideJson(string fileName)
         {
             JSONObject files = getJsonFromFile(FrameworkConstants.Document_Path + FrameworkConstants.Package_PATH + "/", fileName);
+            if (files == null)
+            {
+                return false;
+            }
             if (files.Has(FrameworkConstants.ACTIVE_STATUS))
             {
                 return files.GetBoolean(FrameworkConstants.ACTIVE_STATUS);
@@ -374,6 +390,10 @@ namespace AlviVex.Utils
         {
             JSONObject promoVideoJSONObject = getJsonFromFile(FrameworkConstants.Document_Path + FrameworkConstants.Package_PATH, fileName);
             List<VideoDTO> videoBeans = new List<VideoDTO>();
+            if (promoVideoJSONObject == null)
+            {
+                return videoBeans;
+            }
             JSONArray jsonArray = promoVideoJSONObject.GetJSONArray(FrameworkConstants.JSON_CONTENT_TAG_VIDEO);
             if (jsonArray != null)
             {
