@@ -31,7 +31,7 @@ namespace AlviVex.Utils
             Intent intent = new Intent(RecognizerIntent.ActionRecognizeSpeech);
             intent.PutExtra(RecognizerIntent.ExtraLanguageModel,
                     RecognizerIntent.LanguageModelFreeForm);
-            intent.PutExtra(RecognizerIntent.ExtraLanguage, Locale.Us);
+            intent.PutExtra(RecognizerIntent.ExtraLanguage, Locale.Us.ToLanguageTag());
             intent.PutExtra(RecognizerIntent.ExtraPrompt, mContext.GetString(Resource.String.speech_prompt));
             ((MainActivity)mContext).StartActivityForResult(intent, Constants.REQ_CODE_SPEECH_INPUT);
 
@@ -83,6 +83,8 @@ namespace AlviVex.Utils
             catch (System.Exception)
 
             {
+
+                Toast.MakeText(context, "No application available to view PDF", ToastLength.Short).Show();
 
                 
 

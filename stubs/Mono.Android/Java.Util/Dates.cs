@@ -108,6 +108,7 @@ namespace Java.Util {
 		public string Language { get; }
 		public string Country { get; }
 		public override string ToString () => Country == "" ? Language : Language + "_" + Country;
+		public string ToLanguageTag () => Country == "" ? Language : Language + "-" + Country;
 		public override bool Equals (object obj) => obj is Locale l && l.ToString () == ToString ();
 		public override int GetHashCode () => ToString ().GetHashCode ();
 	}
