@@ -92,7 +92,7 @@ namespace AlviVex.Tests {
 			Assert.Contains ("#ttsstoptextbtn \"Pause\"", reading);
 			Assert.Contains ("#ttsstoptextbtn \"Play\"", app.Run ("tap ttsstopbtn"));
 			Assert.DoesNotContain ("[speak]", app.Run ("clock +30s"));
-			Assert.Contains ("[speak] The right pressure saves fuel", app.Run ("tap ttsstopbtn"));
+			Assert.Contains ("[speak] Check the pressure when the tyres are cold", app.Run ("tap ttsstopbtn"));
 			Assert.DoesNotContain ("#ttsstoptextbtn", app.Run ("tap ttsstoptextbtn"));
 			Assert.DoesNotContain ("[speak]", app.Run ("clock +30s"));
 
@@ -107,7 +107,7 @@ namespace AlviVex.Tests {
 			app.Run ("back");
 			app.Run ("tap rl_warning_indicator");
 			app.Run ("item rv_warning_indicator 1 llHead");
-			Assert.Contains ("[speak] The oil pressure is too low.", app.Run ("tap ivAudio"));
+			Assert.Contains ("[speak] The oil pressure is too low\n", app.Run ("tap ivAudio"));
 
 			app.Run ("back");
 			app.Run ("tap btnVisual");

@@ -64,7 +64,7 @@ namespace AlviVex.Utils
 
         public static int REQ_CODE_SPEECH_INPUT = 100;
 
-        private TextToSpeechUtility() { }
+        private TextToSpeechUtility() { afChangeListener = this; }
 
         public static TextToSpeechUtility getInstance()
         {
@@ -158,6 +158,7 @@ namespace AlviVex.Utils
                         }
                         else
                         {
+                            textToSpeechUtility.textToSpeechForReadAloud.Shutdown();
                             textToSpeechUtility.textToSpeechForReadAloud = new TextToSpeech(context, (TextToSpeech.IOnInitListener)speechInitListener);
                             Android.Speech.Tts.Voice voice1 = textToSpeechUtility.textToSpeechForReadAloud.Voice;
                             if (voice1 != null)
@@ -182,7 +183,7 @@ namespace AlviVex.Utils
                 if (ttsLanuage != null)
                 {
                     int languageSupport = ((int)textToSpeechUtility.textToSpeechForReadAloud.IsLanguageAvailable(ttsLanuage));
-                    if (languageSupport > 0)
+                    if (languageSupport >= 0)
                     {
                         readAloudText();
                     }
@@ -204,7 +205,13 @@ namespace AlviVex.Utils
 
         private void readTextWithObject(SpeechTextSelectionDTO speechTextSelectionDTO)
         {
-            splitTextFinal = speechTextSelectionDTO.contentText.Split(new string[] { "(((\\. *)\n)|(\\. )|(\n))" }, StringSplitOptions.None);
+            splitTextFinal = System.Array.FindAll(
+                System.Text.RegularExpressions.Regex.Split(speechTextSelectionDTO.contentText, "(((\\. *)\n)|(\\. )|(\n))", System.Text.RegularExpressions.RegexOptions.ExplicitCapture),
+                part => part.Trim().Length > 0);
+            if (splitTextFinal.Length == 0)
+            {
+                splitTextFinal = new string[] { speechTextSelectionDTO.contentText };
+            }
             if (textToSpeechForReadAloud != null)
             {
                 myHashUtteranceId.Clear();
@@ -235,7 +242,12 @@ namespace AlviVex.Utils
             {
                 putSelectionTOUI(speechTextSelectionDTO, utteranceId, TextToSpeechUtility.TTSState.INACTIVE, Android.Resource.Color.Transparent);
             }
-            if (utteranceList.Size() - 1 == splitIndex && readingState == TTSReadingState.DEFAULT)
+            if (splitIndex < utteranceList.Size() - 1 && readingState == TTSReadingState.DEFAULT)
+            {
+                splitIndex++;
+                readTextWithObject(speechTextSelectionDTO);
+            }
+            else if (utteranceList.Size() - 1 == splitIndex && readingState == TTSReadingState.DEFAULT)
             {
                 splitIndex = 0;
                 listIndex++;
@@ -312,6 +324,7 @@ namespace AlviVex.Utils
             readingState = TTSReadingState.DEFAULT;
             if (gainFocus)
             {
+                textToSpeechUtility.textToSpeechForReadAloud.Shutdown();
                 textToSpeechUtility.textToSpeechForReadAloud = new TextToSpeech(activity, (TextToSpeech.IOnInitListener)speechInitListener);
             }
             else
