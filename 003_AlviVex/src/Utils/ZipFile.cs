@@ -61,7 +61,8 @@ namespace AlviVex.Utils
 
             //Create an instance of ZIP InputStream objects that will help to Read the ZIP File and its entries      
 
-            using (var zipInputStream = new Java.Util.Zip.ZipInputStream(File.OpenRead(sourceArchiveFileName)))
+            using (var archiveStream = File.OpenRead(sourceArchiveFileName))
+            using (var zipInputStream = new Java.Util.Zip.ZipInputStream(archiveStream))
             {
                 //Read the ZIP enntry items from the input stream
                 Java.Util.Zip.ZipEntry zipEntry;
@@ -96,7 +97,7 @@ namespace AlviVex.Utils
                                 {
                                     streamWriter.Write(data, 0, size);
                                     total += size;
-                                    progress = (int)((total * 100) / VehicleFileSize);
+                                    progress = (int)((archiveStream.Position * 100) / VehicleFileSize);
                                     if (context is RENTELIOSetupActivity)
                                     {
                                         dialog.Progress = (progress);
@@ -128,7 +129,14 @@ namespace AlviVex.Utils
 
         protected override Java.Lang.Object DoInBackground(params Java.Lang.Object[] @params)
         {
-            ExtractToDirectory(zipFile, unZipLocation);
+            try
+            {
+                ExtractToDirectory(zipFile, unZipLocation);
+            }
+            catch (System.Exception e)
+            {
+                return new Java.Lang.String(e.Message ?? e.GetType().Name);
+            }
 
             return null;
         }
@@ -140,6 +148,11 @@ namespace AlviVex.Utils
             if (context is RENTELIOSetupActivity)
             {
                 dialog.Dismiss();
+            }
+            if (result != null)
+            {
+                zipConfigTask.onZipError(result.ToString());
+                return;
             }
             zipConfigTask.onZipCompleted();
         }
