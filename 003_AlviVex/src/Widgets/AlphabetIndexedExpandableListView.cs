@@ -118,7 +118,7 @@ namespace AlviVex.Widgets
 			try
 			{
 			    int listBackgroundColor =(int) attributeArray.GetColor(0, -1);
-				int indexBackgroundResource =(int) attributeArray.GetColor(2, -1);
+				int indexBackgroundResource = attributeArray.GetResourceId(2, -1);
 				int indexBarPopupBgColor = (int) attributeArray.GetColor(1, (int)defaultIndexColor);
 
 				if (listBackgroundColor != -1)
@@ -131,7 +131,7 @@ namespace AlviVex.Widgets
 					mAlphabetIndex.SetBackgroundResource(indexBackgroundResource);
 				}
 
-				mSectionIndexOverlay.SetBackgroundResource(indexBarPopupBgColor);
+				mSectionIndexOverlay.SetBackgroundColor(new Android.Graphics.Color(indexBarPopupBgColor));
 
                 // Set the dimensions
                 int indexPaddingLeft = attributeArray.GetDimensionPixelSize(

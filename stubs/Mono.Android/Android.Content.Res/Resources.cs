@@ -164,6 +164,13 @@ namespace Android.Content.Res {
 			return kind == "color" ? context.Resources.GetColor (AppResources.Id (kind, name)) : Color.ParseColor (v);
 		}
 
+		// The id a reference value names; defValue when the value is missing or not a reference.
+		public int GetResourceId (int index, int defValue)
+		{
+			var (_, kind, name) = AppResources.Split (Raw (index));
+			return kind == null ? defValue : AppResources.Id (kind, name);
+		}
+
 		public float GetDimension (int index, float defValue)
 		{
 			var v = Raw (index);
