@@ -41,6 +41,11 @@ namespace AlviVex.Widgets
 			}
 		}
 
+		protected override void OnScrollChanged(int l, int t, int oldl, int oldt)
+		{
+			onScrollChanged(l, t, oldl, oldt);
+		}
+
 		public interface OnScrollChangedListener
 		{
 			void onScrollChanged(int l, int t, int oldl, int oldt);
