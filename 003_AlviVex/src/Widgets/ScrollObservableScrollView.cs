@@ -28,6 +28,13 @@ namespace AlviVex.Widgets
 			mOnScrollViewListener.onScrollChanged(this, l, t, oldl, oldt);
 		}
 
+		protected override void OnScrollChanged(int l, int t, int oldl, int oldt)
+		{
+			base.OnScrollChanged(l, t, oldl, oldt);
+			if (mOnScrollViewListener != null)
+				mOnScrollViewListener.onScrollChanged(this, l, t, oldl, oldt);
+		}
+
 		public void setOnScrollChangedListener(OnScrollChangedListener mOnScrollViewListener)
         {
 			this.mOnScrollViewListener = mOnScrollViewListener;
