@@ -13,6 +13,7 @@ namespace AlviVex.business.common
     class CustomHtmlTagHandler : Object, Html.ITagHandler
     {
         private int index;
+        private Stack<int> indexes = new Stack<int>();
         private List<string> parents = new List<string>();
 
         public void HandleTag(bool opening, string tag, IEditable output, IXMLReader xmlReader)
@@ -22,12 +23,14 @@ namespace AlviVex.business.common
                 if (opening)
                 {
                     parents.Add(tag);
+                    indexes.Push(index);
+                    index = 0;
                 }
                 else
                 {
                     parents.Remove(tag);
+                    index = indexes.Count > 0 ? indexes.Pop() : 0;
                 }
-                index = 0;
             }
 
             if (tag.Equals("li") && !opening)
@@ -40,7 +43,7 @@ namespace AlviVex.business.common
             {
                 output.Append("\n");
                 string[] split = output.ToString().Split(new string[] { "\n" }, System.StringSplitOptions.None);
-                int lastIndex = split.Length - 1;
+                int lastIndex = split.Length - 2;
                 int start = output.Length() - split[lastIndex].Length - 1;
                 output.SetSpan(new BulletSpan(15 * parents.Count), start, output.Length(), 0);
             }
@@ -49,7 +52,7 @@ namespace AlviVex.business.common
                 index++;
                 output.Append("\n");
                 string[] split = output.ToString().Split(new string[] { "\n" }, System.StringSplitOptions.None);
-                int lastIndex = split.Length - 1;
+                int lastIndex = split.Length - 2;
                 int start = output.Length() - split[lastIndex].Length - 1;
                 output.Insert(start, index + ". ");
                 output.SetSpan(new LeadingMarginSpanStandard(15 * parents.Count), start, output.Length(), 0);
