@@ -91,7 +91,7 @@ namespace AlviVex.business.common
 
             public static WebAPIRequest createPOSTRequest(String aUrl, String aPayloadString)
             {
-                return new WebAPIRequest(aUrl, AlviVex.Utils.ServerConstants.METHOD_POST, new StringPayload(aUrl));
+                return new WebAPIRequest(aUrl, AlviVex.Utils.ServerConstants.METHOD_POST, new StringPayload(aPayloadString));
             }
 
             public static WebAPIRequest createPOSTRequest(String aUrl, JSONArray aPayloadJSONArray)
@@ -202,7 +202,7 @@ namespace AlviVex.business.common
         }
         private static WebAPIResponse ListOfVehicle(string aUrl)
         {
-            string mUrl = "https://vehicle-catalog.example/api/GetVehicleList";
+            string mUrl = aUrl;
 
             string requestText = " ";
             
@@ -212,8 +212,22 @@ namespace AlviVex.business.common
             httpWebRequest.Method = "GET";
             Console.WriteLine("Get Response Value", httpWebRequest);
             HttpWebResponse httpResponse;
-            using (httpResponse =  httpWebRequest.GetResponse() as HttpWebResponse)
+            try
             {
+                httpResponse = httpWebRequest.GetResponse() as HttpWebResponse;
+            }
+            catch (WebException e)
+            {
+                httpResponse = e.Response as HttpWebResponse;
+                if (httpResponse == null)
+                    return null;
+            }
+            int statusCode;
+            string statusMessage;
+            using (httpResponse)
+            {
+                statusCode = (int)httpResponse.StatusCode;
+                statusMessage = httpResponse.StatusCode.ToString();
                 if (httpResponse.StatusCode != HttpStatusCode.OK)
                 {
                     Console.Out.WriteLine("Error fetching data. Server returned status code : {0}", httpResponse.StatusCode);
@@ -233,7 +247,7 @@ namespace AlviVex.business.common
                     }
                 }
                 }
-            return new WebAPIResponse((int)httpResponse.StatusCode, httpResponse.StatusCode.ToString(), requestText);
+            return new WebAPIResponse(statusCode, statusMessage, requestText);
         }
 
         private static byte[] GetBytesFromStream(Stream input)
