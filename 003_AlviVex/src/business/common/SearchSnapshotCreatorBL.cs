@@ -92,7 +92,7 @@ namespace AlviVex.business.common
             {
                 foreach (string fileName in fileNamesList)
                 {
-                    usefulTipDTOs = jsonParserBL.getObjectFromUsefulTipJsonFile(FrameworkConstants.TIPS_JSON_FILES_PATH + "/" + fileName);
+                    usefulTipDTOs.AddRange(jsonParserBL.getObjectFromUsefulTipJsonFile(FrameworkConstants.TIPS_JSON_FILES_PATH + "/" + fileName));
                 }
             }
 
