@@ -237,7 +237,7 @@ namespace AlviVex.business.common
         {
 
             string model = mFrameworkPreferences.GetString(FrameworkConstants.KEY_ACTIVE_VEHICLE_DATA_IDENTIFIER, "");
-            return aVehicleInformationDTO.mModelName.Equals(model);
+            return string.Equals(aVehicleInformationDTO.mModelName, model);
         }
 
         /// <summary>
@@ -400,6 +400,13 @@ namespace AlviVex.business.common
          */
         public void onError()
         {
+            VehicleInformationDTO vehicle = mDownloadingVehicleInformationDTO;
+            mDownloadingVehicleInformationDTO = null;
+            mDownloadState = DownloadState.ERROR_CONNECTION_FAILED;
+            if (mOnVehicleDataDownloadListener != null)
+            {
+                mOnVehicleDataDownloadListener.onVehicleDownloadStateChanged(vehicle, mDownloadState);
+            }
         }
 
         /// <summary>
