@@ -6,6 +6,7 @@ using Android.App;
 using Android.Net;
 using Android.Media;
 using Android.Support.V4.App;
+using Android.Support.V4.Content;
 using AlviVex.business.common;
 
 namespace AlviVex.services
@@ -66,7 +67,7 @@ namespace AlviVex.services
             if (builder != null)
             {
                 builder.SetAutoCancel(true);
-                builder.SetColor(Resource.Color.notification_icon_background);
+                builder.SetColor(ContextCompat.GetColor(context, Resource.Color.notification_icon_background));
                 builder.SetSound(sound);
                 builder.SetDefaults((int)NotificationDefaults.Vibrate);
 
@@ -109,7 +110,7 @@ namespace AlviVex.services
             if (builder != null)
             {
                 builder.SetAutoCancel(true);
-                builder.SetColor(Resource.Color.notification_icon_background);
+                builder.SetColor(ContextCompat.GetColor(context, Resource.Color.notification_icon_background));
                 builder.SetSound(sound);
 
                 if ((int)Build.VERSION.SdkInt >= 21)
