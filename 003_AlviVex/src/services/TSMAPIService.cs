@@ -42,7 +42,6 @@ namespace AlviVex.services
                         if (FrameworkPreferencesUtility.getApplicationSharedPreferences(Application.Context).GetBoolean(Constants.KYC_FIRST_TIME_ACCESS, true))
                         {
                             intent = new Intent(Application.Context, typeof(RENTELIOSetupActivity));
-                            break;
                         }
                         else
                         {
