@@ -54,6 +54,7 @@ namespace AlviVex.task
 
             } catch (JSONException e) {
                 e.PrintStackTrace();
+                responseObject = null;
             }
 
             return null;
@@ -61,6 +62,15 @@ namespace AlviVex.task
 
         protected async override void OnPostExecute(Java.Lang.Void result)
         {
+            if (responseObject == null)
+            {
+                if (context is SelectVehicleActivity)
+                    GlobalClass.navigationTask.onNavigationError();
+                if (context is RENTELIOSetupActivity && VehiclePickerFragment.mSelectProgressDialog != null)
+                    VehiclePickerFragment.mSelectProgressDialog.Dismiss();
+                return;
+            }
+
             if (KYCUtilities.getAvailableSpaceInGB(mVehicleInformationDTO.mDataSize))
             {
                 if (responseObject.GetBoolean("IsUpdateAvailable"))
