@@ -30,9 +30,10 @@ namespace AlviVex.task
             if(vehicleInformation != null)
             {
                 Java.IO.File file = new Java.IO.File(FrameworkConstants.Document_Path + Java.IO.File.Separator + "zip" + Java.IO.File.Separator + vehicleInformation.mModelName + ".zip");
+                vehicleInformationDAO.deleteVehicleInformation(vehicleInformation.mDataIdentifier);
+                fileDeleted = true;
                 if(file.Exists())
                 {
-                    vehicleInformationDAO.deleteVehicleInformation(vehicleInformation.mDataIdentifier);
                     fileDeleted = file.Delete();
                 }
             }
