@@ -68,9 +68,13 @@ namespace AlviVex.task
 
                 System.IO.File.WriteAllBytes(imagesFolder_dataDirectory_outputPath + FrameworkConstants.IMG_CACHE_DOWNLOAD_DIR + "/" + fileName, bytes);
             }
-            catch (Java.Lang.Exception e)
+            catch (System.Exception e)
             {
 
+            }
+            finally
+            {
+                client.Dispose();
             }
         }
 
