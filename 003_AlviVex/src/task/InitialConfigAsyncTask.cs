@@ -124,6 +124,7 @@ namespace AlviVex.task
 			}
 			else
 			{
+				mProgressDialog.Dismiss();
 				this.mInitialConfigAsyncTaskListener
 				.onSnapshotCreationCompleted();
 			}
