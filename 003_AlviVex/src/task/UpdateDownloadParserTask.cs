@@ -71,6 +71,9 @@ namespace AlviVex.task
                     }
                
             }
+            catch (JSONException e)
+            {
+            }
             catch (WebException e)
             {
                 if (mProgressDialog!=null)
@@ -119,8 +122,6 @@ namespace AlviVex.task
 
                 builder.SetPositiveButton(context.GetString(Resource.String.ptd_update_yes), (senderAlert, args) =>
                 {
-                    mVehicleInformationDTO.mDataVersion = responseObject.GetInt("NewVersion");
-                
                     GlobalClass.chckUpdate = true;
 
 
@@ -188,6 +189,7 @@ namespace AlviVex.task
                 }
                 System.Console.WriteLine("Directory exists.");
                 System.IO.File.WriteAllBytes(ZipPath + "/" + FileName, data);
+                mVehicleInformationDTO.mDataVersion = responseObject.GetInt("NewVersion");
                  zipFile = FrameworkConstants.Document_Path + File.Separator + FrameworkConstants.UPDATE_ZIP_FOLDER + File.Separator + GlobalClass.mDownloadingVehicleInformationDTO.mModelName + ".zip";
                 unZipLocation = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + File.Separator + FrameworkConstants.UPDATE_ZIP_EXTRACT + File.Separator;
                 ZipFileUpdateAsync zipFileAsync = new ZipFileUpdateAsync(context, zipFile, unZipLocation, zipupdateListener);
@@ -196,9 +198,21 @@ namespace AlviVex.task
 
             catch (System.Threading.Tasks.TaskCanceledException ex)
             {
+                dialog.Dismiss();
+                GlobalClass.chckUpdate = false;
+                updateURLStatus.onUpdateURLAvailable(false);
+            }
+            catch (WebException ex)
+            {
+                dialog.Dismiss();
+                GlobalClass.chckUpdate = false;
+                updateURLStatus.onUpdateURLAvailable(false);
             }
             catch (Java.Lang.Exception ex)
             {
+                dialog.Dismiss();
+                GlobalClass.chckUpdate = false;
+                updateURLStatus.onUpdateURLAvailable(false);
             }
 
             return;
@@ -208,7 +222,7 @@ namespace AlviVex.task
             System.Console.WriteLine("Percentage value", e.ProgressPercentage.ToString());
             if(e.ProgressPercentage==100)
             {
-                dialog.Hide();
+                dialog.Dismiss();
                 return;
             }
             dialog.Progress = e.ProgressPercentage;
