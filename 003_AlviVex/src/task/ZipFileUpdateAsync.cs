@@ -93,18 +93,23 @@ namespace AlviVex.task
 
                         FileOutputStream fileOutputStream = new FileOutputStream(
                                 System.IO.Path.Combine(destinationDirectoryName, zipEntry.Name));
-                        byte[] buffer = new byte[4096];
-                        int count = zipInputStream.Read(buffer);
-
-                        while (count != -1)
+                        try
                         {
-                            fileOutputStream.Write(buffer, 0, count);
-                            count = zipInputStream.Read(buffer);
+                            byte[] buffer = new byte[4096];
+                            int count = zipInputStream.Read(buffer);
+
+                            while (count != -1)
+                            {
+                                fileOutputStream.Write(buffer, 0, count);
+                                count = zipInputStream.Read(buffer);
+                            }
+
+                            zipInputStream.CloseEntry();
                         }
-
-                        zipInputStream.CloseEntry();
-
-                        fileOutputStream.Close();
+                        finally
+                        {
+                            fileOutputStream.Close();
+                        }
                     }
                 }
 
@@ -141,7 +146,14 @@ namespace AlviVex.task
 
         protected override Java.Lang.Object DoInBackground(params Java.Lang.Object[] @params)
         {
-            ExtractToDirectory(zipFile, unZipLocation);
+            try
+            {
+                ExtractToDirectory(zipFile, unZipLocation);
+            }
+            catch (System.Exception e)
+            {
+                return new Java.Lang.String(e.Message ?? e.GetType().Name);
+            }
             return null;
         }
 
@@ -149,7 +161,11 @@ namespace AlviVex.task
         {
             base.OnPostExecute(result);
             dialog.Dismiss();
-         
+            if (result != null)
+            {
+                GlobalClass.showCommonAlert(context, "", result.ToString());
+                return;
+            }
             zipConfigTask.onUpdateZipCompleted();
         }
 
