@@ -207,6 +207,8 @@ namespace AlviVex.Fragments
 
             if (validateData())
             {
+                UserProfileDTO savedUserProfileDTO = getUserProfileDTO();
+                bool wasLicenseReminderChecked = savedUserProfileDTO != null && savedUserProfileDTO.isCheckLicenseExpiry();
                 saveUserProfile(new UserProfileFragment().getProfileDTO(Activity));
                 if (licenseCheckBox.Checked)
                 {
@@ -214,7 +216,7 @@ namespace AlviVex.Fragments
                 }
                 else
                 {
-                    if (getUserProfileDTO().isCheckLicenseExpiry())
+                    if (wasLicenseReminderChecked)
                     {
                         AlertNotificationUtility.cancelAlarm(mContext, new AlarmDTO(), Resources.GetString(Resource.String.alert_notification_driving_license_expiry_alert));
                     }
