@@ -157,7 +157,6 @@ namespace AlviVex.Fragments
         private void IbZoomOut_Click(object sender, System.EventArgs e)
         {
 			zoomSection(ZoomType.ZOOM_OUT, mZoomedSection);
-            loadJsonFile();
         }
 
         public override void OnHiddenChanged(bool hidden)
@@ -285,11 +284,10 @@ namespace AlviVex.Fragments
                 mSectionTapButtons = new List<ImageButton>();
                 mSectionImages = new List<ImageView>();
                 mSectionString = new List<string>();
+                mHotSpotSection.Clear();
 
                 for (int i = 0; i < mSections.Count; i++)
                 {
-                    mSectionTapButtons.Clear();
-
                     VisualGuideSectionDTO section = mSections[i];
                     ImageView sectionImageView = new ImageView(Activity);
                     sectionImageView.Visibility = ViewStates.Invisible;
@@ -623,7 +621,7 @@ namespace AlviVex.Fragments
 				foreach (ImageButton tapButton in mSectionTapButtons)
 				{
                     VisualGuideSectionDTO sectionInfo = mSections[(int)tapButton.Tag];
-					tapButton.Visibility = ViewStates.Visible;
+					tapButton.Visibility = (ViewStates)visibility;
 					if (sectionInfo != null)
 					{
                         animateTapBtnBackground(tapButton, sectionInfo.getTone());
@@ -1033,7 +1031,7 @@ namespace AlviVex.Fragments
 
         public void OnAnimationUpdate(ValueAnimator animation)
         {
-            Color color = new Color((byte)animation.AnimatedFraction * 230, 230, 230);
+            Color color = new Color((int)(animation.AnimatedFraction * 230), 230, 230);
             sectionImageButtonGlobal.SetBackgroundColor(color);
 
 
