@@ -43,7 +43,7 @@ namespace AlviVex.Tests {
 				Directory.Delete (Folder, true);
 		}
 
-		// J1 from the app's start: licence, the vehicle from the picker, OK on the size question, the infotainment row (if the
+		// The first download from the app's start: licence, the vehicle from the picker, OK on the size question, the infotainment row (if the
 		// vehicle has several); answers the screen after the download (the tour).
 		public string Download (string vehicle, int infotainment = 0)
 		{
@@ -61,7 +61,7 @@ namespace AlviVex.Tests {
 
 		static readonly Dictionary<string, string> downloaded = new Dictionary<string, string> ();
 
-		// A device on which J1 for the vehicle is done (the tour comes next); J1 runs once per vehicle, later ones start from a copy.
+		// A device on which the first download of the vehicle is done (the tour comes next); it runs once per vehicle, later ones start from a copy.
 		public static AppOnDevice Downloaded (string vehicle)
 		{
 			if (!downloaded.TryGetValue (vehicle, out string folder)) {
@@ -73,7 +73,7 @@ namespace AlviVex.Tests {
 			return new AppOnDevice (folder);
 		}
 
-		// A device through J1 for the vehicle, the tour skipped: the home screen shows (with the search screen over it, see CloseSearch).
+		// A device through the first download of the vehicle, the tour skipped: the home screen shows (with the search screen over it, see CloseSearch).
 		public static AppOnDevice Home (string vehicle, out string screen)
 		{
 			var app = Downloaded (vehicle);

@@ -6,7 +6,7 @@ using AndroidDevice;
 using Xunit;
 
 namespace AlviVex.Tests {
-	// The app's first start on the device (issue 7): the licence, what Decline and Accept lead to, and what the next start shows;
+	// The app's first start on the device: the licence, what Decline and Accept lead to, and what the next start shows;
 	// on a rooted device, the blocking dialog.
 	// Tests that run the device share one collection: it reads the process's environment.
 	[Collection ("device")]

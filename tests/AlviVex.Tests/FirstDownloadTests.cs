@@ -7,14 +7,14 @@ using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace AlviVex.Tests {
-	// Issue 8: the first download and what follows it (app-jobs.md J1-J4), on a fresh device against the content server.
+	// The first download and what follows it, on a fresh device against the content server.
 	[Collection ("device")]
 	public class FirstDownloadTests {
 		// The text of the first view #id on a screen.
 		static string Text (string screen, string id) => Regex.Match (screen, "#" + id + " \"([^\"]*)\"").Groups [1].Value;
 
 		[Fact]
-		public void J1_LicencePickerSizeQuestionDownloadVersionWizardFillTheDatabase ()
+		public void LicencePickerSizeQuestionDownloadVersionWizardFillTheDatabase ()
 		{
 			using var app = new AppOnDevice ();
 			Assert.Contains ("CheckBox #checkBox1", app.Start ());
@@ -57,7 +57,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J2_SplashThenTourSkipOrDoneLeadOnLaterStartGoesHome ()
+		public void SplashThenTourSkipOrDoneLeadOnLaterStartGoesHome ()
 		{
 			using var app = AppOnDevice.Downloaded ("Pico");
 			string tour = app.Start ();
@@ -80,7 +80,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J3_HomeShowsTheVehicleTheTilesAndRotatesTheTips ()
+		public void HomeShowsTheVehicleTheTilesAndRotatesTheTips ()
 		{
 			using var app = AppOnDevice.Home ("Pico", out string home);
 			home = app.CloseSearch (home);
@@ -96,7 +96,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J4_DrawerListsTheVehicleAddVehicleTheMenuAndTheOwner ()
+		public void DrawerListsTheVehicleAddVehicleTheMenuAndTheOwner ()
 		{
 			using var app = AppOnDevice.Home ("Pico", out _);
 			app.Run ("menu home");

@@ -1,7 +1,7 @@
 using Xunit;
 
 namespace AlviVex.Tests {
-	// Issue 11, first half (app-jobs.md J17-J21): visual guide, 360° view, home links, PDFs and the user profile, from the app's start.
+	// Visual guide, 360° view, home links, PDFs and the user profile, from the app's start.
 	[Collection ("device")]
 	public class GuideAndProfileTests {
 
@@ -14,7 +14,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J17_VisualGuideTabsPerInfotainmentZoomsASectionAndItsHotspotOpensThePage ()
+		public void VisualGuideTabsPerInfotainmentZoomsASectionAndItsHotspotOpensThePage ()
 		{
 			using var app = Home ("Terra");
 			string guide = app.Run ("tap Explore");
@@ -38,7 +38,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J18_VirtualTourLoadsThePackagesPagesAndASwipeStepsTheColourFrames ()
+		public void VirtualTourLoadsThePackagesPagesAndASwipeStepsTheColourFrames ()
 		{
 			using var app = Home ("Pico");
 			string tour = app.Run ("tap \"360° View\"");
@@ -65,7 +65,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J19_PromotionalVideoAndWebArSendTheirIntents ()
+		public void PromotionalVideoAndWebArSendTheirIntents ()
 		{
 			using var app = Home ("Terra");
 			Assert.Contains ("intent to another app: Intent { act=android.intent.action.VIEW dat=https://media.alvi.example/terra/promo.mp4 }", app.Run ("tap \"Meet the Alvi Terra\""));
@@ -73,7 +73,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J20_OwnersManualAndInfotainmentPdfOpenThroughTheirIntent ()
+		public void OwnersManualAndInfotainmentPdfOpenThroughTheirIntent ()
 		{
 			using var app = Home ("Pico");
 			app.Run ("menu home");
@@ -87,7 +87,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J21_ProfileValidatesSavesShowsAgainAndItsRemindersNotify ()
+		public void ProfileValidatesSavesShowsAgainAndItsRemindersNotify ()
 		{
 			using var app = Home ("Pico");
 			app.Run ("menu home");

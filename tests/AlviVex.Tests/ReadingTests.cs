@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 namespace AlviVex.Tests {
-	// Issue 10: reading the manual (app-jobs.md J10-J16) on a device through the first download of Pico.
+	// Reading the manual on a device through the first download of Pico.
 	[Collection ("device")]
 	public class ReadingTests {
 		static readonly string Json = Path.Combine (AppOnDevice.Server.Assets ("Pico"), "json");
@@ -28,7 +28,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J10_QuickGuideListsThePagesAToZWithThumbnailsAndFiltersTheBookmarked ()
+		public void QuickGuideListsThePagesAToZWithThumbnailsAndFiltersTheBookmarked ()
 		{
 			using var app = HomeShown ();
 			var pages = Directory.GetFiles (Path.Combine (Json, "Vehicle_Manual")).Concat (Directory.GetFiles (Path.Combine (Json, "IVI_Manual", "Audio5")))
@@ -49,7 +49,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J11_DetailPageShowsItsPartsOpensThePdfAndBookmarksWithTheStarFollowing ()
+		public void DetailPageShowsItsPartsOpensThePdfAndBookmarksWithTheStarFollowing ()
 		{
 			using var app = HomeShown ();
 			app.Run ("tap rl_quickguide");
@@ -81,7 +81,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J12_ReadAloudSpeaksThePageTipsAWarningLightAndAVisualGuidePopupAndPausesResumesStops ()
+		public void ReadAloudSpeaksThePageTipsAWarningLightAndAVisualGuidePopupAndPausesResumesStops ()
 		{
 			using var app = HomeShown ();
 			app.Run ("tap rl_quickguide");
@@ -119,7 +119,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J13_WarningLightsListThePackageLightsAndOpenOneToItsDescription ()
+		public void WarningLightsListThePackageLightsAndOpenOneToItsDescription ()
 		{
 			using var app = HomeShown ();
 			var lights = Read ("Telltale", "telltale_information.json").GetProperty ("telltaleItems").EnumerateArray ().ToList ();
@@ -135,7 +135,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J14_UsefulTipsAreGroupedUnderTheirCategories ()
+		public void UsefulTipsAreGroupedUnderTheirCategories ()
 		{
 			using var app = HomeShown ();
 			var expected = Read ("Tips", "useful_tips.json").GetProperty ("UsefulTips").EnumerateArray ()
@@ -146,7 +146,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J15_SearchSuggestsFindsByCategoryOpensResultsRemembersAndFallsBackToThePdfs ()
+		public void SearchSuggestsFindsByCategoryOpensResultsRemembersAndFallsBackToThePdfs ()
 		{
 			using var app = Home ();
 			string suggestions = app.Run ("type action_search oil");
@@ -171,7 +171,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J16_BookmarksFromTheToolbarOnTheNextStartOpenAPage ()
+		public void BookmarksFromTheToolbarOnTheNextStartOpenAPage ()
 		{
 			using var app = HomeShown ();
 			app.Run ("tap rl_quickguide");

@@ -1,7 +1,7 @@
 using Xunit;
 
 namespace AlviVex.Tests {
-	// Issue 11, second half: settings, about, the tour again, Contact Us (app-jobs.md J22-J25) and what other apps send the service (J26).
+	// Settings, about, the tour again, Contact Us and what other apps send the service.
 	[Collection ("device")]
 	public class SettingsAndServiceTests {
 		static AppOnDevice Home () => AppOnDevice.Home ("Pico", out _);
@@ -14,7 +14,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J22_SettingsKeepsTheCheckboxAndOpensTheTtsSettings ()
+		public void SettingsKeepsTheCheckboxAndOpensTheTtsSettings ()
 		{
 			using var app = Home ();
 			Assert.Contains ("CheckBox #chkSetting \"Read aloud\" [checked]", FromDrawer (app, "Settings"));
@@ -27,14 +27,14 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J23_AboutShowsTheManifestsVersion ()
+		public void AboutShowsTheManifestsVersion ()
 		{
 			using var app = Home ();
 			Assert.Contains ("TextView #tvVersion \"Version 1.0\"", FromDrawer (app, "About the App"));
 		}
 
 		[Fact]
-		public void J24_TheTourAgainEndsOnHome ()
+		public void TheTourAgainEndsOnHome ()
 		{
 			using var app = Home ();
 			Assert.Contains ("ViewPager #viewpager page 0 of 5", FromDrawer (app, "App Tour"));
@@ -43,14 +43,14 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J25_ContactUsShowsItsText ()
+		public void ContactUsShowsItsText ()
 		{
 			using var app = Home ();
 			Assert.Contains ("TextView \"Contact your dealer or the customer care centre", FromDrawer (app, "Contact Us"));
 		}
 
 		[Fact]
-		public void J26_OtherAppsSearchOpenAPageAndOpenTheApp ()
+		public void OtherAppsSearchOpenAPageAndOpenTheApp ()
 		{
 			using var app = Home ();
 			const string send = "message TSMAPIService TSMAPIAction=android.intent.action.";

@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 namespace AlviVex.Tests {
-	// Issue 9: managing the vehicles from the drawer (app-jobs.md J5-J9), on devices through the first download.
+	// Managing the vehicles from the drawer, on devices through the first download.
 	[Collection ("device")]
 	public class VehicleManagementTests {
 		// The texts of the views #id on a screen, in order.
@@ -50,7 +50,7 @@ namespace AlviVex.Tests {
 			return app.Run ("dialog OK");
 		}
 
-		// Home on a device through J1 for the vehicle, the app started against a server of the test's own.
+		// Home on a device through the first download of the vehicle, the app started against a server of the test's own.
 		static AppOnDevice Home (string vehicle, OwnServer server)
 		{
 			var app = AppOnDevice.Downloaded (vehicle);
@@ -61,7 +61,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J5_AddVehicleFromTheDrawerShowsItsDownloadInTheRowThenConfiguresIt ()
+		public void AddVehicleFromTheDrawerShowsItsDownloadInTheRowThenConfiguresIt ()
 		{
 			using var server = new OwnServer (AppOnDevice.Server.Data, slow: 1500);
 			using var app = Home ("Terra", server);
@@ -75,7 +75,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J6_TappingAnotherVehiclesRowAsksThenUnpacksAndConfiguresIt ()
+		public void TappingAnotherVehiclesRowAsksThenUnpacksAndConfiguresIt ()
 		{
 			using var app = AppOnDevice.Home ("Terra", out _);
 			Drawer (app);
@@ -90,7 +90,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J7_RaisedVersionIsFoundAtStartAndTheRowsIconDownloadsAndAppliesIt ()
+		public void RaisedVersionIsFoundAtStartAndTheRowsIconDownloadsAndAppliesIt ()
 		{
 			string data = Path.Combine (Path.GetTempPath (), "data-" + Guid.NewGuid ().ToString ("N"));
 			try {
@@ -133,7 +133,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J8_CheckForUpdatesSwitchesTheInfotainmentTypeBothWays ()
+		public void CheckForUpdatesSwitchesTheInfotainmentTypeBothWays ()
 		{
 			using var app = AppOnDevice.Home ("Terra", out _);
 			Drawer (app);
@@ -155,7 +155,7 @@ namespace AlviVex.Tests {
 		}
 
 		[Fact]
-		public void J9_CancelARunningDownloadThenDeleteTheDownloadedNonActiveVehicle ()
+		public void CancelARunningDownloadThenDeleteTheDownloadedNonActiveVehicle ()
 		{
 			using var server = new OwnServer (AppOnDevice.Server.Data, slow: 1500);
 			using var app = Home ("Terra", server);
