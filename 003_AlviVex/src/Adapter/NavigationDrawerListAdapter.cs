@@ -162,7 +162,7 @@ namespace AlviVex.Adapter
 
                 updateIcon.SetImageResource(Resource.Drawable.cloud_download);
                 deleteIcon.SetImageResource(Resource.Drawable.delete);
-                cancelDownloadIcon.SetImageResource(Android.Resource.Drawable.IcMenuClose);
+                cancelDownloadIcon.SetImageResource(Android.Resource.Drawable.IcMenuCloseClearCancel);
             }
 
             public VehicleListItemViewHolder(View itemView, Context context) : this(itemView)

@@ -17,7 +17,7 @@ namespace Android {
 
 		public sealed partial class Drawable {
 			Drawable () { }
-			public const int IcMenuClose = 17301560;
+			public const int IcMenuCloseClearCancel = 17301560;
 			public const int StatSysDownload = 17301633;
 		}
 
