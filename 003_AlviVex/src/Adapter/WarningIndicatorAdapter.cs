@@ -585,7 +585,7 @@ namespace AlviVex.Adapter
                 // The label text serves as the state: if it reads the pause string, tapping pauses
                 // and switches the label and icon to play; otherwise it resumes and switches them
                 // back to pause.
-                if (((string)ttsPopupDescriptionView.Text).ToString().Equals(mContext.GetString(Resource.String.pause)))
+                if (ttsPopupDescriptionView.Text.Equals(mContext.GetString(Resource.String.pause)))
                 {
                     mTTSUtility.pauseTTS(true);
                     isTTSResumed = false;

@@ -27,8 +27,7 @@ namespace AlviVex.Fragments
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             mContextActivity.setBaseFragment(this);
-            View view = base.OnCreateView(inflater, container, savedInstanceState);
-            return view;
+            return base.OnCreateView(inflater, container, savedInstanceState);
         }
         public override void OnViewCreated(View view, Bundle savedInstanceState)
         {

@@ -49,8 +49,7 @@ namespace AlviVex.Fragments
 
         public static Android.Support.V4.App.Fragment newInstance(Context context)
         {
-            BookmarkFragment fraggy = new BookmarkFragment();
-            return fraggy;
+            return new BookmarkFragment();
         }
 
 

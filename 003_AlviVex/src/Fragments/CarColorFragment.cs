@@ -129,7 +129,7 @@ namespace AlviVex.Fragments
                     checkImageView.Visibility = ViewStates.Gone;
                 }
 
-                viewGroup.Id = ((int)i);
+                viewGroup.Id = i;
                 viewGroup.SetOnClickListener(this);
 
                 llColorInflate.AddView(viewGroup);
@@ -204,7 +204,7 @@ namespace AlviVex.Fragments
                     checkImageView.Visibility = ViewStates.Gone;
                 }
 
-                viewGroup.Id = ((int)i);
+                viewGroup.Id = i;
                 viewGroup.SetOnClickListener(this);
 
                 llColorInflate.AddView(viewGroup);

@@ -18,8 +18,7 @@ namespace AlviVex.Fragments{
         
         public static Android.Support.V4.App.Fragment newInstance(Android.Content.Context context)
         {
-            ExteriorViewFragmentcs fragmentFirst = new ExteriorViewFragmentcs();
-            return fragmentFirst;
+            return new ExteriorViewFragmentcs();
         }
         public override void OnCreate(Bundle savedInstanceState)
         {

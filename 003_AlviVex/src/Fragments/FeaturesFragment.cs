@@ -26,8 +26,7 @@ namespace AlviVex.Fragments{
         }
         public static Android.Support.V4.App.Fragment newInstance(Android.Content.Context context)
         {
-            FeaturesFragment fragmentFirst = new FeaturesFragment();
-            return fragmentFirst;
+            return new FeaturesFragment();
         }
         public override void OnCreate(Bundle savedInstanceState)
         {

@@ -68,8 +68,7 @@ namespace AlviVex.Fragments
         public HomeFragment() { }
         public static Android.Support.V4.App.Fragment newInstance(Context context)
         {
-            HomeFragment myFragment = new HomeFragment();
-            return myFragment;
+            return new HomeFragment();
         }
         public override void OnAttach(Context context)
         {

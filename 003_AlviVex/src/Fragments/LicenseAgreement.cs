@@ -20,8 +20,7 @@ namespace AlviVex.Fragments
 
         public static LicenseAgreement newInstance(bool isFromDrawer, Bundle bundle)
         {
-            LicenseAgreement fragment = new LicenseAgreement();
-            return fragment;
+            return new LicenseAgreement();
         }
 
         public override void OnCreate(Bundle savedInstanceState)

@@ -80,8 +80,7 @@ namespace AlviVex.Fragments
 
 		public static SplashFragment newInstance()
 		{
-			SplashFragment fragment = new SplashFragment();
-			return fragment;
+			return new SplashFragment();
 		}
 
 		public void OnGlobalLayout()

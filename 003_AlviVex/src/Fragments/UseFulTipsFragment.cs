@@ -68,8 +68,7 @@ namespace AlviVex.Fragments
         }
         public static Android.Support.V4.App.Fragment newInstance(Android.Content.Context context)
         {
-            UseFulTipsFragment f = new UseFulTipsFragment();
-            return f;
+            return new UseFulTipsFragment();
         }
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {

@@ -105,8 +105,7 @@ namespace AlviVex.Fragments
          */
         public static Fragment newInstance(Context context)
         {
-            UserProfileInformationFragment userProfileInformationFragment = new UserProfileInformationFragment();
-            return userProfileInformationFragment;
+            return new UserProfileInformationFragment();
         }
 
         public override void OnAttach(Context context)

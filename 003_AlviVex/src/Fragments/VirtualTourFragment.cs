@@ -35,8 +35,7 @@ namespace AlviVex.Fragments
         public static  Android.Support.V4.App.Fragment newInstance(Context context)
         {
 
-            VirtualTourFragment fragment = new VirtualTourFragment();
-            return fragment;
+            return new VirtualTourFragment();
         }
 
 
