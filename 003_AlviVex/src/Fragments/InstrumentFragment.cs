@@ -394,8 +394,8 @@ namespace AlviVex.Fragments
                                 ResourceCompat.setTextApperence(mContext, hotspotButton, Resource.Style.TextOrange_Normal);
                                 hotspotButton.Click +=  (b, c) =>
                                 {
-                                    string html = ((TextView)hotspotButton).Text.ToString();
-                                    int pos = System.Int32.Parse(html);
+                                    string hotspotNumber = hotspotButton.Text;
+                                    int pos = System.Int32.Parse(hotspotNumber);
                                     pos = pos - 1;
                                     if (pos < 0)
                                     {
@@ -451,8 +451,8 @@ namespace AlviVex.Fragments
                         ResourceCompat.setTextApperence(mContext, hotspotButton, Resource.Style.TextOrange_Normal);
                         hotspotButton.Click += (b, c) =>
                         {
-                            string html = ((TextView)hotspotButton).Text.ToString();
-                            int pos = System.Int32.Parse(html);
+                            string hotspotNumber = hotspotButton.Text;
+                            int pos = System.Int32.Parse(hotspotNumber);
                             pos = pos - 1;
                             if (pos < 0)
                             {

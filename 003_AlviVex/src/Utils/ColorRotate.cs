@@ -59,9 +59,9 @@ namespace AlviVex.Utils
 			path = str + "/assets/Colors/" + tag + "/color_" + tag;
 			string getpath = GlobalClass.getBitmapfromAssest(mContext, path + "_" + 0 + ".png").ToString();
 			Bitmap bmp = BitmapFactory.DecodeFile(getpath);
-			File str1 = new File(getpath);
+			File firstFrameFile = new File(getpath);
 			Picasso.With(mContext)
-						.Load(str1)
+						.Load(firstFrameFile)
 						.Into(imageView);
 		}
 
@@ -75,13 +75,12 @@ namespace AlviVex.Utils
 			string str = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 			File strfileobj = new File(str + "/assets/Colors/" + tag);
 			File[] str_array = strfileobj.ListFiles();
-			int length1 = str_array.Length;
 			int counter = 0;
 			foreach (File file in str_array)
 			{
-				string bm = file.Name;
+				string fileName = file.Name;
 
-				if (bm.EndsWith(".png") || bm.EndsWith(".jpg"))
+				if (fileName.EndsWith(".png") || fileName.EndsWith(".jpg"))
 				{
 					counter++;
 				}

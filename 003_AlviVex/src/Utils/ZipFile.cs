@@ -69,20 +69,19 @@ namespace AlviVex.Utils
                 while ((zipEntry = zipInputStream.NextEntry) != null)
                 {
                     Java.Util.Zip.ZipEntry entry = new Java.Util.Zip.ZipEntry(zipEntry.Name);
-                    var fullZipToPath1 = Path.GetDirectoryName(zipEntry.Name);
+                    var entryDirectory = Path.GetDirectoryName(zipEntry.Name);
                     var fileName = Path.GetFileName(zipEntry.Name);
                     var entryFullPath = Path.GetFullPath(Path.Combine(destinationDirectoryName, zipEntry.Name));
                     if (!(entryFullPath + Path.DirectorySeparatorChar).StartsWith(destinationRoot, StringComparison.Ordinal))
                         continue;
-                    var fullZipToPath = Path.Combine(destinationDirectoryName, fullZipToPath1);
+                    var fullZipToPath = Path.Combine(destinationDirectoryName, entryDirectory);
                     if (!android_File.Exists())
                     {
                         android_File = new Java.IO.File(FrameworkConstants.Document_Path + Java.IO.File.Separator + "temp" + Java.IO.File.Separator);
                         android_File.Mkdirs();
                     }
-                    var directoryName = fullZipToPath;
-                    if (directoryName.Length > 0)
-                        Directory.CreateDirectory(directoryName);
+                    if (fullZipToPath.Length > 0)
+                        Directory.CreateDirectory(fullZipToPath);
                     if (fileName != String.Empty)
                     {
                         using (FileStream streamWriter = File.Create(Path.Combine(destinationDirectoryName, zipEntry.Name)))
