@@ -721,21 +721,21 @@ namespace AlviVex.Adapter
             mProgressDialog.Dismiss();
         }
 
-            private bool checkJSON(string updatedurl)
+            private bool checkJSON(string updateCheckJson)
             {
-                bool enabled = false;
-                var obj = new JSONObject(updatedurl);
+                bool updateAvailable = false;
+                var obj = new JSONObject(updateCheckJson);
 
                 if (obj.GetBoolean("IsUpdateAvailable") == true)
                 {
-                    enabled = true;
+                    updateAvailable = true;
                 }
                 else
                 {
-                    enabled = false;
+                    updateAvailable = false;
                 }
                
-                return enabled;
+                return updateAvailable;
             }
         private void parseIVIVersionInfoFile()
         {

@@ -173,38 +173,38 @@ namespace AlviVex.Fragments
                 mVehicleDataManagerBL = VehicleDataManagerBL.getDefaultInstance(Activity);
                 VehicleInformationDAO mVehicleInformationDAO = new VehicleInformationDAO(Activity);
                 mVehicleList = aVehicleInformationDTOs;
-                List<VehicleInformationDTO> mVehicleList1 = new List<VehicleInformationDTO>();
+                List<VehicleInformationDTO> vehiclesNotStored = new List<VehicleInformationDTO>();
 
                 if (mVehicleList.Count > 0)
                 {
                     List<string> mVehicleNameList = new List<string>();
 
-                    foreach (VehicleInformationDTO v1 in aVehicleInformationDTOs)
+                    foreach (VehicleInformationDTO vehicle in aVehicleInformationDTOs)
                     {
 
-                        VehicleInformationDTO checkavilable = mVehicleInformationDAO.getVehicleInformation(v1.mDataIdentifier);
-                        if (checkavilable == null)
+                        VehicleInformationDTO storedVehicle = mVehicleInformationDAO.getVehicleInformation(vehicle.mDataIdentifier);
+                        if (storedVehicle == null)
                         {
 
-                            mVehicleList1.Add(v1);
+                            vehiclesNotStored.Add(vehicle);
 
                         }
                         else
                         {
-                            if (checkavilable.mModelName != null)
+                            if (storedVehicle.mModelName != null)
                             {
-                                Java.IO.File mZipFile = new Java.IO.File(FrameworkConstants.Document_Path + "/" + checkavilable.mModelName + ".zip");
+                                Java.IO.File mZipFile = new Java.IO.File(FrameworkConstants.Document_Path + "/" + storedVehicle.mModelName + ".zip");
                                 if (!mZipFile.Exists())
                                 {
-                                    mVehicleDataManagerBL.isVehicleActive(v1);
+                                    mVehicleDataManagerBL.isVehicleActive(vehicle);
                                 }
                             }
                          }
 
-                            mVehicleNameList.Add(v1.getVehicleFullName());
+                            mVehicleNameList.Add(vehicle.getVehicleFullName());
                     }
 
-                    vehicleListAdapter = new VehicleSelectionAdapter(Activity, mVehicleList1);
+                    vehicleListAdapter = new VehicleSelectionAdapter(Activity, vehiclesNotStored);
                     mLayoutManager = new LinearLayoutManager(Activity);
                     mLayoutManager = new GridLayoutManager(Activity, 2, GridLayoutManager.Vertical, false);
                     vehicleListAdapter.setOnVehicleSelection(this);
@@ -214,7 +214,7 @@ namespace AlviVex.Fragments
 
                 }
 
-                if (mVehicleList1.Count > 0)
+                if (vehiclesNotStored.Count > 0)
                 {
                     mErrorText.Visibility = ViewStates.Gone;
                     vehicleSelectionList.Visibility = ViewStates.Visible;
