@@ -117,7 +117,7 @@ using Toolbar = Android.Support.V7.Widget.Toolbar;
                 try
                 {
                     Document document = Jsoup.Connect("https://play.google.com/store/apps/details?id=" + mContext.PackageName + "&hl=en")
-                            .Timeout(30000)   //trying as 30 sec waiting time default value for Jsoup is 3 sec which is throwing read time out connection error
+                            .Timeout(ServerConstants.HTTP_READ_TIMEOUT)   //trying as 30 sec waiting time default value for Jsoup is 3 sec which is throwing read time out connection error
                             .UserAgent("Mozilla/5.0 (Windows; U; WindowsNT 5.1; en-US; rv1.8.1.6) Gecko/20070725 Firefox/2.0.0.6")
                             .Referrer("http://www.google.com")
                             .Get();
