@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Text.Json;
 using System.Text.RegularExpressions;
+using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace AlviVex.Tests {
@@ -143,6 +144,17 @@ namespace AlviVex.Tests {
 			string tips = app.Run ("tap llBlockTips");
 			Assert.StartsWith ("KYCHomeActivity \"Important Tips\"", tips);
 			Assert.Equal (expected, Texts (tips, "tips_label"));
+
+			// With no tips, the read-aloud button leaves no loading dialog over the screen.
+			using (var db = new SqliteConnection ("Data Source=" + Path.Combine (app.Folder, "databases", "kyc_search_snapshot.db") + ";Pooling=False")) {
+				db.Open ();
+				var command = db.CreateCommand ();
+				command.CommandText = "delete from Useful_Tips_Table";
+				command.ExecuteNonQuery ();
+			}
+			app.Run ("back");
+			app.Run ("tap llBlockTips");
+			Assert.DoesNotContain ("progress", app.Run ("tap fab_button"));
 		}
 
 		[Fact]

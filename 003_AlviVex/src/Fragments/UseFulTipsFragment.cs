@@ -61,7 +61,7 @@ namespace AlviVex.Fragments
                 totalChildCount = usefulTipsLinearLayout.ChildCount;
                 childPosition = 0;
             }
-            else
+            else if (mProgressDialog != null && mProgressDialog.IsShowing)
             {
                 mProgressDialog.Dismiss();
             }
@@ -204,6 +204,11 @@ namespace AlviVex.Fragments
                         });
                     }
                     isReading = true;
+            }
+            else if (mProgressDialog != null && mProgressDialog.IsShowing)
+            {
+                mProgressDialog.Dismiss();
+                clickAudio = false;
             }
         }
 
@@ -442,8 +447,11 @@ namespace AlviVex.Fragments
             clickAudio = false;
             this.Activity.RunOnUiThread(() =>
             {
-                popupWindow.Dismiss();
-                popupWindow = null;
+                if (popupWindow != null)
+                {
+                    popupWindow.Dismiss();
+                    popupWindow = null;
+                }
             });
             isReading = false;
         }
