@@ -155,10 +155,11 @@ namespace AlviVex.DAO.Data
 
 			ICursor videoCursor = ReadableDatabase.RawQuery (selectQuery, new string[] { manual_id.ToString () });
 
-			// Only the first matching row is added, so the list holds at most one video even when
-			// several share the manual id.
+			// Every row with the manual id is added.
 			if (videoCursor.MoveToFirst ()) {
-				videoIdList.Add(cursorToVideoDetails (videoCursor));
+				do {
+					videoIdList.Add(cursorToVideoDetails (videoCursor));
+				} while (videoCursor.MoveToNext ());
 			}
 			videoCursor.Close ();
 
