@@ -21,11 +21,14 @@ namespace AlviVex
 
 		public partial class Attribute
 		{
-			public const int indexPadding_left = 0x7f010000;
-			public const int listPadding_bottom = 0x7f010004;
-			public const int listPadding_left = 0x7f010001;
-			public const int listPadding_right = 0x7f010003;
-			public const int listPadding_top = 0x7f010002;
+			public const int indexBackground = 0x7f010002;
+			public const int indexBarPopupBgColor = 0x7f010001;
+			public const int indexPadding_left = 0x7f010003;
+			public const int listBackgroundColor = 0x7f010000;
+			public const int listPadding_bottom = 0x7f010007;
+			public const int listPadding_left = 0x7f010004;
+			public const int listPadding_right = 0x7f010006;
+			public const int listPadding_top = 0x7f010005;
 		}
 
 		public partial class Color
@@ -709,12 +712,15 @@ namespace AlviVex
 		public partial class Styleable
 		{
 			public static int[] AlphabetIndexedExpandableListView = new int[] {
-				0x7f010000, 0x7f010001, 0x7f010002, 0x7f010003, 0x7f010004 };
-			public const int AlphabetIndexedExpandableListView_indexPadding_left = 0;
-			public const int AlphabetIndexedExpandableListView_listPadding_bottom = 4;
-			public const int AlphabetIndexedExpandableListView_listPadding_left = 1;
-			public const int AlphabetIndexedExpandableListView_listPadding_right = 3;
-			public const int AlphabetIndexedExpandableListView_listPadding_top = 2;
+				0x7f010000, 0x7f010001, 0x7f010002, 0x7f010003, 0x7f010004, 0x7f010005, 0x7f010006, 0x7f010007 };
+			public const int AlphabetIndexedExpandableListView_indexBackground = 2;
+			public const int AlphabetIndexedExpandableListView_indexBarPopupBgColor = 1;
+			public const int AlphabetIndexedExpandableListView_indexPadding_left = 3;
+			public const int AlphabetIndexedExpandableListView_listBackgroundColor = 0;
+			public const int AlphabetIndexedExpandableListView_listPadding_bottom = 7;
+			public const int AlphabetIndexedExpandableListView_listPadding_left = 4;
+			public const int AlphabetIndexedExpandableListView_listPadding_right = 6;
+			public const int AlphabetIndexedExpandableListView_listPadding_top = 5;
 		}
 	}
 }
