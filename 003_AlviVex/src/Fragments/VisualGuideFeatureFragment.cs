@@ -321,6 +321,7 @@ namespace AlviVex.Fragments
                         tapButton.SetAlpha(1);
                     }
                     tapButton.SetPadding(0, 0, 0, 0);
+                    tapButton.SetTag(sectionImageView.Id, section.mTag);
                     tapButton.Tag = i;
                     mHotSpotSection.Add(tapButton);
 
