@@ -253,7 +253,7 @@ namespace AlviVex.business.common
         private static byte[] GetBytesFromStream(Stream input)
         {
             byte[] buffer = new byte[input.Length];
-            input.Read(buffer, 0, 100);
+            input.Read(buffer, 0, buffer.Length);
             input.Close();
             return buffer;
         }
